@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+
+
+namespace GalnoRa
+{
+    public partial class ProjectViewBox : UserControl
+    {
+    }
+}

@@ -1,0 +1,478 @@
+using DevComponents.DotNetBar;
+
+namespace dranoVia
+{
+    partial class ShowWl
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ShowWl));
+            this.dataGridViewX1 = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.添加ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.审核ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.查看ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.删除ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.收款凭证ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.付款凭证ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
+            this.textBoxX1 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.label1 = new System.Windows.Forms.Label();
+            this.leibie = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.comboItem1 = new DevComponents.Editors.ComboItem();
+            this.comboItem2 = new DevComponents.Editors.ComboItem();
+            this.radioButton3 = new System.Windows.Forms.RadioButton();
+            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.endtime = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
+            this.starttime = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
+            this.labelX1 = new DevComponents.DotNetBar.LabelX();
+            this.radioButton4 = new System.Windows.Forms.RadioButton();
+            this.radioButton5 = new System.Windows.Forms.RadioButton();
+            this.buttonX14 = new DevComponents.DotNetBar.ButtonX();
+            this.radioButton6 = new System.Windows.Forms.RadioButton();
+            this.panel2 = new System.Windows.Forms.Panel();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewX1)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.endtime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.starttime)).BeginInit();
+            this.panel2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dataGridViewX1
+            // 
+            this.dataGridViewX1.AllowUserToAddRows = false;
+            this.dataGridViewX1.AllowUserToOrderColumns = true;
+            this.dataGridViewX1.AllowUserToResizeRows = false;
+            this.dataGridViewX1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dataGridViewX1.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridViewX1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridViewX1.ContextMenuStrip = this.contextMenuStrip1;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font(Strings.Decode("安乒"), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dataGridViewX1.DefaultCellStyle = dataGridViewCellStyle1;
+            this.dataGridViewX1.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
+            this.dataGridViewX1.Location = new System.Drawing.Point(0, 31);
+            this.dataGridViewX1.Name = "";
+            this.dataGridViewX1.ReadOnly = true;
+            this.dataGridViewX1.RowHeadersVisible = false;
+            this.dataGridViewX1.RowTemplate.Height = 23;
+            this.dataGridViewX1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridViewX1.Size = new System.Drawing.Size(1126, 398);
+            this.dataGridViewX1.TabIndex = 0;
+            this.dataGridViewX1.UseCustomBackgroundColor = true;
+            this.dataGridViewX1.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridViewX1_CellMouseClick);
+            this.dataGridViewX1.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridViewX1_CellMouseDown);
+            this.dataGridViewX1.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridViewX1_CellMouseDoubleClick);
+            this.dataGridViewX1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewX1_CellContentClick);
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.添加ToolStripMenuItem,
+            this.审核ToolStripMenuItem,
+            this.查看ToolStripMenuItem,
+            this.删除ToolStripMenuItem,
+            this.收款凭证ToolStripMenuItem,
+            this.付款凭证ToolStripMenuItem});
+            this.contextMenuStrip1.Name = "";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(125, 136);
+            // 
+            // 添加ToolStripMenuItem
+            // 
+            this.添加ToolStripMenuItem.Image = global::dranoVia.Properties.Resources.增加24;
+            this.添加ToolStripMenuItem.Name = "";
+            this.添加ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.添加ToolStripMenuItem.Text = Strings.Decode("淹厡");
+            this.添加ToolStripMenuItem.Click += new System.EventHandler(this.添加ToolStripMenuItem_Click);
+            // 
+            // 审核ToolStripMenuItem
+            // 
+            this.审核ToolStripMenuItem.Image = global::dranoVia.Properties.Resources.修改24;
+            this.审核ToolStripMenuItem.Name = "";
+            this.审核ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.审核ToolStripMenuItem.Text = Strings.Decode("缔躐");
+            this.审核ToolStripMenuItem.Click += new System.EventHandler(this.审核ToolStripMenuItem_Click);
+            // 
+            // 查看ToolStripMenuItem
+            // 
+            this.查看ToolStripMenuItem.Image = global::dranoVia.Properties.Resources.查找24_1;
+            this.查看ToolStripMenuItem.Name = "";
+            this.查看ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.查看ToolStripMenuItem.Text = Strings.Decode("柧瘊");
+            this.查看ToolStripMenuItem.Click += new System.EventHandler(this.查看ToolStripMenuItem_Click);
+            // 
+            // 删除ToolStripMenuItem
+            // 
+            this.删除ToolStripMenuItem.Image = global::dranoVia.Properties.Resources.删除24;
+            this.删除ToolStripMenuItem.Name = "";
+            this.删除ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.删除ToolStripMenuItem.Text = Strings.Decode("刢靥");
+            this.删除ToolStripMenuItem.Click += new System.EventHandler(this.删除ToolStripMenuItem_Click);
+            // 
+            // 收款凭证ToolStripMenuItem
+            // 
+            this.收款凭证ToolStripMenuItem.Name = "";
+            this.收款凭证ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.收款凭证ToolStripMenuItem.Text = Strings.Decode("攲樽可裀");
+            this.收款凭证ToolStripMenuItem.Click += new System.EventHandler(this.收款凭证ToolStripMenuItem_Click);
+            // 
+            // 付款凭证ToolStripMenuItem
+            // 
+            this.付款凭证ToolStripMenuItem.Name = "";
+            this.付款凭证ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.付款凭证ToolStripMenuItem.Text = Strings.Decode("仜樽可裀");
+            this.付款凭证ToolStripMenuItem.Click += new System.EventHandler(this.付款凭证ToolStripMenuItem_Click);
+            // 
+            // backgroundWorker1
+            // 
+            this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.backgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
+            // 
+            // textBoxX1
+            // 
+            // 
+            // 
+            // 
+            this.textBoxX1.Border.Class = "";
+            this.textBoxX1.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.textBoxX1.Location = new System.Drawing.Point(754, 1);
+            this.textBoxX1.Name = "";
+            this.textBoxX1.Size = new System.Drawing.Size(117, 21);
+            this.textBoxX1.TabIndex = 22;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(946, 10);
+            this.label1.Name = "";
+            this.label1.Size = new System.Drawing.Size(119, 12);
+            this.label1.TabIndex = 23;
+            this.label1.Text = Strings.Decode("彙卄搶稽宆扠謢噲ࠢ䟼");
+            // 
+            // leibie
+            // 
+            this.leibie.DisplayMember = Strings.Decode("PŦɺ͵");
+            this.leibie.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.leibie.FormattingEnabled = true;
+            this.leibie.ItemHeight = 15;
+            this.leibie.Items.AddRange(new object[] {
+            this.comboItem1,
+            this.comboItem2});
+            this.leibie.Location = new System.Drawing.Point(567, 1);
+            this.leibie.Name = "";
+            this.leibie.Size = new System.Drawing.Size(55, 21);
+            this.leibie.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.leibie.TabIndex = 21;
+            // 
+            // comboItem1
+            // 
+            this.comboItem1.Text = Strings.Decode("倞");
+            // 
+            // comboItem2
+            // 
+            this.comboItem2.Text = Strings.Decode("贶");
+            // 
+            // radioButton3
+            // 
+            this.radioButton3.AutoSize = true;
+            this.radioButton3.BackColor = System.Drawing.Color.Transparent;
+            this.radioButton3.Location = new System.Drawing.Point(629, 4);
+            this.radioButton3.Name = "";
+            this.radioButton3.Size = new System.Drawing.Size(119, 16);
+            this.radioButton3.TabIndex = 20;
+            this.radioButton3.Text = Strings.Decode("挀唅篷̩闔鶙ج帅擩");
+            this.radioButton3.UseVisualStyleBackColor = false;
+            // 
+            // radioButton1
+            // 
+            this.radioButton1.AutoSize = true;
+            this.radioButton1.BackColor = System.Drawing.Color.Transparent;
+            this.radioButton1.Location = new System.Drawing.Point(4, 3);
+            this.radioButton1.Name = "";
+            this.radioButton1.Size = new System.Drawing.Size(47, 16);
+            this.radioButton1.TabIndex = 18;
+            this.radioButton1.Text = Strings.Decode("扂昈");
+            this.radioButton1.UseVisualStyleBackColor = false;
+            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            // 
+            // radioButton2
+            // 
+            this.radioButton2.AutoSize = true;
+            this.radioButton2.BackColor = System.Drawing.Color.Transparent;
+            this.radioButton2.Location = new System.Drawing.Point(502, 4);
+            this.radioButton2.Name = "";
+            this.radioButton2.Size = new System.Drawing.Size(59, 16);
+            this.radioButton2.TabIndex = 19;
+            this.radioButton2.Text = Strings.Decode("挊愥輩");
+            this.radioButton2.UseVisualStyleBackColor = false;
+            // 
+            // endtime
+            // 
+            // 
+            // 
+            // 
+            this.endtime.BackgroundStyle.Class = "";
+            this.endtime.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.endtime.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
+            this.endtime.ButtonDropDown.Visible = true;
+            this.endtime.IsPopupCalendarOpen = false;
+            this.endtime.Location = new System.Drawing.Point(392, 1);
+            // 
+            // 
+            // 
+            // 
+            // 
+            // 
+            this.endtime.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
+            // 
+            // 
+            // 
+            this.endtime.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
+            this.endtime.MonthCalendar.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.endtime.MonthCalendar.CalendarDimensions = new System.Drawing.Size(1, 1);
+            this.endtime.MonthCalendar.ClearButtonVisible = true;
+            // 
+            // 
+            // 
+            this.endtime.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.endtime.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
+            this.endtime.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
+            this.endtime.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.endtime.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.endtime.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
+            this.endtime.MonthCalendar.CommandsBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.endtime.MonthCalendar.DisplayMonth = new System.DateTime(2010, 7, 1, 0, 0, 0, 0);
+            this.endtime.MonthCalendar.MarkedDates = new System.DateTime[0];
+            this.endtime.MonthCalendar.MonthlyMarkedDates = new System.DateTime[0];
+            // 
+            // 
+            // 
+            this.endtime.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.endtime.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
+            this.endtime.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.endtime.MonthCalendar.NavigationBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.endtime.MonthCalendar.TodayButtonVisible = true;
+            this.endtime.MonthCalendar.WeeklyMarkedDays = new System.DayOfWeek[0];
+            this.endtime.Name = "";
+            this.endtime.Size = new System.Drawing.Size(105, 21);
+            this.endtime.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.endtime.TabIndex = 24;
+            // 
+            // starttime
+            // 
+            // 
+            // 
+            // 
+            this.starttime.BackgroundStyle.Class = "";
+            this.starttime.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.starttime.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
+            this.starttime.ButtonDropDown.Visible = true;
+            this.starttime.IsPopupCalendarOpen = false;
+            this.starttime.Location = new System.Drawing.Point(249, 1);
+            // 
+            // 
+            // 
+            // 
+            // 
+            // 
+            this.starttime.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
+            // 
+            // 
+            // 
+            this.starttime.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
+            this.starttime.MonthCalendar.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.starttime.MonthCalendar.CalendarDimensions = new System.Drawing.Size(1, 1);
+            this.starttime.MonthCalendar.ClearButtonVisible = true;
+            // 
+            // 
+            // 
+            this.starttime.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.starttime.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
+            this.starttime.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
+            this.starttime.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.starttime.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.starttime.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
+            this.starttime.MonthCalendar.CommandsBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.starttime.MonthCalendar.DisplayMonth = new System.DateTime(2010, 7, 1, 0, 0, 0, 0);
+            this.starttime.MonthCalendar.MarkedDates = new System.DateTime[0];
+            this.starttime.MonthCalendar.MonthlyMarkedDates = new System.DateTime[0];
+            // 
+            // 
+            // 
+            this.starttime.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.starttime.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
+            this.starttime.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.starttime.MonthCalendar.NavigationBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.starttime.MonthCalendar.TodayButtonVisible = true;
+            this.starttime.MonthCalendar.WeeklyMarkedDays = new System.DayOfWeek[0];
+            this.starttime.Name = "";
+            this.starttime.Size = new System.Drawing.Size(105, 21);
+            this.starttime.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.starttime.TabIndex = 25;
+            // 
+            // labelX1
+            // 
+            // 
+            // 
+            // 
+            this.labelX1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX1.Location = new System.Drawing.Point(358, 5);
+            this.labelX1.Name = "";
+            this.labelX1.Size = new System.Drawing.Size(29, 14);
+            this.labelX1.TabIndex = 26;
+            this.labelX1.Text = Strings.Decode("赵橣");
+            // 
+            // radioButton4
+            // 
+            this.radioButton4.AutoSize = true;
+            this.radioButton4.Location = new System.Drawing.Point(111, 4);
+            this.radioButton4.Name = "";
+            this.radioButton4.Size = new System.Drawing.Size(71, 16);
+            this.radioButton4.TabIndex = 27;
+            this.radioButton4.Text = Strings.Decode("挍豴寉愗");
+            this.radioButton4.UseVisualStyleBackColor = true;
+            // 
+            // radioButton5
+            // 
+            this.radioButton5.AutoSize = true;
+            this.radioButton5.Location = new System.Drawing.Point(186, 4);
+            this.radioButton5.Name = "";
+            this.radioButton5.Size = new System.Drawing.Size(59, 16);
+            this.radioButton5.TabIndex = 28;
+            this.radioButton5.Text = Strings.Decode("挊匲攞");
+            this.radioButton5.UseVisualStyleBackColor = true;
+            // 
+            // buttonX14
+            // 
+            this.buttonX14.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.buttonX14.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+            this.buttonX14.Location = new System.Drawing.Point(877, 1);
+            this.buttonX14.Name = "";
+            this.buttonX14.Size = new System.Drawing.Size(60, 21);
+            this.buttonX14.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.buttonX14.TabIndex = 29;
+            this.buttonX14.Text = Strings.Decode("硬誥");
+            this.buttonX14.Click += new System.EventHandler(this.buttonX14_Click);
+            // 
+            // radioButton6
+            // 
+            this.radioButton6.AutoSize = true;
+            this.radioButton6.Checked = true;
+            this.radioButton6.Location = new System.Drawing.Point(57, 3);
+            this.radioButton6.Name = "";
+            this.radioButton6.Size = new System.Drawing.Size(47, 16);
+            this.radioButton6.TabIndex = 30;
+            this.radioButton6.TabStop = true;
+            this.radioButton6.Text = Strings.Decode("黚誥");
+            this.radioButton6.UseVisualStyleBackColor = true;
+            this.radioButton6.CheckedChanged += new System.EventHandler(this.radioButton6_CheckedChanged);
+            // 
+            // panel2
+            // 
+            this.panel2.BackColor = System.Drawing.Color.Transparent;
+            this.panel2.Controls.Add(this.radioButton1);
+            this.panel2.Controls.Add(this.radioButton2);
+            this.panel2.Controls.Add(this.radioButton6);
+            this.panel2.Controls.Add(this.radioButton3);
+            this.panel2.Controls.Add(this.buttonX14);
+            this.panel2.Controls.Add(this.leibie);
+            this.panel2.Controls.Add(this.radioButton5);
+            this.panel2.Controls.Add(this.textBoxX1);
+            this.panel2.Controls.Add(this.labelX1);
+            this.panel2.Controls.Add(this.radioButton4);
+            this.panel2.Controls.Add(this.endtime);
+            this.panel2.Controls.Add(this.starttime);
+            this.panel2.Location = new System.Drawing.Point(0, 4);
+            this.panel2.Name = "";
+            this.panel2.Size = new System.Drawing.Size(940, 23);
+            this.panel2.TabIndex = 42;
+            // 
+            // ShowWl
+            // 
+            this.ClientSize = new System.Drawing.Size(1126, 429);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.dataGridViewX1);
+            this.DoubleBuffered = true;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("")));
+            this.Name = "";
+            this.Text = Strings.Decode("径晦輤栿");
+            this.Load += new System.EventHandler(this.ShowWl_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ShowWl_FormClosing);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewX1)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.endtime)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.starttime)).EndInit();
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevComponents.DotNetBar.Controls.DataGridViewX dataGridViewX1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 添加ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 查看ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 删除ToolStripMenuItem;
+        private System.ComponentModel.BackgroundWorker backgroundWorker1;
+        private DevComponents.DotNetBar.Controls.TextBoxX textBoxX1;
+        private System.Windows.Forms.Label label1;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx leibie;
+        private System.Windows.Forms.RadioButton radioButton3;
+        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton radioButton2;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput endtime;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput starttime;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private System.Windows.Forms.RadioButton radioButton4;
+        private System.Windows.Forms.RadioButton radioButton5;
+        private DevComponents.DotNetBar.ButtonX buttonX14;
+        private System.Windows.Forms.RadioButton radioButton6;
+        private DevComponents.Editors.ComboItem comboItem1;
+        private DevComponents.Editors.ComboItem comboItem2;
+        private System.Windows.Forms.Panel panel2;
+        private System.Data.DataTable dt;
+        private System.Data.DataTable dt2;
+        private System.Data.DataTable dt3;
+        private System.Windows.Forms.ToolStripMenuItem 审核ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 收款凭证ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 付款凭证ToolStripMenuItem;
+    }
+}
