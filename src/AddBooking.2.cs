@@ -8,9 +8,7 @@ using System.Xml.Serialization;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.DotNetBar.Rendering;
 
-using GalnoRa.Helper;
 using GalnoRa;
 
 

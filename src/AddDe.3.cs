@@ -7,9 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using GalnoRa;
+using selreRen = GalnoRa.selreRen;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar.Controls;
-using SkinStyles;
 
 namespace dranoVia
 {

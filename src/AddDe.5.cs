@@ -5,8 +5,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using GalnoRa;
-using GalnoRa.HandleChar;
-using MonthCalendar;
+using selreRen = GalnoRa.selreRen;
 
 namespace dranoVia
 {

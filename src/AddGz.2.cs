@@ -3,16 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Charts;
 using System.Drawing.Printing;
 using Microsoft.Office.Interop.Excel;
-using DevComponents.DotNetBar.SuperGrid;
-using dbutil;
-using MonthCalendar;
-using DevComponents.Instrumentation;
-using DevComponents.Instrumentation.Performance;
-using DevComponents.AdvTree;
-using cssmip;
 
 
 namespace dranoVia

@@ -10,8 +10,6 @@ namespace dranoVia
 {
 	public partial class AddRiSheji : Office2007Form
 	{
-		protected internal IntegerInput rstartd;
-
 		private void AddRiSheji_Load(object sender, EventArgs e)
 		{
 			object obj = GalnoRa.smDb.GetSingle(ba.mn("諡賂賰") + GalnoRa.UserInfo.CompanyId + ba.mn("賍"));

@@ -1,8 +1,6 @@
 using System.ComponentModel;
-using MonthCalendar;
 using System.Windows.Forms;
 
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar;
 using System.Net.Mail;
 
@@ -16,7 +14,7 @@ namespace dranoVia
         /// Holds designer-created components that are not controls; it is released in Dispose
         /// below.
         /// </summary>
-        private System.ComponentModel.IContainer components;
+        private System.ComponentModel.IContainer components = null;
         private DevComponents.DotNetBar.TabControl tabControl1;
         private DevComponents.DotNetBar.TabControlPanel tabControlPanel1;
         private DevComponents.DotNetBar.TabItem tabItem1;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;
 using System.Collections.Generic;
-using MyApp;
-using SM.Properties;
 using GalnoRa;
 namespace dranoVia
 {

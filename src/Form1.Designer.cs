@@ -87,7 +87,7 @@ namespace dranoVia
             string projid = GalnoRa.UserInfo.projid;
             if (projid != null)
             {
-                string strSQL = "select * from Company where CompanyId = '" + EscapeSql(GalnoRa.UserInfo.CompanyId) + "' and CompanyType = 4 and ProjLevel = " + GalnoRa.UserInfo.projLevel + " and ItemID = '" + EscapeSql(GalnoRa.UserInfo.projid) + "';"
+                string strSQL = "select * from Company where CompanyId = '" + EscapeSql(GalnoRa.UserInfo.CompanyId.ToString()) + "' and CompanyType = 4 and ProjLevel = " + GalnoRa.UserInfo.projLevel + " and ItemID = '" + EscapeSql(GalnoRa.UserInfo.projid) + "';"
                 + "select RsOverView.ItemPlan,Item.Name,Item.ParentID,RsOverView.ExecItem,Item.Unit,Rsoverview.Idx,'' as Formula,1 as '会计期',Dica,Dist,isnull((select sum(Work) from Sbip where Sbip.ItemId = Rsoverview.ItemPlan and year = "+DateTime.Now.Year+"),0) as LJ from Item,RsOverView where Item.ItemTypeID = '1' and Item.TopLevelId = '1' and Item.ItemID = Rsoverview.ItemPlan order by idx,rsoverview.itemplan";
                 DataSet ds = GalnoRa.smDb.Query(strSQL);
                 if (ds.Tables.Count > 0)

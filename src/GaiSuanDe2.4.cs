@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GalnoRa;
-using Kenggunadi;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
 using Excel = Microsoft.Office.Interop.Excel;

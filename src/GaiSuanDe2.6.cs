@@ -16,11 +16,6 @@ namespace dranoVia
 {
 	public partial class GaiSuanDe2 : GalnoRa.WinForm
 	{
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         private void backgroundWorker4_DoWork(object sender, DoWorkEventArgs e)
 		{
 			

@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 using GalnoRa;
 using System.Data.SqlClient;
-using Client;
-using smIni;
 using DevComponents.DotNetBar;
-using smDBA;
 using System.Data;
-using ZlSmNameSpace;
 
 namespace dranoVia {
 	public partial class GaiSuanDe3 : WinForm {

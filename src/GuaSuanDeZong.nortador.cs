@@ -10,10 +10,8 @@ namespace dranoVia {
 		using DevComponents.DotNetBar;
 		using System.Net.Sockets;
 		using DevComponents.DotNetBar.Controls;
-		using DevComponents.AdvTree;
 
 
-		using MonthCalendar;
 		using System.Windows.Forms.DataVisualization.Charting;
 		using System.Web.Services.Description;
 		using System.Drawing.Drawing2D;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using GalnoRa;
-using GalnoRa.Properties;
 using DevComponents.DotNetBar;
 using System.Web.UI;
 

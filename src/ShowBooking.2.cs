@@ -9,7 +9,6 @@ using System.Drawing.Imaging;
 
 using GalnoRa;
 using DevComponents.DotNetBar.Controls;
-using ds.util;
 
 namespace dranoVia
 {

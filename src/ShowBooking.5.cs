@@ -7,11 +7,6 @@ namespace dranoVia
 
     public partial class ShowBooking : WinForm
     {
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         private void select(string st)
         {
             this.st2 = st;

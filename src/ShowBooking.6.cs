@@ -264,10 +264,5 @@ namespace dranoVia
         {
 
         }
-
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

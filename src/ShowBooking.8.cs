@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using MonthCalendarLiteDLL;
 using GalnoRa;
 using System;
 using System.Data;

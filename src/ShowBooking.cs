@@ -3,7 +3,6 @@ using DevComponents.DotNetBar.Controls;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing.Drawing2D;
-using DevComponents.DotNetBar.Schedule;
 using System.Threading;
 using System.Windows.Forms;
 using GalnoRa;

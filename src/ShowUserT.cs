@@ -802,7 +802,7 @@ namespace dranoVia
         {
             string qd = dataGridViewX1.Rows[iRows].Cells["ms"].Value.ToString();
 
-            Control.liaotianw l = new Control.liaotianw(qd.Replace("-",""));
+            GalnoRa.liaotianw l = new GalnoRa.liaotianw(qd.Replace("-",""));
             l.Show();
         }
 

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Net;
-using Control;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 

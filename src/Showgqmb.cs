@@ -2,7 +2,6 @@ namespace dranoVia
 {
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using MonthCalendar;
     using dranoVia.Properties;
     using GalnoRa;
     using System;

@@ -6,7 +6,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 using Excel = Microsoft.Office.Interop.Excel;
 

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;

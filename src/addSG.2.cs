@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 using Excel = Microsoft.Office.Interop.Excel;
 using GalnoRa;
 
@@ -8,11 +9,6 @@ namespace dranoVia
 {
     public partial class addSG : WinForm
     {
-        private static string SqlText(string s)
-        {
-            return s == null ? null : s.Replace("'", "''");
-        }
-
         private void buttonX5_Click(object sender, EventArgs e)
         {
             try

@@ -8,11 +8,6 @@ namespace dranoVia
 {
     public partial class addSG : GalnoRa.WinForm
     {
-        public addSG()
-        {
-            InitializeComponent();
-        }
-
         private void addSG_Resize(object sender, EventArgs e)
         {
             if (radioButton1.Checked)

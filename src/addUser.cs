@@ -3,9 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;
 using GalnoRa;
-using GalnoRa.DataHelper;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
 
 namespace dranoVia

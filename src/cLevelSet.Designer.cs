@@ -4,58 +4,6 @@ namespace dranoVia
 {
     partial class cLevelSet
     {
-        private DevComponents.DotNetBar.Controls.GroupPanel yx_khs_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX yx_khs_set;
-        private DevComponents.DotNetBar.Controls.GroupPanel cw_pj_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX cw_pj;
-        private DevComponents.DotNetBar.Controls.GroupPanel gs_kq_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX gs_kq;
-        private DevComponents.DotNetBar.Controls.GroupPanel gs_jl_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX gs_jl;
-        private DevComponents.DotNetBar.Controls.GroupPanel xt_kq_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX xt_kq;
-        private DevComponents.DotNetBar.Controls.GroupPanel wo_zm_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX wo_zm;
-        private DevComponents.DotNetBar.Controls.GroupPanel cw_zh_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX cw_zh;
-        private DevComponents.DotNetBar.Controls.GroupPanel kc_cl_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX kc_cl;
-        private DevComponents.DotNetBar.Controls.GroupPanel gs_lc_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX gs_lc;
-        private DevComponents.DotNetBar.Controls.GroupPanel cw_jzpz_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX cw_jzpz;
-        private DevComponents.DotNetBar.Controls.GroupPanel cw_print_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX cw_print;
-        private DevComponents.DotNetBar.Controls.GroupPanel yx_hs_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX yx_hs;
-        private DevComponents.DotNetBar.Controls.GroupPanel tj_xitong_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX tj_xitong;
-        private DevComponents.DotNetBar.Controls.GroupPanel xt_jf_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX xt_jf;
-        private DevComponents.DotNetBar.Controls.GroupPanel gs_xm_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX gs_xm;
-        private DevComponents.DotNetBar.Controls.GroupPanel gs_het_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX gs_het;
-        private DevComponents.DotNetBar.Controls.GroupPanel kc_tjkf_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX kc_tjkf;
-        private DevComponents.DotNetBar.Controls.GroupPanel kc_tjcl_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX kc_tjcl;
-        private DevComponents.DotNetBar.Controls.GroupPanel shou_jdjd_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX shou_jdjd;
-        private DevComponents.DotNetBar.Controls.GroupPanel kc_cgzx_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX kc_cgzx;
-        private DevComponents.DotNetBar.Controls.GroupPanel gc_kjsz_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX gc_kjsz;
-        private DevComponents.DotNetBar.Controls.GroupPanel gs_zhaopwz_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX gs_zhaopwz;
-        private DevComponents.DotNetBar.Controls.GroupPanel tj_kdjj_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX tj_kdjj;
-        private DevComponents.DotNetBar.Controls.GroupPanel gs_chucyc_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX gs_chucyc;
-        private DevComponents.DotNetBar.Controls.GroupPanel shou_jdsg_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX shou_jdsg;
-        private DevComponents.DotNetBar.Controls.GroupPanel xt_z2h_p;
-        private DevComponents.DotNetBar.Controls.CheckBoxX xt_z2h;
 
 
 

@@ -12,7 +12,7 @@ namespace dranoVia
     /// fields has an initializer, so each one is null until something assigns it. Any code touching
     /// a control before it is created throws NullReferenceException.
     /// </summary>
-    public class cLevelSet : GalnoRa.WinForm
+    public partial class cLevelSet : GalnoRa.WinForm
     {
         /// <summary>
         /// Stays null until assigned, so anything that disposes or adds to it must check for null

@@ -486,7 +486,5 @@ namespace dranoVia
 				}
 			}
 		}
-		private static List<string> tabSql;
-		public static DataTable table;
 	}
 }

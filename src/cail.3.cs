@@ -13,8 +13,6 @@ namespace dranoVia
 {
     public partial class cail : GalnoRa.WinForm
     {
-        private static List<string> tabSql = new List<string>();
-        public static DataTable table;
 
 
         private string delSevice(string del)

@@ -17,8 +17,6 @@ namespace dranoVia
 {
     public partial class cail : WinForm
     {
-        private bool r;
-
         private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
@@ -542,9 +540,5 @@ namespace dranoVia
             }
 
         }
-
-        public static DataTable table;
-
-        private static List<string> tabSql;
     }
 }

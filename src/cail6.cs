@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GalnoRa;
-using GalnoRa.Msg;
 
 using System.Data.SqlClient;
 using System.Collections.Generic;

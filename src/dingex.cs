@@ -7,7 +7,6 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using GalnoRa;
-using GalnoRa.WarnForm;
 using DevComponents.DotNetBar;
 
 namespace dranoVia

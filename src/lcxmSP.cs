@@ -12,7 +12,7 @@ namespace dranoVia
     using System.Net;
     using System.Windows.Forms;
 
-    public class lcxmSP : Office2007Form
+    public partial class lcxmSP : Office2007Form
     {
         private IContainer components;
         private LabelX labelX1;

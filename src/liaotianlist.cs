@@ -6,6 +6,7 @@ using System.Data;                          //必要。使用数据
 using System.Drawing;                       //必要。使用色彩处理
 using System.Windows.Forms;                 //必要。表示程序集的工作区窗口
 using _CUSTOM_CONTROLS;
+using _ChatListBox = _CUSTOM_CONTROLS._ChatListBox;
 using GalnoRa;
 using System.IO;
 using System.Threading;

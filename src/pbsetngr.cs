@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization;
-using DevComponents.AdvTree;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;

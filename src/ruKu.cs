@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using GalnoRa;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 namespace dranoVia
 {
     public partial class ruKu : GalnoRa.WinForm

@@ -10,7 +10,7 @@ using System.Drawing.Text;
 
 namespace dranoVia
 {
-    public class shouhou : DevComponents.DotNetBar.Office2007Form
+    public partial class shouhou : DevComponents.DotNetBar.Office2007Form
     {
         private System.ComponentModel.IContainer components;
         private DevComponents.DotNetBar.Controls.DataGridViewX dataGridViewX1;

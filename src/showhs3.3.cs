@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GalnoRa;
-using GalnoRa.DevCom;
 
 namespace dranoVia
 {

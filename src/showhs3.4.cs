@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CtrLib;
 using dranoVia;
 using GalnoRa;
 using GalnoRa.Cal;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 

@@ -2,7 +2,6 @@ using System;
 using GalnoRa;
 using System.Windows.Forms;
 using System.Data;
-using Control;
 using System.Data.SqlClient;
 namespace dranoVia
 {

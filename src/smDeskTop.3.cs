@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;//导入类的命名空间；
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Schedule;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Drawing;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar.Controls;
-using GalnoRa.BaseFrame;
 using System.Data;
 using GalnoRa;
 namespace dranoVia

@@ -7,7 +7,7 @@ using DevComponents.DotNetBar;
 
 namespace dranoVia
 {
-	public class smPrint : Office2007Form
+	public partial class smPrint : Office2007Form
 	{
 		private IContainer components;
 

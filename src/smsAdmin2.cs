@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using GalnoRa;
-using GalnoRa.Charts;
-using MonthCalendar;
 
 using System.Data.SqlClient;
 using System.Web;

@@ -7,7 +7,6 @@ using GalnoRa;
 using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar.Controls;
-using extem;
 using System.Data.SqlClient;
 
 namespace dranoVia

@@ -1,5 +1,6 @@
 namespace dranoVia
 {
+    using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using Microsoft.Office.Interop.Excel;
     using GalnoRa;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Threading;
 using DevComponents.DotNetBar;
-using smSave;
 
 using Excel = Microsoft.Office.Interop.Excel;
 namespace dranoVia

@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using GalnoRa;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.TabStrip;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Schedule.Model;
-using DevComponents.Tree;
 using System.Security.Cryptography;
 
 namespace dranoVia.Dll

@@ -7,7 +7,6 @@ using System.Web.Security;
 using System.Web.Services;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.Controls;
 namespace dranoVia.Dll
 {

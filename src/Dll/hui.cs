@@ -12,8 +12,6 @@ namespace dranoVia.Dll
     using System.Security.Cryptography;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.SuperGrid;
-    using DevComponents.DotNetBar.SuperGrid.Style;
     using DevComponents.DotNetBar.Metro;
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;

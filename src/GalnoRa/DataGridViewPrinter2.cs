@@ -6,7 +6,7 @@ using System.Drawing.Printing;
 
 namespace GalnoRa
 {
-    public class DataGridViewPrinter2
+    public partial class DataGridViewPrinter2
     {
         private DataGridView _gv;
         private PrintDocument _printer;

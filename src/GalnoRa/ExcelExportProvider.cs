@@ -553,6 +553,18 @@ namespace GalnoRa
         }
 
         /// <summary>
+        /// Asks where to save, then exports the grid as ExportToExcel1 does.
+        /// </summary>
+        public static void tofile(DataGridViewX dv)
+        {
+            SaveFileDialog sf = new SaveFileDialog();
+            sf.Filter = "Excel文件(*.xls)|*.xls";
+            if (sf.ShowDialog() != DialogResult.OK)
+                return;
+            ExportToExcel1(dv, sf.FileName);
+        }
+
+        /// <summary>
         /// 将表格数据导出到Excel
         /// </summary>
         /// <param name="dv">要导出的表格控件</param>

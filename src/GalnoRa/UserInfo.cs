@@ -22,6 +22,29 @@ namespace GalnoRa
 
         public static string zm = "无清单";
 
+        /// <summary>
+        /// 登录用户的角色（权限组）Id
+        /// </summary>
+        public static string RoleId = null;
+
+        /// <summary>
+        /// 读取公司打印列设置的查询（后接 where 条件）
+        /// </summary>
+        public static string SQLUserDataPath = "select PrintColumns from UserData ";
+
+        public static string userName
+        {
+            get { return UserName; }
+        }
+
+        /// <summary>
+        /// 原样返回隐藏的字符串，不解码
+        /// </summary>
+        public static string mn(string s)
+        {
+            return s;
+        }
+
         private static string EscapeSql(string value)
         {
             return value == null ? null : value.Replace("'", "''");

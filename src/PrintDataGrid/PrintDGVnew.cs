@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar.Controls;
-using dranoVia.GalnoRa;
 using dranoVia.fenreRa;
-using smNetLib;
 using GalnoRa;
 using System;
 using System.Collections;

@@ -95,6 +95,18 @@ namespace dranoVia.Properties
 		/// <summary>
 		///   查找 System.Drawing.Bitmap 类型的本地化资源。
 		/// </summary>
+		internal static System.Drawing.Bitmap _1_19_1
+		{
+			get
+			{
+				object obj = ResourceManager.GetObject("1_19_1", resourceCulture);
+				return ((System.Drawing.Bitmap)(obj));
+			}
+		}
+
+		/// <summary>
+		///   查找 System.Drawing.Bitmap 类型的本地化资源。
+		/// </summary>
 		internal static System.Drawing.Bitmap _1_lrfx
 		{
 			get

@@ -5,8 +5,6 @@ using System.Data;
 using DevComponents.DotNetBar;
 using GalnoRa;
 using System.Data.SqlClient;
-using DevComponents.AdvTree;
-using DevComponents.WinForms;
 using System.Web;
 using System.Web.Services;
 using dranoVia.baobiao.caiwu;

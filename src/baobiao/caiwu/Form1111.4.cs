@@ -1,9 +1,7 @@
 namespace dranoVia.baobiao.caiwu
 {
-    using Control;
     using DevComponents.DotNetBar;
     using Microsoft.Office.Interop.Excel;
-    using MonthCalendar;
     using dranoVia;
     using GalnoRa;
     using System;

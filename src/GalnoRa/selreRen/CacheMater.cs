@@ -1,0 +1,9 @@
+namespace GalnoRa.selreRen
+{
+    /// <summary>
+    /// An entry of CacheList.sub.
+    /// </summary>
+    public class CacheMater
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace PrintDataGrid
+{
+    /// <summary>
+    /// A check box cell, printed as a box symbol rather than as text.
+    /// </summary>
+    public class DataGridViewCheckBoxXCell : DataGridViewCheckBoxCell
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace dranoVia
+{
+    /// <summary>
+    /// Hands a hidden string back as it stands; it decodes nothing.
+    /// </summary>
+    public static class PubClass
+    {
+        public static string mn(string s)
+        {
+            return s;
+        }
+    }
+}
