@@ -49,17 +49,17 @@ namespace GalnoRa
         /// <summary>
         /// 执行查询，返回全部结果集
         /// </summary>
-        public static DataSet Query(string SQLString)
+        public static DataSet Query(string SQLString, params object[] values)
         {
-            return DbHelperSQL.Query(providerName, connectionString, SQLString);
+            return DbHelperSQL.Query(providerName, connectionString, SQLString, values);
         }
 
         /// <summary>
         /// 返回第一行第一列；无行或为 DBNull 时返回 null
         /// </summary>
-        public static object GetSingle(string SQLString)
+        public static object GetSingle(string SQLString, params object[] values)
         {
-            return DbHelperSQL.GetSingle(providerName, connectionString, SQLString);
+            return DbHelperSQL.GetSingle(providerName, connectionString, SQLString, values);
         }
 
         /// <summary>
@@ -177,13 +177,13 @@ namespace GalnoRa
             return cmd;
         }
 
-        public static DataSet Query(string providerName, string connectionString, string SQLString)
+        public static DataSet Query(string providerName, string connectionString, string SQLString, params object[] values)
         {
             DbProviderFactory factory = DbProviderFactories.GetFactory(providerName);
             using (DbConnection connection = Open(providerName, connectionString))
             {
                 DataSet ds = new DataSet();
-                using (DbCommand cmd = Command(connection, SQLString, null))
+                using (DbCommand cmd = Command(connection, SQLString, values))
                 using (DbDataAdapter adapter = factory.CreateDataAdapter())
                 {
                     adapter.SelectCommand = cmd;
