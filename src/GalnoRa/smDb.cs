@@ -65,9 +65,9 @@ namespace GalnoRa
         /// <summary>
         /// 执行语句，返回影响的行数
         /// </summary>
-        public static int ExecuteSql(string SQLString)
+        public static int ExecuteSql(string SQLString, params object[] values)
         {
-            return DbHelperSQL.ExecuteSql(providerName, connectionString, SQLString);
+            return DbHelperSQL.ExecuteSql(providerName, connectionString, SQLString, values);
         }
 
         /// <summary>
@@ -207,10 +207,10 @@ namespace GalnoRa
             }
         }
 
-        public static int ExecuteSql(string providerName, string connectionString, string SQLString)
+        public static int ExecuteSql(string providerName, string connectionString, string SQLString, params object[] values)
         {
             using (DbConnection connection = Open(providerName, connectionString))
-            using (DbCommand cmd = Command(connection, SQLString, null))
+            using (DbCommand cmd = Command(connection, SQLString, values))
             {
                 return cmd.ExecuteNonQuery();
             }
