@@ -11,7 +11,7 @@ namespace dranoVia
     using System.Drawing;
     using System.Windows.Forms;
 
-    public class AddMoban2 : Office2007Form
+    public class AddMoban : Office2007Form
     {
         private string bid;
         public bool b;
@@ -48,7 +48,7 @@ namespace dranoVia
         private LabelX labelX9;
         private ComboItem comboItem3;
 
-        public AddMoban2()
+        public AddMoban()
         {
             this.InitializeComponent();
             Random random = new Random();
@@ -57,13 +57,13 @@ namespace dranoVia
             this.bid = this.bid.Replace("2", "9");
         }
 
-        public AddMoban2(string projid)
+        public AddMoban(string projid)
         {
             this.bid = projid;
             this.InitializeComponent();
         }
 
-        public AddMoban2(string projid, int i)
+        public AddMoban(string projid, int i)
         {
             this.bid = projid;
             this.isysgs = i;

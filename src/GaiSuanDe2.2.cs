@@ -149,7 +149,7 @@ namespace dranoVia
         private void 添加项目ToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            g = new gsXM();
+            g = new gsXM1();
             if (iRows == -1) { yuanshi = 1; }
             else if (iRows == 0) { yuanshi = 1; }
             else { yuanshi = iRows; }

@@ -311,7 +311,7 @@ namespace dranoVia
         #region 添加定额事件处理        
         private void 添加定额ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            d = new dingeg("定额", "geishi", true);
+            d = new dingegxz("定额", "geishi", true);
             yuanshi = iRows;
             if (iRows == -1)
                 yuanshi = 0;

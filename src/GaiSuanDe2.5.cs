@@ -375,7 +375,7 @@ namespace dranoVia
                 return;
             }
 
-            m3s = new MoBan3s(mo.moid);
+            m3s = new MoBan3(mo.moid);
             m3s.label1.TextChanged += new System.EventHandler(this.label1_TextChanged2);
             m3s.ShowDialog();
         }

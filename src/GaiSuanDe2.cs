@@ -212,8 +212,8 @@ namespace dranoVia
         /// Holds false until something sets it, so a fresh form starts in that default mode.
         /// </summary>
         bool gz=false;//区分求出与项目管理
-        gsXM g;
-        gsXM2 g2;
+        gsXM1 g;
+        gsXM3 g2;
         /// <summary>
         /// These integer fields start at zero, which is also a valid row or column index. Code
         /// reading them cannot tell "not yet set" from "first row or column".
@@ -227,7 +227,7 @@ namespace dranoVia
         /// </summary>
         DataGridViewRow[] source;
         bool iszantie;
-        dingeg d;
+        dingegxz d;
         dingegxz dxz;
         /// <summary>
         /// Public, so other forms can set or clear the flag as well as this one.
@@ -235,7 +235,7 @@ namespace dranoVia
         public bool xiugai;//修改标志
         bool sh;
         MoBan3 m3;
-        MoBan3s m3s;
+        MoBan3 m3s;
         MoBancls mcls;
         bool isshg;
         public printysh printy;

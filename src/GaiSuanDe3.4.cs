@@ -234,7 +234,7 @@ namespace dranoVia
 			catch
 			{
 			}
-			g = new gsXM(false, proname, introduce, taskno, gangs, stendate, getdate, receiver, driver, vehicle, custname, custcontact, taskid, sti, skdqk, swcqk, sxgh, sbz, szt, sshi, sshx, slxr, stel, sadd, seamil, supdate, newstate, newsgg);
+			g = new gsXM1(false, proname, introduce, taskno, gangs, stendate, getdate, receiver, driver, vehicle, custname, custcontact, taskid, sti, skdqk, swcqk, sxgh, sbz, szt, sshi, sshx, slxr, stel, sadd, seamil, supdate, newstate, newsgg);
 			g.ShowDialog();
 
 		}
@@ -464,7 +464,7 @@ namespace dranoVia
 			catch
 			{
 			}
-			g = new gsXM(false, proname, introduce, taskno, gangs, stendate, getdate, receiver, driver, vehicle, custname, custcontact, taskid, sti, skdqk, swcqk, sxgh, sbz, szt, sshi, sshx, slxr, stel, sadd, seamil, supdate, newstate, newsgg);
+			g = new gsXM1(false, proname, introduce, taskno, gangs, stendate, getdate, receiver, driver, vehicle, custname, custcontact, taskid, sti, skdqk, swcqk, sxgh, sbz, szt, sshi, sshx, slxr, stel, sadd, seamil, supdate, newstate, newsgg);
 			g.ShowDialog();
 		}
 		void toolStripMenuItem5_Click(object sender, EventArgs e)
@@ -693,7 +693,7 @@ namespace dranoVia
 			catch
 			{
 			}
-			g = new gsXM(false, proname, introduce, taskno, gangs, stendate, getdate, receiver, driver, vehicle, custname, custcontact, taskid, sti, skdqk, swcqk, sxgh, sbz, szt, sshi, sshx, slxr, stel, sadd, seamil, supdate, newstate, newsgg);
+			g = new gsXM1(false, proname, introduce, taskno, gangs, stendate, getdate, receiver, driver, vehicle, custname, custcontact, taskid, sti, skdqk, swcqk, sxgh, sbz, szt, sshi, sshx, slxr, stel, sadd, seamil, supdate, newstate, newsgg);
 			g.ShowDialog();
 
 		}

@@ -269,8 +269,8 @@ namespace dranoVia {
 				private System.Windows.Forms.DataGridViewTextBoxColumn q15nk;
 				private DevComponents.DotNetBar.TabItem tabItem6;
 				private bool gz;
-				private gsXM g;
-				private gsXM2 g2;
+				private gsXM1 g;
+				private gsXM3 g2;
 				private int selectRows;
 				private int scol;
 				private int yshPs;
@@ -283,7 +283,7 @@ namespace dranoVia {
 				/// </summary>
 				private System.Windows.Forms.DataGridViewRow[] source;
 				private bool iszantie;
-				dingeg d;
+				dingegxz d;
 				dingegxz dxz;
 				/// <summary>
 				/// This is a public field, so code outside the form can set it at any time without
@@ -292,7 +292,7 @@ namespace dranoVia {
 				public bool xiugai;
 				private bool sh;
 				private MoBan3 m3;
-				private MoBan3s m3s;
+				private MoBan3 m3s;
 				private MoBancls mcls;
 				private bool isshg;
 				public printysh printy;

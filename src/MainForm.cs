@@ -25,12 +25,62 @@ namespace dranoVia
 
         private static readonly Screen[] screens =
         {
+            new Screen("桌面", "发送通告信息", "发送通知", () => new Showgqmb()),
+            new Screen("桌面", "ShowAlert", "Μγ±ίΝЁ»", () => new ShowAlert()),
+            new Screen("桌面", "showTs", "抑諊䰯峂", () => new showTs()),
+            new Screen("桌面", "shownewgg", "全勻卮坋", () => new shownewgg()),
+            new Screen("客户", "showLx", "巠笏艗翹坔", () => new showLx()),
+            new Screen("客户", "shownfw", "oťɤͶ", () => new shownfw()),
+            new Screen("客户", "ShowYxJj", "萡鐃初酵", () => new ShowYxJj()),
+            new Screen("客户", "Showyxtg", "", () => new Showyxtg()),
+            new Screen("客户", "售后统计情况", "售后统计情况", () => new shouhou()),
+            new Screen("客户", "客户列表", "客户列表", () => new WoListL()),
+            new Screen("定额预算", "定额管理", "定额管理", () => new dinge()),
+            new Screen("定额预算", "定额设置", "定额设置", () => new dingegxz()),
+            new Screen("定额预算", "定额库", "定额库", () => new ShowDeingeKu()),
+            new Screen("定额预算", "dinge2", "宜馘嬀眅䨯嫂", () => new dinge2()),
+            new Screen("定额预算", "dingex", "#默认预股股股#", () => new dingex()),
             new Screen("工程", "计划任务列表", "计划任务列表", () => new WoaddJ()),
             new Screen("工程", "流程调试默认值", "流程调试默认值", () => new LiuCM()),
             new Screen("工程", "物料平衡", "物料平衡", () => new weixin()),
+            new Screen("工程", "设备中心", "设备中心", () => new machCenter()),
+            new Screen("工程", "效果图打开", "效果图打开", () => new xiaoguo()),
+            new Screen("工程", "frmProject", "巧笊", () => new frmProject()),
+            new Screen("工程", "showngczl", "巡笈輪鋎", () => new showngczl()),
+            new Screen("仓库采购", "营销信息维护", "营销信息维护", () => new cail()),
+            new Screen("仓库采购", "出库查询", "出库查询", () => new ShowChuku()),
+            new Screen("仓库采购", "ShowRukuTJ", "店挼糝袠", () => new ShowRukuTJ()),
+            new Screen("仓库采购", "用料清表", "合同用料", () => new ShowQingb()),
+            new Screen("仓库采购", "工程材料配送中心", "材料订购表22", () => new ShowCail()),
+            new Screen("仓库采购", "出入库统计", "出入库统计", () => new showKuC2()),
+            new Screen("仓库采购", "showKuC3", "底挺糛袢аԲ", () => new showKuC3()),
+            new Screen("仓库采购", "查找礼品", "查找礼品", () => new Showgift()),
+            new Screen("仓库采购", "供应商信息", "供应商信息", () => new ShowYin()),
+            new Screen("财务", "现金收支", "现金收支", () => new ShowJie()),
+            new Screen("财务", "原始资料", "原始资料", () => new ShowWlYG()),
+            new Screen("财务", "系统短信", "同唏禣眇", () => new syspiao2()),
+            new Screen("财务", "往来单位", "往来单位", () => new ShowWlKH()),
+            new Screen("财务", "ShowWl", "径晦輤栿", () => new ShowWl()),
+            new Screen("财务", "付款与收款", "付款与收款", () => new Showx2y()),
+            new Screen("财务", "账套凭证", "账套凭证", () => new ShowPz()),
+            new Screen("财务", "折旧方式", "折旧方式", () => new ShowGuZJ()),
+            new Screen("财务", "showqichu", "望匞糑塙", () => new showqichu()),
+            new Screen("财务", "期初账页管理", "期初账页管理", () => new shownzhangye()),
+            new Screen("财务", "zhangye", "টൗṕᇣ⼭", () => new zhangye()),
+            new Screen("人事", "公司岗位设置", "公司岗位设置", () => new cLevelSet()),
+            new Screen("人事", "员工总表", "员工总表", () => new ShowUserT()),
+            new Screen("人事", "合作商通讯录", "通讯录", () => new ShoWT()),
+            new Screen("人事", "考勤管理", "考勤查看", () => new kqwou()),
+            new Screen("人事", "目标测试点", "目标压力", () => new mbshow()),
+            new Screen("人事", "级别设置", "级别设置", () => new shownzhfysetting1()),
+            new Screen("人事", "shownzhfysetting", "103D5F15740C90F854BF", () => new shownzhfysetting()),
+            new Screen("人事", "zhfysetting", "绺唍輽瘫込穯", () => new zhfysetting()),
+            new Screen("人事", "kqwo", "戔瞀舀処豩", () => new kqwo()),
+            new Screen("人事", "mbtongjishow", "盪椄糝袠", () => new mbtongjishow()),
             new Screen("报表", "部门设计师成交情况统计表", "成交量/额统计kf", () => new baobiao.yingxiao.anbumenkf()),
             new Screen("报表", "anbumenyx", "萯鐉鋠愗䪢铊ث龞盝芠", () => new baobiao.yingxiao.anbumenyx()),
             new Screen("报表", "tongji1", "tongji1", () => new tongji1()),
+            new Screen("报表", "季度经营报告", "管理支出比111", () => new baobiao.caiwu.Form111()),
             new Screen("APP", "APP工班列表", "a_grlist", () => new a_grlist()),
             new Screen("APP", "APP工作日报", "a_pyq", () => new a_pyq()),
             new Screen("APP", "APP请假记录", "a_sp", () => new a_sp()),
@@ -43,9 +93,13 @@ namespace dranoVia
             new Screen("APP", "APP员工管理", "yaf_user", () => new yaf_user()),
             new Screen("APP", "专题医院屏幕", "医院屏幕", () => new topicyy()),
             new Screen("APP", "百度热搜", "百度热搜", () => new tuijian()),
+            new Screen("系统", "smsAdmin", "SM-Admin_Web_Default", () => new smsAdmin()),
+            new Screen("系统", "smsAdmin2", "矩仢蘧阁", () => new smsAdmin2()),
+            new Screen("系统", "个人设置", "个人设置", () => new pbsetngr()),
         };
 
         private readonly Dictionary<Screen, Form> open = new Dictionary<Screen, Form>();
+        private readonly smDeskTop desk;
 
         public MainForm()
         {
@@ -77,7 +131,12 @@ namespace dranoVia
             menu.Items.Add(window);
             menu.MdiWindowListItem = window;
             MainMenuStrip = menu;
+            desk = new smDeskTop();
+            desk.Dock = DockStyle.Fill;
+            Controls.Add(desk);
             Controls.Add(menu);
+            // 桌面铺满主窗口，有功能窗口打开时让出位置
+            MdiChildActivate += (sender, e) => desk.Visible = ActiveMdiChild == null;
         }
 
         /// <summary>

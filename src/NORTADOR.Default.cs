@@ -177,7 +177,7 @@ namespace dranoVia
             {
                 string projid3 = GalnoRa.UserInfo.projid3;
                 GalnoRa.UserInfo.projid3 = this.dataGridViewX1.Rows[this.iRows].Cells["sĲ"].Value.ToString().TrimEnd(new char[0]);
-                GaiSuanDe gaiSuanDe = new GaiSuanDe(this.dataGridViewX1.Rows[this.iRows].Cells[""].Value.ToString().TrimEnd(new char[0]));
+                GaiSuanDe2 gaiSuanDe = new GaiSuanDe2(this.dataGridViewX1.Rows[this.iRows].Cells[""].Value.ToString().TrimEnd(new char[0]));
                 gaiSuanDe.ShowDialog();
                 GalnoRa.UserInfo.projid3 = projid3;
             }
@@ -185,7 +185,7 @@ namespace dranoVia
             {
                 try
                 {
-                    dingeg dingegForm = new dingeg(this.dataGridViewX1.Rows[this.iRows].Cells[""].Value.ToString().TrimEnd(new char[0]), "", "");
+                    dingegxz dingegForm = new dingegxz(this.dataGridViewX1.Rows[this.iRows].Cells[""].Value.ToString().TrimEnd(new char[0]), "", "");
                     dingegForm.ShowDialog();
                     this.backgroundWorker1.RunWorkerAsync();
                 }
@@ -307,7 +307,7 @@ namespace dranoVia
                 try
                 {
                     GalnoRa.UserInfo.projid3 = this.dataGridViewX1.Rows[this.iRows].Cells["sĲ"].Value.ToString().TrimEnd(new char[0]);
-                    GaiSuanDe gaiSuanDe = new GaiSuanDe(this.dataGridViewX1.Rows[this.iRows].Cells[""].Value.ToString().TrimEnd(new char[0]));
+                    GaiSuanDe2 gaiSuanDe = new GaiSuanDe2(this.dataGridViewX1.Rows[this.iRows].Cells[""].Value.ToString().TrimEnd(new char[0]));
                     gaiSuanDe.ShowDialog();
                 }
                 catch
@@ -330,7 +330,7 @@ namespace dranoVia
             {
                 try
                 {
-                    dingeg dingegForm = new dingeg(this.dataGridViewX1.Rows[this.iRows].Cells[""].Value.ToString().TrimEnd(new char[0]), "", "");
+                    dingegxz dingegForm = new dingegxz(this.dataGridViewX1.Rows[this.iRows].Cells[""].Value.ToString().TrimEnd(new char[0]), "", "");
                     dingegForm.ShowDialog();
                     this.backgroundWorker1.RunWorkerAsync();
                 }

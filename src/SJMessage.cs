@@ -8,7 +8,7 @@ using GalnoRa;
 
 namespace dranoVia
 {
-	public class SJMessage : WinForm
+	public partial class SJMessage : WinForm
 	{
 		private IContainer components;
 

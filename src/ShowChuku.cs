@@ -388,7 +388,7 @@ namespace dranoVia
                         objArray2[0] = "select lixing from fapiao where danhao='";
                         objArray2[1] = this.dataGridViewX1.Rows[this.iRows].Cells["danhao"].Value.ToString().Replace("'", "''");
                         objArray2[2] = "' and companyid='";
-                        ruKujy jy = new ruKujy(smDb.GetSingle(string.Concat(objArray2)).ToString().TrimEnd(new char[0]), true);
+                        ruKu jy = new ruKu(smDb.GetSingle(string.Concat(objArray2)).ToString().TrimEnd(new char[0]), true);
                         jy.ShowDialog();
                     }
                     else
@@ -1088,7 +1088,7 @@ namespace dranoVia
                         objArray2[0] = "select lixing from fapiao where danhao='";
                         objArray2[1] = this.dataGridViewX1.Rows[this.iRows].Cells["danhao"].Value.ToString().Replace("'", "''");
                         objArray2[2] = "' and companyid='";
-                        ruKujy jy = new ruKujy(smDb.GetSingle(string.Concat(objArray2)).ToString().TrimEnd(new char[0]), false);
+                        ruKu jy = new ruKu(smDb.GetSingle(string.Concat(objArray2)).ToString().TrimEnd(new char[0]), false);
                         jy.ShowDialog();
                     }
                     else
@@ -1177,7 +1177,7 @@ namespace dranoVia
                         objArray2[0] = "select lixing from fapiao where danhao='";
                         objArray2[1] = this.dataGridViewX1.Rows[this.iRows].Cells["danhao"].Value.ToString().Replace("'", "''");
                         objArray2[2] = "' and companyid='";
-                        ruKujy jy = new ruKujy(smDb.GetSingle(string.Concat(objArray2)).ToString().TrimEnd(new char[0]), true);
+                        ruKu jy = new ruKu(smDb.GetSingle(string.Concat(objArray2)).ToString().TrimEnd(new char[0]), true);
                         jy.ShowDialog();
                     }
                     else

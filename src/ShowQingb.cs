@@ -380,7 +380,7 @@ namespace dranoVia
                                 }
                                 else
                                 {
-                                    ruKujy f2 = new ruKujy(id, true);
+                                    ruKu f2 = new ruKu(id, true);
                                     f2.ShowDialog();
                                 }
                             }
@@ -399,7 +399,7 @@ namespace dranoVia
                                 }
                                 else
                                 {
-                                    ruKujy f2 = new ruKujy(GalnoRa.smDb.GetSingle("select  zPartno FROM k_manages where zBillno='" + sqlStr(this.dataGridViewX1.Rows[iRows].Cells["zManal"].Value.ToString()) + "'").ToString().TrimEnd(), true);
+                                    ruKu f2 = new ruKu(GalnoRa.smDb.GetSingle("select  zPartno FROM k_manages where zBillno='" + sqlStr(this.dataGridViewX1.Rows[iRows].Cells["zManal"].Value.ToString()) + "'").ToString().TrimEnd(), true);
                                     f2.ShowDialog();
                                 }
                             }
@@ -601,7 +601,7 @@ namespace dranoVia
                     danhao = dataGridViewX2.Rows[iRows].Cells[eErpTable.zBillNo].Value.ToString().Trim();
                 }
                 catch { }
-                if (danhao.Length > 0)
+                if (danhao.Length == 0)
                 {
                     MessageBoxEx.Show(ErpCorpinfo.bunewei);
                     return;
@@ -709,7 +709,7 @@ namespace dranoVia
                                 }
                                 else
                                 {
-                                    ruKujy f2 = new ruKujy(id, true);
+                                    ruKu f2 = new ruKu(id, true);
                                     f2.ShowDialog();
                                 }
                             }
@@ -728,7 +728,7 @@ namespace dranoVia
                                 }
                                 else
                                 {
-                                    ruKujy f2 = new ruKujy(GalnoRa.smDb.GetSingle("select  zPartno FROM k_manages where zBillno='" + sqlStr(this.dataGridViewX1.Rows[iRows].Cells["zManal"].Value.ToString()) + "'").ToString().TrimEnd(), true);
+                                    ruKu f2 = new ruKu(GalnoRa.smDb.GetSingle("select  zPartno FROM k_manages where zBillno='" + sqlStr(this.dataGridViewX1.Rows[iRows].Cells["zManal"].Value.ToString()) + "'").ToString().TrimEnd(), true);
                                     f2.ShowDialog();
                                 }
                             }

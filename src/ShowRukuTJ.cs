@@ -425,7 +425,7 @@ namespace dranoVia
                     object o = GalnoRa.smDb.GetSingle(ba.mn("АɂͼΏ钘藔鋨БЫΏ钘藔鋨=Ё") + sqlSafe(dataGridViewX2.Rows[iRows].Cells[ba.mn("ЄɰїΏ钘藔鋨")].Value.ToString()) + ba.mn("&"));
                     if (o==null)
                     {
-                        ruKujy rujyk = new ruKujy(danhao,true);
+                        ruKu rujyk = new ruKu(danhao,true);
                         rujyk.ShowDialog();
                     }
                     else
@@ -476,7 +476,7 @@ namespace dranoVia
                 {
                     if (o==null)
                     {
-                        ruKujy mianyaok = new ruKujy(danhao, false);
+                        ruKu mianyaok = new ruKu(danhao, false);
                         mianyaok.ShowDialog();
                     }
                     else
@@ -934,7 +934,7 @@ namespace dranoVia
                     object o = GalnoRa.smDb.GetSingle(ba.mn("АɂͼΏ钘藔鋨БЫΏ钘藔鋨=Ё") + sqlSafe(dataGridViewX2.Rows[iRows].Cells[ba.mn("ЄɰїΏ钘藔鋨")].Value.ToString()) + ba.mn("&"));
                     if (o==null)
                     {
-                        ruKujy rujyk = new ruKujy(danhao,true);
+                        ruKu rujyk = new ruKu(danhao,true);
                         rujyk.ShowDialog();
                     }
                     else
@@ -949,7 +949,7 @@ namespace dranoVia
 
         private void 快捷出入库ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ruKujy rukuj = new ruKujy();
+            ruKu rukuj = new ruKu();
             rukuj.ShowDialog();
         }
 

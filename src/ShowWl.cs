@@ -247,7 +247,7 @@ namespace dranoVia
 
         private void 添加ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            addWL addWL = new addWL();
+            addWLKH addWL = new addWLKH();
             addWL.ShowDialog();
             if (!addWL.isquxiao)
             {
@@ -259,7 +259,7 @@ namespace dranoVia
         {
             try
             {
-                addWL addWL = new addWL(this.dataGridViewX1.Rows[iRows].Cells[Strings.Decode("kť")].Value.ToString(), true);
+                addWLKH addWL = new addWLKH(this.dataGridViewX1.Rows[iRows].Cells[Strings.Decode("kť")].Value.ToString(), true);
                 addWL.ShowDialog();
             }
             catch { }
@@ -269,7 +269,7 @@ namespace dranoVia
         {
             try
             {
-                addWL addWL = new addWL(this.dataGridViewX1.Rows[iRows].Cells[Strings.Decode("kť")].Value.ToString(), false);
+                addWLKH addWL = new addWLKH(this.dataGridViewX1.Rows[iRows].Cells[Strings.Decode("kť")].Value.ToString(), false);
                 addWL.ShowDialog();
                 if (!addWL.isquxiao)
                     backgroundWorker1.RunWorkerAsync();
@@ -282,7 +282,7 @@ namespace dranoVia
         {
             try
             {
-                addWL addWL = new addWL(this.dataGridViewX1.Rows[iRows].Cells[Strings.Decode("kť")].Value.ToString(), false);
+                addWLKH addWL = new addWLKH(this.dataGridViewX1.Rows[iRows].Cells[Strings.Decode("kť")].Value.ToString(), false);
                 addWL.ShowDialog();
                 if (!addWL.isquxiao)
                     backgroundWorker1.RunWorkerAsync();
@@ -336,7 +336,7 @@ namespace dranoVia
 
         private void dataGridViewX1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            addWL addWL = new addWL(this.dataGridViewX1.Rows[e.RowIndex].Cells[Strings.Decode("kť")].Value.ToString(), true);
+            addWLKH addWL = new addWLKH(this.dataGridViewX1.Rows[e.RowIndex].Cells[Strings.Decode("kť")].Value.ToString(), true);
             addWL.ShowDialog();
         }
 

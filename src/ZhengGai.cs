@@ -252,7 +252,7 @@ namespace dranoVia
         private float d_OnPrintFooter(PrintPageEventArgs e)
         {
             e.Graphics.DrawString("审核人：", new Font("宋体", (float)12), System.Drawing.Brushes.Black, (float)e.MarginBounds.Left, (float)(e.MarginBounds.Bottom - 50));
-            e.Graphics.DrawString("制表日期：" + System.DateTime.Now.ToString(GalnoRa.strFormat) + "", new Font("宋体", (float)12), System.Drawing.Brushes.Black, (float)e.MarginBounds.Left, (float)e.MarginBounds.Bottom);
+            e.Graphics.DrawString("制表日期：" + System.DateTime.Now.ToString("yyyy-MM-dd") + "", new Font("宋体", (float)12), System.Drawing.Brushes.Black, (float)e.MarginBounds.Left, (float)e.MarginBounds.Bottom);
             return e.MarginBounds.Bottom - 50;
         }
 

@@ -1161,7 +1161,7 @@ namespace dranoVia
                 System.Data.DataTable dt = GalnoRa.smDb.Query("select * from atdgz where gdym='" + ss[0].Replace("'", "''") + "'").Tables[0];
                 if (dt.Rows.Count <= 0)
                 {
-                    tishiley ti = new tishiley();//检查当前输入工资的月间考勤是否为空
+                    tishileg ti = new tishileg();//检查当前输入工资的月间考勤是否为空
                     ti.ShowDialog();
                     if (!ti.b)
                     {
@@ -1172,7 +1172,7 @@ namespace dranoVia
                 DataTable dt2 = smDb.Query("select zgid from zhiuan where gdym='" + ss[0].Replace("'", "''") + "'").Tables[0];//检查 公司的职工花名 职工有没有对应的公司编号
                 if (dt2.Rows.Count <= 0)
                 {
-                    tishiley2 ti = new tishiley2();
+                    tishileg ti = new tishileg();
                     ti.ShowDialog();
                     if (!ti.b)
                     {

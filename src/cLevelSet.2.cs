@@ -345,7 +345,7 @@ namespace dranoVia
             {
                 if (this.u == null)
                 {
-                    int i = smDb.ExecuteSql("update dranoViaGangWei set " + getString() + " where companyid='" + sqlText(comboBoxEx1.SelectedValue) + "'");
+                    int i = smDb.ExecuteSql("update dranoViaGangWei set gangwei='" + sqlText(getString()) + "' where companyid='" + sqlText(comboBoxEx1.SelectedValue) + "'");
                     if (i > 0)
                     {
                         MessageBoxEx.Show("设置成功");
@@ -365,7 +365,7 @@ namespace dranoVia
                         smDb2.ExecuteSql("update dranoViaGangWei set 巡检=" + p + " where newid='" + smDb.GetSingle("select companyid from comAdmin where id='" + sqlText(uid) + "'").ToString().Replace("'", "''") + "'");
                     }
                     catch { }
-                    int i = smDb.ExecuteSql("update dranoViaGangWei set " + getString() + " where uid='" + sqlText(uid) + "'");
+                    int i = smDb.ExecuteSql("update dranoViaGangWei set gangwei='" + sqlText(getString()) + "' where uid='" + sqlText(uid) + "'");
                     if (i > 0)
                     {
                         MessageBoxEx.Show("设置成功");

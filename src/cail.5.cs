@@ -290,7 +290,7 @@ namespace dranoVia
                 SqlCommand comm = new SqlCommand(" [dbo].[sp_query_gift_main] @hid", conn);
                 comm.Parameters.AddWithValue("@hid", (object)hid ?? DBNull.Value);
                 sgtSDA.SelectCommand = comm;
-                sgtSDA.Fill(Dt_Dvsgt);
+                Dt_Dvsgt.Merge(GalnoRa.smDb.Query(" [dbo].[sp_query_gift_main] @p0", hid).Tables[0]);
             }
             else if (e.Argument.ToString() == "msg")
             {
@@ -298,7 +298,7 @@ namespace dranoVia
                 SqlCommand comm = new SqlCommand(" [dbo].[sp_query_activ_main] @hid", conn);
                 comm.Parameters.AddWithValue("@hid", (object)hid ?? DBNull.Value);
                 mgiftSDA.SelectCommand = comm;
-                mgiftSDA.Fill(Dt_Dvmgift);
+                Dt_Dvmgift.Merge(GalnoRa.smDb.Query(" [dbo].[sp_query_activ_main] @p0", hid).Tables[0]);
             }
             else if (e.Argument.ToString() == "msgfav")
             {
@@ -306,7 +306,7 @@ namespace dranoVia
                 SqlCommand comm = new SqlCommand(" [dbo].[sp_query_Activity_Collection] @hid", conn);
                 comm.Parameters.AddWithValue("@hid", (object)hid ?? DBNull.Value);
                 sFavSDA.SelectCommand = comm;
-                sFavSDA.Fill(Dt_DvsFav);
+                Dt_DvsFav.Merge(GalnoRa.smDb.Query(" [dbo].[sp_query_Activity_Collection] @p0", hid).Tables[0]);
             }
 
         }
@@ -331,7 +331,7 @@ namespace dranoVia
                 comm.Parameters.AddWithValue("@hid", (object)hid ?? DBNull.Value);
                 sgtSDA.SelectCommand = comm;
                 Dt_Dvsgt.Clear();
-                sgtSDA.Fill(Dt_Dvsgt);
+                Dt_Dvsgt.Merge(GalnoRa.smDb.Query(" [dbo].[sp_query_gift_main] @p0", hid).Tables[0]);
                  dbgiftS(Dt_Dvsgt);
                 }
                 else if (stb =="msg")
@@ -341,7 +341,7 @@ namespace dranoVia
                     comm.Parameters.AddWithValue("@hid", (object)hid ?? DBNull.Value);
                     mgiftSDA.SelectCommand = comm;
                     Dt_Dvmgift.Clear();
-                    mgiftSDA.Fill(Dt_Dvmgift);
+                    Dt_Dvmgift.Merge(GalnoRa.smDb.Query(" [dbo].[sp_query_activ_main] @p0", hid).Tables[0]);
                     dbgiftM(Dt_Dvmgift);
                 }
             }

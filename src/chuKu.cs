@@ -38,7 +38,7 @@ namespace dranoVia
 
         private void qianshouren_MouseDown(object sender, MouseEventArgs e)
         {
-            MulterGb floater = new MulterGb();
+            MulterUser floater = new MulterUser();
             floater.ShowDialog();
 
             if (floater.setUser != null)

@@ -723,7 +723,7 @@ namespace dranoVia
 					}
 					else
 					{
-						int num = smDb.ExecuteSql("update tab_dinge set deleted='1' where id=" + rowsDid + " and ysh2<>'true' and ysh<>'true'");
+						int num = smDb.ExecuteSql("update tab_dinge set deleted='true' where id=" + rowsDid + " and ysh2<>'true' and ysh<>'true'");
 						if (num > 0)
 						{
 							this.getData();

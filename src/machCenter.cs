@@ -14,7 +14,7 @@ using GalnoRa.selreRen;
 
 namespace dranoVia
 {
-    public class machCenter : WinForm
+    public partial class machCenter : WinForm
     {
         private List<string> add = new List<string>();
 

@@ -170,13 +170,13 @@ namespace dranoVia
         private void buttonX2_Click(object sender, EventArgs e)
         {
 
-            YansD r = new YansD();
+            JianduDAdd r = new JianduDAdd();
             r.ShowDialog();
         }
 
         private void buttonX1_Click_1(object sender, EventArgs e)
         {
-            YansP r = new YansP();
+            JianduPAdd r = new JianduPAdd();
             r.ShowDialog();
         }
 

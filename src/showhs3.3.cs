@@ -792,7 +792,7 @@ namespace dranoVia
         #region  定价计算器
         private void gs19_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            yssgs1 frm = new yssgs1();
+            yssgs frm = new yssgs();
             try
             {
                 frm.textBoxX7.Text = gs19.Tag.ToString ();
@@ -813,7 +813,7 @@ namespace dranoVia
 
         private void gs20_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            yssgs1 frm = new yssgs1();
+            yssgs frm = new yssgs();
             try
             {
                 frm.textBoxX7.Text = gs20.Tag.ToString();
@@ -834,7 +834,7 @@ namespace dranoVia
 
         private void gs21_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            yssgs1 frm = new yssgs1();
+            yssgs frm = new yssgs();
             try
             {
                 frm.textBoxX7.Text = gs21.Tag.ToString();
@@ -854,7 +854,7 @@ namespace dranoVia
         }
         private void gs22_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            yssgs1 frm = new yssgs1();
+            yssgs frm = new yssgs();
             try
             {
                 frm.textBoxX7.Text = gs22.Tag.ToString();
@@ -874,7 +874,7 @@ namespace dranoVia
         }
         private void gs23_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            yssgs1 frm = new yssgs1();
+            yssgs frm = new yssgs();
             try
             {
                 frm.textBoxX7.Text = gs23.Tag.ToString();
@@ -895,7 +895,7 @@ namespace dranoVia
 
         private void gs24_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            yssgs1 frm = new yssgs1();
+            yssgs frm = new yssgs();
             try
             {
                 frm.textBoxX7.Text = gs24.Tag.ToString();

@@ -11,7 +11,7 @@ namespace dranoVia
 	{
 		private void gs25_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			yssgs1 yssgs = new yssgs1();
+			yssgs yssgs = new yssgs();
 			// A field with no stored formula has a null Tag. ToString then throws, and the catch
 			// opens the editor empty.
 			try
@@ -40,7 +40,7 @@ namespace dranoVia
 		/// </summary>
 		private void gs26_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			yssgs1 yssgs = new yssgs1();
+			yssgs yssgs = new yssgs();
 			try
 			{
 				((Control)yssgs.textBoxX7).Text = ((Control)gs26).Tag.ToString();
@@ -61,7 +61,7 @@ namespace dranoVia
 
 		private void gs27_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			yssgs1 yssgs = new yssgs1();
+			yssgs yssgs = new yssgs();
 			try
 			{
 				((Control)yssgs.textBoxX7).Text = ((Control)gs27).Tag.ToString();
@@ -82,7 +82,7 @@ namespace dranoVia
 
 		private void gs28_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			yssgs1 yssgs = new yssgs1();
+			yssgs yssgs = new yssgs();
 			try
 			{
 				((Control)yssgs.textBoxX7).Text = ((Control)gs28).Tag.ToString();
@@ -103,7 +103,7 @@ namespace dranoVia
 
 		private void gs29_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			yssgs1 yssgs = new yssgs1();
+			yssgs yssgs = new yssgs();
 			try
 			{
 				((Control)yssgs.textBoxX7).Text = ((Control)gs29).Tag.ToString();
@@ -124,7 +124,7 @@ namespace dranoVia
 
 		private void gs30_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			yssgs1 yssgs = new yssgs1();
+			yssgs yssgs = new yssgs();
 			try
 			{
 				((Control)yssgs.textBoxX7).Text = ((Control)gs30).Tag.ToString();

@@ -378,7 +378,7 @@ namespace dranoVia
                 if (spp[1] == "v")
                 {
                     GalnoRa.UserInfo.msgid = id.ToString();
-                    xin03.smSoft.GaiSuan f1 = new xin03.smSoft.GaiSuan(true);
+                    GaiSuanDe2 f1 = new GaiSuanDe2(true);
                     string g2 = GalnoRa.UserInfo.projid3;
                     string h2 = GalnoRa.UserInfo.ProjName2;
                     int p = GalnoRa.UserInfo.projLevel2;
@@ -416,7 +416,7 @@ namespace dranoVia
                 if (spp[1] == "v")
                 {
                     GalnoRa.UserInfo.msgid = id.ToString();
-                    Addsh2 s = new Addsh2(spp[2]);
+                    Addsh s = new Addsh(spp[2]);
                     try
                     {
                         s.leixing2 = spp[3];
@@ -431,7 +431,7 @@ namespace dranoVia
                 {
                     GalnoRa.UserInfo.msgid = id.ToString();
                     GalnoRa.smDb.ExecuteSql("update smnewgg set fŦɟ͐ =  '" + sqlText(GalnoRa.UserInfo.UserName.TrimEnd()) + "',aŰɩͯʢ  = '" + System.DateTime.Now + "' where kť = " + id + "");
-                    Addsh2 s = new Addsh2(spp[2], "n");
+                    Addsh s = new Addsh(spp[2], "n");
                     try
                     {
                         s.leixing2 = spp[3];
@@ -733,13 +733,13 @@ namespace dranoVia
                 {
                     GalnoRa.UserInfo.msgid = id.ToString();
                     GalnoRa.smDb.ExecuteSql("update smnewgg set fŦɟ͐ =  '" + sqlText(GalnoRa.UserInfo.UserName.TrimEnd()) + "',aŰɩͯʢ  = '" + System.DateTime.Now + "' where kť = " + id + "");
-                    addWL f1 = new addWL(spp[2], true);
+                    addWLKH f1 = new addWLKH(spp[2], true);
                     f1.ShowDialog();
                 }
                 else
                 {
                     GalnoRa.UserInfo.msgid = id.ToString();
-                    addWL f1 = new addWL(spp[2], false);
+                    addWLKH f1 = new addWLKH(spp[2], false);
                     f1.ShowDialog();
                 }
             }
@@ -833,7 +833,7 @@ namespace dranoVia
             {
                 GalnoRa.UserInfo.msgid = id.ToString();
                 GalnoRa.smDb.ExecuteSql("update smnewgg set fŦɟ͐ =  '" + sqlText(GalnoRa.UserInfo.UserName.TrimEnd()) + "',aŰɩͯʢ  = '" + System.DateTime.Now + "' where kť = " + id + "");
-                tuku form = new tuku();
+                a_wq form = new a_wq();
                 form.ShowDialog();
             }
 
@@ -849,7 +849,7 @@ namespace dranoVia
             {
                 GalnoRa.UserInfo.msgid = id.ToString();
                 GalnoRa.smDb.ExecuteSql("update smnewgg set fŦɟ͐ =  '" + sqlText(GalnoRa.UserInfo.UserName.TrimEnd()) + "',aŰɩͯʢ  = '" + System.DateTime.Now + "' where kť = " + id + "");
-                ShowjinDu f1 = new ShowjinDu(spp[2]);
+                ShowjinDu2 f1 = new ShowjinDu2(spp[2]);
                 f1.ShowDialog();
             }
 

@@ -249,7 +249,7 @@ namespace dranoVia
         private void 查看ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string bianma = this.shouzhi2.Rows[this.iRows].Cells[("aūɥ")].Value.ToString();
-            ShowjinDu du = new ShowjinDu(bianma);
+            ShowjinDu2 du = new ShowjinDu2(bianma);
             du.ShowDialog();
         }
 

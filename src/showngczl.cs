@@ -278,7 +278,7 @@ namespace dranoVia
                         }
                         if (jmsg.k == 2)
                         {
-                            ashouhou guanhu = new ashouhou(keid, ba.mn("")); 
+                            shouhou guanhu = new shouhou(keid, ba.mn("")); 
                             guanhu.ShowDialog();
                         }
 

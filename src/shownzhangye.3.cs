@@ -458,7 +458,7 @@ namespace dranoVia
         {
             try
             {
-                ShowRuku ss = new ShowRuku(chengben2.Rows[iRows].Cells["bill_main"].Value.ToString());
+                ShowRukuTJ ss = new ShowRukuTJ(chengben2.Rows[iRows].Cells["bill_main"].Value.ToString());
                 ss.ShowDialog();
             }
             catch { }

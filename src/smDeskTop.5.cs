@@ -148,7 +148,7 @@ else if (array[0] == "") //概算
 {
 if(array[1]==""){
 GalnoRa.UserInfo.msgid = id.ToString();
-GaiSuan frm = new GaiSuan(true);
+GaiSuanDe2 frm = new GaiSuanDe2(true);
 string szw=GalnoRa.UserInfo.projid3;
 string szw2=GalnoRa.UserInfo.ProjName2;
 int szw3=GalnoRa.UserInfo.projLevel2;
@@ -192,7 +192,7 @@ return;
 if (array[1] == "")
 {
 GalnoRa.UserInfo.msgid = id.ToString();
-Addsh2 addsh2 = new Addsh2(array[2]);
+Addsh addsh2 = new Addsh(array[2]);
 try
 {
 addsh2.leixing2 = array[3];
@@ -207,7 +207,7 @@ else
 {
 GalnoRa.UserInfo.msgid = id.ToString();
 GalnoRa.smDb.ExecuteSql("insert into smoa_uselog(msgrid,msgid,usname,funname,funtime,funlx)values('"+GalnoRa.UserInfo.UserName.TrimEnd().Replace("'","''")+"','"+System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"','"+id.ToString().Replace("'","''")+"','工作台操作')");
-Addsh2 addsh2 = new Addsh2(array[2],"");
+Addsh addsh2 = new Addsh(array[2],"");
 try
 {
 addsh2.leixing2 = array[3];
@@ -474,11 +474,11 @@ else if (array[0] == "")//物料
 if(array[1]==""){
 GalnoRa.UserInfo.msgid = id.ToString();
 GalnoRa.smDb.ExecuteSql("insert into smoa_uselog(msgrid,msgid,usname,funname,funtime,funlx)values('"+GalnoRa.UserInfo.UserName.TrimEnd().Replace("'","''")+"','"+System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"','"+id.ToString().Replace("'","''")+"','工作台操作')");
-addWL frm=new addWL(array[2],true);
+addWLKH frm=new addWLKH(array[2],true);
 frm.ShowDialog();
 }else{
 GalnoRa.UserInfo.msgid = id.ToString();
-addWL frm=new addWL(array[2],false);
+addWLKH frm=new addWLKH(array[2],false);
 frm.ShowDialog();
 }
 }
@@ -553,7 +553,7 @@ else if (array[0] == "")//图库
 {
 GalnoRa.UserInfo.msgid = id.ToString();
 GalnoRa.smDb.ExecuteSql("insert into smoa_uselog(msgrid,msgid,usname,funname,funtime,funlx)values('"+GalnoRa.UserInfo.UserName.TrimEnd().Replace("'","''")+"','"+System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"','"+id.ToString().Replace("'","''")+"','工作台操作')");
-tuku frm=new tuku();
+a_wq frm=new a_wq();
 
 frm.ShowDialog();
 }
@@ -569,7 +569,7 @@ else if (array[0] == "")//进度
 {
 GalnoRa.UserInfo.msgid = id.ToString();
 GalnoRa.smDb.ExecuteSql("insert into smoa_uselog(msgrid,msgid,usname,funname,funtime,funlx)values('"+GalnoRa.UserInfo.UserName.TrimEnd().Replace("'","''")+"','"+System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"','"+id.ToString().Replace("'","''")+"','工作台操作')");
-ShowjinDu frm=new ShowjinDu(array[2]);
+ShowjinDu2 frm=new ShowjinDu2(array[2]);
 
 frm.ShowDialog();
 }
@@ -626,12 +626,12 @@ else if (array[0] == "")//供应商
 {
 if(array[1]==""){
 GalnoRa.UserInfo.msgid = id.ToString();
-Showkhhz2 frm=new Showkhhz2();
+Showkhhz frm=new Showkhhz();
 frm.ShowDialog();
 }else{
 GalnoRa.UserInfo.msgid = id.ToString();
 GalnoRa.smDb.ExecuteSql("insert into smoa_uselog(msgrid,msgid,usname,funname,funtime,funlx)values('"+GalnoRa.UserInfo.UserName.TrimEnd().Replace("'","''")+"','"+System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"','"+id.ToString().Replace("'","''")+"','工作台操作')");
-Showkhhz2 frm=new Showkhhz2();
+Showkhhz frm=new Showkhhz();
 frm.ShowDialog();
 }
 }
@@ -642,7 +642,7 @@ GalnoRa.UserInfo.msgid = id.ToString();
 object o = GalnoRa.smDb.GetSingle("select jihuadanhao from smoa_jihua where msgrid='"+array[2].Replace("'","''")+"'");
 if (o == null)
 {
-ruKujy frm = new ruKujy(array[2],false);
+ruKu frm = new ruKu(array[2],false);
 frm.ShowDialog();
 }
 else
@@ -656,7 +656,7 @@ GalnoRa.smDb.ExecuteSql("insert into smoa_uselog(msgrid,msgid,usname,funname,fun
 object o = GalnoRa.smDb.GetSingle("select jihuadanhao from smoa_jihua where msgrid='"+array[2].Replace("'","''")+"'");
 if (o == null)
 {
-ruKujy frm = new ruKujy(array[2],false);
+ruKu frm = new ruKu(array[2],false);
 frm.ShowDialog();
 }
 else
@@ -902,7 +902,7 @@ if(array[1]==""){
 GalnoRa.UserInfo.msgid = id.ToString();
 try
 {
-addyhk frm=new addyhk(array[2],false);
+addyhk2 frm=new addyhk2(array[2],false);
 frm.ShowDialog();
 }
 catch
@@ -913,7 +913,7 @@ GalnoRa.UserInfo.msgid = id.ToString();
 GalnoRa.smDb.ExecuteSql("insert into smoa_uselog(msgrid,msgid,usname,funname,funtime,funlx)values('"+GalnoRa.UserInfo.UserName.TrimEnd().Replace("'","''")+"','"+System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"','"+id.ToString().Replace("'","''")+"','工作台操作')");
 try
 {
-addyhk frm=new addyhk(array[2],true);
+addyhk2 frm=new addyhk2(array[2],true);
 frm.ShowDialog();
 }
 catch

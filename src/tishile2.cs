@@ -5,7 +5,7 @@ using GalnoRa;
 
 namespace dranoVia
 {
-	public class tishile2 : WinForm
+	public class tishile : WinForm
 	{
 		public bool b;
         private System.ComponentModel.IContainer components;
@@ -13,7 +13,7 @@ namespace dranoVia
         private DevComponents.DotNetBar.ButtonX buttonX2;
         private DevComponents.DotNetBar.LabelX labelX1;
 
-		public tishile2()
+		public tishile()
 		{
 			InitializeComponent();
 		}

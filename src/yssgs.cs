@@ -607,7 +607,7 @@ namespace dranoVia
         {
             if (e.ColumnIndex != 3)
             {
-                yssgs1 ssssd = new yssgs1();
+                yssgs ssssd = new yssgs();
                 ssssd.ShowDialog();
 
                 if (ssssd.b)

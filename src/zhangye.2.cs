@@ -545,7 +545,7 @@ namespace dranoVia
         {
             try
             {
-                new ShowRuku(this.chengben2.Rows[this.iRows].Cells[ba.mn("bŪɢͯѤ")].Value.ToString()).ShowDialog();
+                new ShowRukuTJ(this.chengben2.Rows[this.iRows].Cells[ba.mn("bŪɢͯѤ")].Value.ToString()).ShowDialog();
             }
             catch
             {

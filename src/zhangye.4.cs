@@ -315,35 +315,35 @@ namespace dranoVia
 
         private void buttonX10_Click(object sender, EventArgs e)
         {
-            dranoVia.baobiao.caiwu.Form14 form = new baobiao.caiwu.Form14();
+            dranoVia.baobiao.caiwu.Form111 form = new baobiao.caiwu.Form111();
             form.Show();
             form.TopMost = true;
         }
 
         private void buttonX11_Click(object sender, EventArgs e)
         {
-            dranoVia.baobiao.caiwu.Form2 form = new baobiao.caiwu.Form2();
+            dranoVia.baobiao.caiwu.Form111 form = new baobiao.caiwu.Form111();
             form.Show();
             form.TopMost = true;
         }
 
         private void buttonX13_Click(object sender, EventArgs e)
         {
-            dranoVia.baobiao.caiwu.Form21 form = new baobiao.caiwu.Form21();
+            dranoVia.baobiao.caiwu.Form111 form = new baobiao.caiwu.Form111();
             form.Show();
             form.TopMost = true;
         }
 
         private void buttonX14_Click(object sender, EventArgs e)
         {
-            dranoVia.baobiao.caiwu.Form22 form = new baobiao.caiwu.Form22();
+            dranoVia.baobiao.caiwu.Form111 form = new baobiao.caiwu.Form111();
             form.Show();
             form.TopMost = true;
         }
 
         private void buttonX15_Click(object sender, EventArgs e)
         {
-            dranoVia.baobiao.Form4 form = new baobiao.Form4();
+            dranoVia.baobiao.Form3 form = new baobiao.Form3();
             form.Show();
             form.TopMost = true;
         }

@@ -189,12 +189,12 @@ namespace dranoVia.Dll
             if (inoutid != null)
             {
                 if (inoutid.Replace(ba.mn("PŊ"), "").Length != inoutid.Length)
-                { if (GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("&")) != null) { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); } else { ruKujy pz = new ruKujy(inoutid, true); pz.ShowDialog(); } }
+                { if (GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("&")) != null) { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); } else { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); } }
                 else
                 {
                     if (GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("&")) != null) 
                     { chuKu pz = new chuKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
                    
                 }
             }
@@ -230,11 +230,11 @@ namespace dranoVia.Dll
             if (inoutid != null)
             {
                 if (inoutid.Replace(ba.mn("PŊ"), "").Length != inoutid.Length)
-                { if (GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("&")) != null) { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); } else { ruKujy pz = new ruKujy(inoutid, true); pz.ShowDialog(); } }
+                { if (GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("&")) != null) { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); } else { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); } }
                 else
                 {
                      if (GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("&")) != null) { chuKu pz = new chuKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
                    
                 }
             }
@@ -294,12 +294,12 @@ namespace dranoVia.Dll
                 if (inoutid.Replace(ba.mn("PŊ"), "").Length != inoutid.Length)
                 {
                     if (GalnoRa.smDb.GetSingle(ba.mn("\u451a\u5274\u4bd1\u4ba0\u611a\u6422\uf403\u6b2d\u6ae9I䕨䀢倚䁚作")+ SqlText(this.dataGridViewX2.Rows[this.iRows].Cells[ba.mn("inoutid")].Value.ToString()) +ba.mn("&")) != null) { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(inoutid, true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); }
                 }
                 else
                 {
                     if (GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("&")) != null) { chuKu pz = new chuKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
 
                 }
             }
@@ -319,12 +319,12 @@ namespace dranoVia.Dll
                 if (inoutid.Replace(ba.mn("PŊ"), "").Length != inoutid.Length)
                 {
                     if (GalnoRa.smDb.GetSingle(ba.mn("\u451a\u5274\u4bd1\u4ba0\u611a\u6422\uf403\u6b2d\u6ae9I䕨䀢倚䁚作") + SqlText(this.dataGridViewX3.Rows[this.iRows].Cells[ba.mn("inoutid")].Value.ToString()) + ba.mn("&")) != null) { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(inoutid, true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); }
                 }
                 else
                 {
                     if (GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("&")) != null) { chuKu pz = new chuKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(GalnoRa.smDb.GetSingle(ba.mn("\u501a\u590c\u945c\u60e5\u64de\u4f99\u4366\u6eda\u6510\u4f38") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
 
                 }
             }
@@ -344,12 +344,12 @@ namespace dranoVia.Dll
                 if (inoutid.Replace(ba.mn("PŊ"), "").Length != inoutid.Length)
                 {
                     if (GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("&")) != null) { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(inoutid, true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); }
                 }
                 else
                 {
                     if (GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("&")) != null) { chuKu pz = new chuKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
 
                 }
             }
@@ -363,12 +363,12 @@ namespace dranoVia.Dll
                 if (inoutid.Replace(ba.mn("PŊ"), "").Length != inoutid.Length)
                 {
                     if (GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("&")) != null) { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(inoutid, true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(inoutid, true); pz.ShowDialog(); }
                 }
                 else
                 {
                     if (GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("&")) != null) { chuKu pz = new chuKu(inoutid, true); pz.ShowDialog(); }
-                    else { ruKujy pz = new ruKujy(GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
+                    else { ruKu pz = new ruKu(GalnoRa.smDb.GetSingle(ba.mn("SELECT inout from box_inoutyl where inoutid='") + SqlText(inoutid) + ba.mn("%ġ")).ToString().TrimEnd(), true); pz.ShowDialog(); }
 
                 }
             }

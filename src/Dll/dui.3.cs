@@ -178,7 +178,7 @@ namespace dranoVia.Dll
         {
             if (this.leixing.Text == ba.mn("怸蹹億"))
             {
-                MulterXM d = new MulterXM();
+                MulterUser d = new MulterUser();
                 d.ShowDialog();
                 if (d.setUser != null)
                 {
@@ -187,7 +187,7 @@ namespace dranoVia.Dll
             }
             else
             {
-                MulterGb d = new MulterGb();
+                MulterUser d = new MulterUser();
                 d.ShowDialog();
                 if (d.setUser != null)
                 {

@@ -211,7 +211,11 @@ CREATE TABLE [f_f110] (
     [f102] TEXT,
     [f106] TEXT,
     [f107] INTEGER DEFAULT 0,
-    [f114] TEXT
+    [f114] TEXT,
+    -- 人工 rows (f109=-1, addRen): price (f116), cost (f110), outside price (f111)
+    [f110] FLOAT,
+    [f111] FLOAT,
+    [f116] FLOAT
 );
 GO
 CREATE TABLE [订单构成] (
@@ -236,7 +240,21 @@ CREATE TABLE [tab_dinge] (
     [end_time] TEXT,
     [start_time] TEXT,
     [companyid] INTEGER,
-    [ysh2] TEXT
+    [ysh2] TEXT,
+    [gid] INTEGER, -- dinge's grid key (= id)
+    [did] TEXT, -- 定额编码
+    [dbigsort] TEXT,
+    [dsmallsort] TEXT,
+    [dname] TEXT,
+    [danweiname] TEXT,
+    [dprice1] FLOAT, -- 人工费
+    [dprice2] FLOAT, -- 材料费
+    [dprice3] FLOAT, -- 施工机械费
+    [dprice4] FLOAT, -- 管理费和利润
+    [dcailiao] TEXT,
+    [dplan] TEXT,
+    [dosyourselves] TEXT,
+    [dczy] TEXT
 );
 GO
 CREATE TABLE [kucun] (
@@ -545,7 +563,8 @@ CREATE TABLE [SH_102] (
     [jcpws] TEXT,
     [sjrq] TEXT,
     [wjr] TEXT,
-    [kid] INTEGER
+    [kid] INTEGER,
+    [cid] TEXT -- shownfw 删除、AddFx 修改的工程
 );
 GO
 CREATE TABLE [hetong] (
@@ -719,7 +738,31 @@ CREATE TABLE [admin_yg] (
     [birthday] DATETIME,
     [jdqrq] TEXT,
     [sfz] TEXT,
-    [zy] TEXT
+    [zy] TEXT,
+    -- the rest of the employee's file that addUser shows and saves
+    [Headship] TEXT,
+    [NAME] TEXT,
+    [xb] TEXT,
+    [HandSet] TEXT,
+    [Phone] TEXT,
+    [QQ] TEXT,
+    [Remark] TEXT,
+    [TryTime] TEXT,
+    [Speciaty] TEXT,
+    [PactTime] TEXT,
+    [PactOutDay] DATETIME,
+    [jiashiC] TEXT,
+    [jiashiType] TEXT,
+    [jianli] TEXT,
+    [zhengzhi] TEXT,
+    [zongjiao] TEXT,
+    [renshibu] TEXT,
+    [mianshiren] TEXT,
+    [departjinli] TEXT,
+    [bumen] TEXT,
+    [zongjinli] TEXT,
+    [zongjinliqian] TEXT,
+    [photo] BLOB
 );
 GO
 CREATE TABLE [bmemo] (
@@ -887,8 +930,11 @@ CREATE TABLE [sm05] (
     [zshijian] TEXT
 );
 GO
+-- sm06: the material lines of a 材料需求 plan (dinggou.id = pid), listed and edited in addSG.
 CREATE TABLE [sm06] (
-    [id] INTEGER,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [pid] INTEGER,
+    [bh] TEXT,
     [save3] INTEGER,
     [isSP] INTEGER,
     [issck] INTEGER,
@@ -897,12 +943,26 @@ CREATE TABLE [sm06] (
     [wycode] TEXT
 );
 GO
-CREATE TABLE [view_showjie] (
-    [money2] INTEGER,
-    [comPId] INTEGER,
-    [shoufu] TEXT,
-    [time] DATETIME
+-- money: the cash entries of 现金收支 (AddJie writes them, ShowJie lists them through view_showjie).
+CREATE TABLE [money] (
+    [tick] TEXT,
+    [count] TEXT, -- 凭证字号
+    [shoufu] TEXT, -- 结算方式
+    [zhuanhao] TEXT, -- 票号
+    [jieshi] TEXT, -- 摘要
+    [userid] TEXT, -- 制单人
+    [shouru] FLOAT,
+    [zhichu] FLOAT,
+    [zhuanzhang] TEXT, -- 结算账户
+    [tianliu] TEXT, -- 备注
+    [time] DATETIME,
+    [money2] INTEGER, -- 0 总帐
+    [comPId] INTEGER
 );
+GO
+-- hj1 (amount) and hj2 (text) are what ShowJie's 指定金额 search filters on.
+CREATE VIEW [view_showjie] AS SELECT [tick] AS [id], [count], [shoufu], [zhuanhao], [jieshi], [userid], [shouru], [zhichu],
+    [zhuanzhang], [tianliu], [time], [money2], [comPId], ifnull([shouru],0)+ifnull([zhichu],0) AS [hj1], [jieshi] AS [hj2] FROM [money];
 GO
 CREATE TABLE [材料费材料] (
     [FBSID] TEXT,
@@ -1065,7 +1125,23 @@ CREATE TABLE [gudingzj] (
     [企业id] INTEGER,
     [discintime] TEXT,
     [折旧费] TEXT,
-    [编码] TEXT
+    [编码] TEXT,
+    [名称] TEXT
+);
+GO
+-- gudingfk: the payments of a fixed asset (addGudingzj), keyed by its gudingzj id (gid).
+CREATE TABLE [gudingfk] (
+    [id] INTEGER,
+    [gid] TEXT,
+    [xuhao] TEXT,
+    [riqi] DATETIME,
+    [jine] FLOAT,
+    [pingzheng] TEXT,
+    [fangshi] TEXT,
+    [shoukuanren] TEXT,
+    [fukuanren] TEXT,
+    [beizhu] TEXT,
+    [shenheren] TEXT
 );
 GO
 CREATE TABLE [hszd] (
@@ -1083,6 +1159,17 @@ CREATE TABLE [k_zCaigou] (
 GO
 CREATE TABLE [rDinge] (
     [sortid] INTEGER
+);
+GO
+-- shigongliang: the day's construction quantity of a project (pid), written by Jiandu2 from ShigList.
+CREATE TABLE [shigongliang] (
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [pid] TEXT,
+    [riqi] DATETIME,
+    [neirong] TEXT,
+    [shuliang] FLOAT,
+    [danwei] TEXT,
+    [beizhu] TEXT
 );
 GO
 CREATE TABLE [shigongduixinxibiao] (
@@ -1105,7 +1192,8 @@ CREATE TABLE [shou] (
     [jine4] FLOAT,
     [jine5] FLOAT,
     [jine7] FLOAT,
-    [xuhao] TEXT
+    [xuhao] TEXT,
+    [neirong] TEXT
 );
 GO
 CREATE TABLE [smUsers] (
@@ -1381,8 +1469,11 @@ CREATE TABLE [cpMallProducts] (
     [quMemo] TEXT
 );
 GO
+-- dinggou: a 材料需求 plan; userWZ is its state (1 submitted, 2 assigned, 3 taken), name/y1t the 材料员 who signed.
 CREATE TABLE [dinggou] (
     [id] INTEGER,
+    [userWZ] INTEGER,
+    [y1t] DATETIME,
     [sender] TEXT,
     [userTime] DATETIME,
     [customer] TEXT,
@@ -1407,7 +1498,14 @@ CREATE TABLE [dranoVia_Mach] (
 GO
 CREATE TABLE [fapiao] (
     [danhao] TEXT,
-    [lixing] TEXT
+    [lixing] TEXT,
+    [id] TEXT, -- the columns below: addpiao2 (票据)
+    [jine] FLOAT,
+    [riqi] DATETIME,
+    [danwei] TEXT,
+    [lururen] TEXT,
+    [beizhu] TEXT,
+    [CompanyId] INTEGER
 );
 GO
 CREATE TABLE [forms] (
@@ -1475,7 +1573,10 @@ CREATE TABLE [jinDu] (
 GO
 CREATE TABLE [k_manages] (
     [zBillno] TEXT,
-    [zPartno] TEXT
+    [zPartno] TEXT,
+    [zHouzhui] TEXT, -- 名称
+    [jQty] FLOAT, -- 数量
+    [zjyje] FLOAT -- 含税金额
 );
 GO
 CREATE TABLE [khuduizhangqc] (
@@ -1579,7 +1680,11 @@ CREATE TABLE [smoa_sg] (
 GO
 CREATE TABLE [smoa_txbiao] (
     [msgrid] TEXT,
-    [leixing] TEXT
+    [leixing] TEXT,
+    [duixiang] TEXT, -- AddTs: 联系对象
+    [neirong] TEXT,
+    [shijian] DATETIME,
+    [username] TEXT
 );
 GO
 CREATE TABLE [smpz] (
@@ -1602,6 +1707,30 @@ CREATE TABLE [smslx] (
     [lei] TEXT
 );
 GO
+-- smsout: 待发短信/彩信（SendSms.sendms, SendCai），每个号码一行，由短信网关按 shijian 发出；pic 为彩信图片
+CREATE TABLE [smsout] (
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [CompanyId] TEXT,
+    [mobile] TEXT,
+    [neirong] TEXT,
+    [shijian] TEXT,
+    [fasongren] TEXT,
+    [pic] TEXT
+);
+GO
+-- lianxi: 联系单（addLianxi lei=1, addLianxi2 lei=2）；ShowLianxi/ShowLianxi2 按客户 projid 列出
+CREATE TABLE [lianxi] (
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [CompanyId] TEXT,
+    [projid] TEXT,
+    [lei] INTEGER,
+    [riqi] DATETIME,
+    [fangshi] TEXT,
+    [ren] TEXT,
+    [neirong] TEXT,
+    [luru] TEXT
+);
+GO
 CREATE TABLE [smygcq] (
     [dkaishi] DATETIME,
     [djiezhi] DATETIME,
@@ -1615,7 +1744,20 @@ CREATE TABLE [taskCode] (
     [companyid] INTEGER,
     [kqdw] TEXT,
     [sortid] TEXT,
-    [taskCode] INTEGER
+    [taskCode] INTEGER,
+    [code] TEXT, -- dingegxz's grid and AddDeG
+    [shortname] TEXT,
+    [TypeRule] TEXT,
+    [updown] TEXT,
+    [precost] FLOAT,
+    [price] FLOAT,
+    [facilitator] TEXT,
+    [specification] TEXT,
+    [updatetime] TEXT,
+    [IsDelete] INTEGER,
+    [fld10] TEXT,
+    [fld11] TEXT,
+    [fld12] TEXT
 );
 GO
 CREATE TABLE [task_zd] (
@@ -1649,7 +1791,10 @@ CREATE TABLE [yss_log_full] (
     [id] TEXT
 );
 GO
+-- z_p_gt: the items of a schedule (进度表) under z_p_xm.kid = zfid; AddJinDu2 writes them, mZongJ draws them.
 CREATE TABLE [z_p_gt] (
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [gcolor] INTEGER,
     [zfid] INTEGER,
     [g_end] DATETIME,
     [g_start] DATETIME,
@@ -1731,7 +1876,46 @@ CREATE TABLE [box_tmppinzyl] (
 GO
 CREATE TABLE [cankaoshujubiao] (
     [meiginingchengid] INTEGER,
-    [projid] INTEGER
+    [projid] INTEGER,
+    [id] TEXT, -- the columns below: a payment to a construction team (Dll/dui)
+    [xuhao] TEXT,
+    [shijian] DATETIME,
+    [jine] FLOAT,
+    [pinzhen] TEXT,
+    [fangshi] TEXT,
+    [qianzi] TEXT,
+    [qianming] TEXT,
+    [zhaiyao] TEXT,
+    [shenheren] TEXT
+);
+GO
+-- shigongduihetong: the contract of a construction team on a project (Dll/dui saves and shows it).
+CREATE TABLE [shigongduihetong] (
+    [projid] INTEGER,
+    [shigongduiid] INTEGER,
+    [leixing] TEXT,
+    [chengbaofangshi] TEXT, -- 承包方式
+    [hetonggongqi] FLOAT, -- 合同工期
+    [shijifabaojia] FLOAT, -- 实际发包价
+    [zjshijifabao] FLOAT, -- 增减实际发包
+    [chengbaoren] TEXT,
+    [jingli] TEXT
+);
+GO
+-- shigongduishouzhi: income and expense of the materials part of a team's contract (Dll/dui).
+CREATE TABLE [shigongduishouzhi] (
+    [id] TEXT,
+    [projid] INTEGER,
+    [leibie] TEXT,
+    [xuhao] TEXT,
+    [riqi] DATETIME,
+    [jine] FLOAT,
+    [mingxi] TEXT,
+    [piaohao] TEXT,
+    [fangshi] TEXT,
+    [lururen] TEXT,
+    [beizhu] TEXT,
+    [shenheren] TEXT
 );
 GO
 CREATE TABLE [columname] (
@@ -1780,7 +1964,14 @@ CREATE TABLE [func] (
 GO
 CREATE TABLE [gd_HYTZ] (
     [bz] TEXT,
-    [User_Fw] TEXT
+    [User_Fw] TEXT,
+    [id] TEXT, -- 以下为营销推广 Addyxtg 所写
+    [CompanyId] TEXT,
+    [biaoti] TEXT,
+    [riqi] DATETIME,
+    [lianjie] TEXT,
+    [neirong] TEXT,
+    [fbr] TEXT
 );
 GO
 CREATE TABLE [gqmbData] (
@@ -1821,6 +2012,7 @@ CREATE TABLE [lei] (
 GO
 CREATE TABLE [mCompanyRq] (
     [RecordId] TEXT,
+    [Creator] TEXT,
     [CompanyFzrName] TEXT,
     [CompanyId] TEXT,
     [CompanyRqName] TEXT,
@@ -1883,7 +2075,100 @@ CREATE TABLE [smmmembers] (
 );
 GO
 CREATE TABLE [smnewgg] (
-    [id] INTEGER PRIMARY KEY
+    [id] INTEGER PRIMARY KEY,
+    [biaoti] TEXT, -- addnewgg: 标题, 内容, 发布人, 发布时间
+    [neirong] TEXT,
+    [fabuer] TEXT,
+    [fabusj] DATETIME
+);
+GO
+-- smnewgg_hf: the replies to an announcement (addnewgg writes them, gglisthistory lists them).
+CREATE TABLE [smnewgg_hf] (
+    [ggid] INTEGER,
+    [neirong] TEXT,
+    [huifuren] TEXT,
+    [huifusj] DATETIME
+);
+GO
+-- The desk's work items (smDeskTop, shownewgg): 派工 addPaiG, 期初 addQichu, 备忘录 AddShui, 购买 AddGb,
+-- 业务机会 ShowCompanySun, each row keyed by msgrid.
+CREATE TABLE [smoa_paig] (
+    [msgrid] TEXT,
+    [projid] TEXT,
+    [gongren] TEXT,
+    [neirong] TEXT,
+    [kaishi] DATETIME,
+    [jieshu] DATETIME,
+    [username] TEXT
+);
+GO
+CREATE TABLE [smoa_qichu] (
+    [msgrid] TEXT,
+    [kemu] TEXT,
+    [fangxiang] TEXT,
+    [jine] FLOAT,
+    [riqi] DATETIME,
+    [beizhu] TEXT,
+    [username] TEXT
+);
+GO
+CREATE TABLE [smoa_bwl] (
+    [msgrid] TEXT,
+    [biaoti] TEXT,
+    [neirong] TEXT,
+    [tixing] DATETIME,
+    [username] TEXT
+);
+GO
+CREATE TABLE [smoa_goumai] (
+    [msgrid] TEXT,
+    [leixing] TEXT,
+    [mingcheng] TEXT,
+    [shuliang] FLOAT,
+    [danjia] FLOAT,
+    [jine] FLOAT,
+    [riqi] DATETIME,
+    [beizhu] TEXT,
+    [username] TEXT
+);
+GO
+CREATE TABLE [smoa_ywjh] (
+    [msgrid] TEXT,
+    [kehu] TEXT,
+    [neirong] TEXT,
+    [jine] FLOAT,
+    [riqi] DATETIME,
+    [username] TEXT
+);
+GO
+-- <CompanyId>#nortador and <CompanyId>#sjs (company 10000): the payment and transfer vouchers that Showx2y
+-- lists and Add22 writes, keyed by kh.
+CREATE TABLE [10000#nortador] (
+    [kh] INTEGER,
+    [riq] DATETIME,
+    [riqi] TEXT,
+    [djno] TEXT,
+    [jiefu] TEXT,
+    [kemul] TEXT,
+    [biz] TEXT,
+    [bizlv] FLOAT,
+    [jefa] FLOAT,
+    [bbje] FLOAT,
+    [bill] TEXT
+);
+GO
+CREATE TABLE [10000#sjs] (
+    [kh] INTEGER,
+    [riq] DATETIME,
+    [riqi] TEXT,
+    [djno] TEXT,
+    [jiefu] TEXT,
+    [kemul] TEXT,
+    [biz] TEXT,
+    [bizlv] FLOAT,
+    [jefa] FLOAT,
+    [bbje] FLOAT,
+    [bill] TEXT
 );
 GO
 CREATE TABLE [smoa_jihua] (
@@ -1892,7 +2177,14 @@ CREATE TABLE [smoa_jihua] (
 );
 GO
 CREATE TABLE [smoa_sh] (
-    [msgrid] TEXT
+    [msgrid] TEXT,
+    [leixing] TEXT, -- Addsh: 售后工单 类型, 客户, 问题, 处理情况, 状态, 处理人, 处理时间
+    [kehu] TEXT,
+    [neirong] TEXT,
+    [chuli] TEXT,
+    [zhuangtai] TEXT,
+    [chuliren] TEXT,
+    [chulisj] DATETIME
 );
 GO
 CREATE TABLE [smoa_xmfl] (
@@ -1949,9 +2241,23 @@ CREATE TABLE [v_qg_items] (
     [qck_noted] TEXT
 );
 GO
+-- vkq: one person's attendance of a day, as kqwou lists it (打卡 in/out, hours, note, state); kqshuo writes the
+-- note (备注) of a day, kqshuochu its state (状态), kqbiao lists one 工号's month.
 CREATE TABLE [vkq] (
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [日期] DATETIME,
-    [姓名] TEXT
+    [姓名] TEXT,
+    [name] TEXT, -- 部门
+    [工号] TEXT,
+    [进] TEXT,
+    [进加] TEXT,
+    [出] TEXT,
+    [出减] TEXT,
+    [工时] FLOAT,
+    [kb] TEXT,
+    [备注] TEXT,
+    [状态] TEXT,
+    [x] TEXT
 );
 GO
 CREATE TABLE [xiaoshoudan] (
@@ -2030,9 +2336,14 @@ CREATE TABLE [供应商] (
     [备注] TEXT
 );
 GO
+-- 工程基础: yusuanyuan..shenheren are the four signers of a project's 会审单 (SetYshShi sets them, ProjEdit shows them).
 CREATE TABLE [工程基础] (
     [ProjectId] TEXT,
-    [audited] TEXT
+    [audited] TEXT,
+    [yusuanyuan] TEXT,
+    [shejishi] TEXT,
+    [xmjinli] TEXT,
+    [shenheren] TEXT
 );
 GO
 CREATE TABLE [工资编码] (
@@ -2060,8 +2371,11 @@ CREATE TABLE [操作人员] (
 );
 GO
 CREATE TABLE [整改建议] (
-    [id] INTEGER,
-    [被检企业编号] TEXT
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [被检企业编号] TEXT,
+    [检查地点] TEXT,
+    [问题描述] TEXT,
+    [整改建议] TEXT
 );
 GO
 CREATE TABLE [施工队里程碑表] (
@@ -2110,7 +2424,14 @@ CREATE TABLE [预算成本费用表] (
 );
 GO
 CREATE TABLE [Clt_Maintenance_Execute] (
-    [id] TEXT
+    [id] TEXT,
+    [CompanyId] TEXT, -- 以下为售后 addshouhou 所写
+    [projid] TEXT,
+    [riqi] DATETIME,
+    [ren] TEXT,
+    [neirong] TEXT,
+    [jieguo] TEXT,
+    [luru] TEXT
 );
 GO
 CREATE TABLE [Company] (
@@ -2191,7 +2512,8 @@ CREATE TABLE [Ns_Orgnization] (
 GO
 CREATE TABLE [PublicFldlb] (
     [UserType] INTEGER,
-    [bigName] TEXT
+    [bigName] TEXT,
+    [PublicName] TEXT
 );
 GO
 CREATE TABLE [RCJ] (
@@ -2407,7 +2729,9 @@ CREATE TABLE [dinggouGysLog] (
     [sendflag] TEXT
 );
 GO
-CREATE TABLE [dranoViaID] (
+-- dranoViaID<CompanyId>: the posts (岗位) of a company, one table per company (cLevelSet reads
+-- "dranoViaID" + UserInfo.CompanyId); dranoViaGangWei.companyid holds the post's id.
+CREATE TABLE [dranoViaID10000] (
     [id] TEXT,
     [t] TEXT
 );
@@ -2480,7 +2804,8 @@ CREATE TABLE [kq] (
 GO
 CREATE TABLE [kqdw] (
     [treeid] TEXT,
-    [name] TEXT
+    [name] TEXT,
+    [xuhao] INTEGER -- ModeKu
 );
 GO
 CREATE TABLE [mManager_Mach] (
@@ -2518,7 +2843,16 @@ GO
 CREATE TABLE [material] (
     [cid] INTEGER,
     [expirydate] DATETIME,
-    [upStatus] INTEGER
+    [upStatus] INTEGER,
+    [autoID] INTEGER, -- 材料号（decailiao）
+    [materialName] TEXT,
+    [pinpai] TEXT,
+    [unit] TEXT,
+    [spec] TEXT,
+    [danwei] TEXT,
+    [price] FLOAT,
+    [price2] FLOAT,
+    [updateTime] DATETIME
 );
 GO
 CREATE TABLE [ms_builddaily] (
@@ -2633,14 +2967,16 @@ CREATE TABLE [san] (
     [sddali] TEXT
 );
 GO
+-- selviTia_gzlxba: piecework records of a worker (uid = yUserInfo.Id, xm his name): product (ctm code, ctmmo name),
+-- process (cpmc), quantity (num) at a unit price (djh); Addgzlxlx adds one, Addtcjf edits one, Showtcff lists them.
 CREATE TABLE [selviTia_gzlxba] (
-    [addtime] TEXT,
+    [addtime] DATETIME,
     [cpmc] TEXT,
     [ctm] TEXT,
     [ctmmo] TEXT,
-    [djh] TEXT,
-    [id] TEXT,
-    [num] TEXT,
+    [djh] FLOAT,
+    [id] INTEGER,
+    [num] FLOAT,
     [uid] TEXT,
     [xm] TEXT
 );
@@ -2708,7 +3044,11 @@ CREATE TABLE [smj3] (
 );
 GO
 CREATE TABLE [smoa_bjbiao] (
-    [msgrid] TEXT
+    [msgrid] TEXT,
+    [biaoti] TEXT, -- AddBiji: 笔记 标题, 内容, 时间, 记录人
+    [neirong] TEXT,
+    [shijian] DATETIME,
+    [username] TEXT
 );
 GO
 CREATE TABLE [smoa_crm] (
@@ -2959,7 +3299,49 @@ CREATE TABLE [关系user_联动] (
 );
 GO
 CREATE TABLE [售后跟进纪录] (
-    [客户档案id] TEXT
+    [客户档案id] TEXT,
+    [id] TEXT, -- 以下为客户跟进 khgj 所写、客户档案（Addgzhuang）所列
+    [日期] DATETIME,
+    [内容] TEXT,
+    [售前类型] TEXT,
+    [售后类型] TEXT,
+    [跟进方式] TEXT,
+    [跟进结果] TEXT,
+    [下访时间] DATETIME,
+    [下提时间] DATETIME,
+    [交单日期] DATETIME,
+    [跟踪意向] TEXT
+);
+GO
+-- message: UserInfo.SendOneMsg 发出的消息；fb_id 为关联的单据（ShowGuan3 按营销活动列出）
+CREATE TABLE [message] (
+    [message_title] TEXT,
+    [start] DATETIME,
+    [over] DATETIME,
+    [message_people] TEXT,
+    [message_value] TEXT,
+    [company_id] TEXT,
+    [message_fb] TEXT,
+    [fb_id] TEXT
+);
+GO
+-- xunjian: 工程（pid）的巡检记录（Xuan3）
+CREATE TABLE [xunjian] (
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [pid] TEXT,
+    [riqi] DATETIME,
+    [jcren] TEXT,
+    [neirong] TEXT
+);
+GO
+-- gcm: 工程记事（AddGcM），每个工程每天一条
+CREATE TABLE [gcm] (
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [projid] TEXT,
+    [jid] TEXT,
+    [riqi] TEXT,
+    [ren] TEXT,
+    [neirong] TEXT
 );
 GO
 CREATE TABLE [地点] (

@@ -255,9 +255,12 @@ namespace DevComponents.DotNetBar.Controls
         public GroupPanel()
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.SupportsTransparentBackColor, true);
-            Controls.Add(content);
+            base.Controls.Add(content);
             UpdatePadding();
         }
+
+        /// <summary>The controls under the caption (g.Controls[i], Count, foreach read them back as added).</summary>
+        public new ControlCollection Controls => content.Controls;
 
         public Color CanvasColor { get; set; }
         public eDotNetBarStyle ColorSchemeStyle { get; set; }

@@ -41,6 +41,7 @@ namespace DevComponents.Editors
 
         protected NumericInputBase()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             spin = new SpinButtons { Dock = DockStyle.Right, Width = 16, Visible = false, Cursor = Cursors.Default };
             spin.Step += direction => { if (!ReadOnly && Enabled) Step(direction); };
             Controls.Add(spin);

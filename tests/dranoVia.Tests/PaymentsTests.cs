@@ -1,0 +1,212 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors;
+using GalnoRa;
+using Xunit;
+
+namespace dranoVia.Tests
+{
+    /// <summary>The payment screens' dialogs save what their lists read back.</summary>
+    public class PaymentsTests : IClassFixture<FreshDatabase>
+    {
+        public PaymentsTests()
+        {
+            Assert.Null(Login.Check("admin", "admin"));
+        }
+
+        static T F<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+        }
+
+        static void Click(object o, string handler)
+        {
+            Call(o, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>Shows the dialog modally and presses one of its buttons once it is up.</summary>
+        static void ShowAndPress(Form f, string button)
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += delegate { t.Stop(); F<Button>(f, button).PerformClick(); };
+            t.Start();
+            f.ShowDialog();
+        }
+
+        [Fact]
+        public void CashEntryOfAddJieIsListedByShowJieAndEditedInPlace()
+        {
+            AddJie a = new AddJie();
+            F<TextBoxX>(a, "zhaiyao").Text = "备用金";
+            F<ComboBoxEx>(a, "shoufu").Text = "现金";
+            F<DoubleInput>(a, "shouru").Value = 500;
+            Click(a, "buttonX1_Click");
+
+            string showjie = "select * from view_showjie where money2='0' and comPId=" + UserInfo.CompanyId + "";
+            DataRow r = smDb.Query(showjie).Tables[0].Select("jieshi='备用金'")[0];
+            Assert.Equal(500.0, Convert.ToDouble(r["shouru"]));
+            Assert.Equal("admin", r["userid"]);
+            Assert.Equal("现金", r["shoufu"]);
+
+            AddJie edit = new AddJie(r["id"].ToString(), false);
+            Assert.Equal("备用金", F<TextBoxX>(edit, "zhaiyao").Text);
+            F<DoubleInput>(edit, "zhichu").Value = 200;
+            Click(edit, "buttonX1_Click");
+            r = smDb.Query(showjie).Tables[0].Select("jieshi='备用金'")[0];
+            Assert.Equal(700.0, Convert.ToDouble(r["hj1"]));
+
+            Assert.False(F<ButtonX>(new AddJie(r["id"].ToString(), true), "buttonX1").Enabled);
+        }
+
+        [Fact]
+        public void RecordOfAddWLYGIsListedByShowWlYGWithItsUnitPrice()
+        {
+            smDb.ExecuteSql("insert into WLDM(WLNO,Mc,DWLmc) values('W1','水泥','吨')");
+            addWLYG a = new addWLYG();
+            Assert.True(a.isquxiao);
+            F<ComboBoxEx>(a, "wuliao").SelectedValue = "W1";
+            F<DoubleInput>(a, "hesuan").Value = 4;
+            F<DoubleInput>(a, "jine").Value = 100;
+            F<TextBoxX>(a, "kehu").Text = "张三";
+            Click(a, "buttonX1_Click");
+            Assert.False(a.isquxiao);
+
+            // ShowWlYG's own list query
+            DataTable dt = smDb.Query("SELECT  TOP (200) YsWlyg.Danhao, YsWlyg.BWLmc, YsWlyg.jine, YsWlyg.hesuan, YsWlyg.SDate, YsWlyg.kehu, YsWlyg.memo, YsWlyg.chuangjian, YsWlyg.shenhe, YsWlyg.zhuangtai1, YsWlyg.zhuangtai, YsWlyg.hsnum, (CAST(YsWlyg.jine AS float)/CAST(YsWlyg.hesuan AS float)) AS danjia, YsWlyg.DWLmc,YsWlyg.zhuangtai2 FROM             YsWlyg WHERE         (zhuangtai2 is null or zhuangtai2=0 ) and CompanyId = " + GalnoRa.UserInfo.CompanyId + " order by SDate  DESC").Tables[0];
+            DataRow r = dt.Select("BWLmc='W1'")[0];
+            Assert.Equal(25.0, Convert.ToDouble(r["danjia"]));
+            Assert.Equal("吨", r["DWLmc"]);
+            Assert.Equal("admin", r["chuangjian"]);
+
+            // 审核: the reviewer is written to the same record
+            addWLYG sh = new addWLYG(r["Danhao"].ToString(), false);
+            Assert.Equal("水泥", F<ComboBoxEx>(sh, "wuliao").Text);
+            F<TextBoxX>(sh, "shenhe").Text = "admin";
+            Click(sh, "buttonX1_Click");
+            Assert.Equal("admin", smDb.GetSingle("select shenhe from YsWlyg where danhao ='" + r["Danhao"] + "'"));
+        }
+
+        [Fact]
+        public void TypesAddedInTheTypeListsFeedTheListScreensFilters()
+        {
+            Showkhlxlx kh = new Showkhlxlx();
+            F<TextBoxX>(kh, "mingcheng").Text = "客户";
+            Click(kh, "buttonX1_Click");
+            Showyglxlx yg = new Showyglxlx();
+            F<TextBoxX>(yg, "mingcheng").Text = "钢材";
+            Click(yg, "buttonX1_Click");
+
+            // the queries ShowWlKH and ShowWlYG fill their type boxes with
+            Assert.Single(smDb.Query("select * from PublicFldlb where UserType=1 and bigName='往来类型'").Tables[0].Select("PublicName='客户'"));
+            Assert.Single(smDb.Query("SELECT Mc FROM Items WHERE Lb='物料类别'").Tables[0].Select("Mc='钢材'"));
+        }
+
+        [Fact]
+        public void PriceAdjustmentIsRequestedListedAndApprovedOnce()
+        {
+            Addfbj a = new Addfbj("0", "水电", "P1");
+            F<DoubleInput>(a, "jine").Value = 8000;
+            F<TextBoxX>(a, "liyou").Text = "增项";
+            Click(a, "buttonX1_Click");
+
+            string fabajtz = "select id,projid,RTRIM(leixing) as leixing,RTRIM(faqiren) as faqiren,dtime,jine,RTRIM(shenheren) as shenheren,shtime,liyou,RTRIM(state) as state from a_fbjtz where leixing='水电' and projid='P1' order by dtime asc ";
+            DataRow r = smDb.Query(fabajtz).Tables[0].Rows[0];
+            Assert.Equal("待审核", r["state"]);
+            Assert.Equal("admin", r["faqiren"]);
+
+            Click(new Addfbj(r["id"].ToString(), false), "buttonX3_Click");
+            r = smDb.Query(fabajtz).Tables[0].Rows[0];
+            Assert.Equal("通过", r["state"]);
+            Assert.Equal("admin", r["shenheren"]);
+
+            Addfbj again = new Addfbj(r["id"].ToString(), false);
+            again.Show();
+            Assert.False(F<ButtonX>(again, "buttonX3").Visible);
+            again.Close();
+        }
+
+        [Fact]
+        public void InvoiceIsRegisteredThenChosenForUse()
+        {
+            addpiao2 a = new addpiao2();
+            F<TextBoxX>(a, "danhao").Text = "FP-001";
+            F<DoubleInput>(a, "jine").Value = 1200;
+            Click(a, "buttonX1_Click");
+            string id = smDb.GetSingle("select id from fapiao where danhao='FP-001'").ToString();
+
+            addpiao2 use = new addpiao2(false, id, "");
+            Assert.Equal(1200, F<DoubleInput>(use, "jine").Value);
+            Click(use, "buttonX1_Click");
+            Assert.Equal("FP-001", use.piao);
+        }
+
+        [Fact]
+        public void SupplierBalanceIsPaidInto已付()
+        {
+            smDb.ExecuteSql("insert into gyskuguan(kid,name,kjlmount,yijine) values('K1','建材厂','1000','300')");
+            gysdui g = new gysdui("K1");
+            Assert.Equal(700, F<DoubleInput>(g, "yukuan").Value);
+            Assert.Equal(700, F<DoubleInput>(g, "zhifu").Value);
+            F<DoubleInput>(g, "zhifu").Value = 200;
+            Click(g, "buttonX1_Click");
+            Assert.Equal(500.0, Convert.ToDouble(smDb.GetSingle("select yijine from gyskuguan where kid='K1'")));
+        }
+
+        [Fact]
+        public void LineDialogReportsSaveOnlyWhenSavePressed()
+        {
+            // addWLKH shows the same gridaddwlkh again after a refused line: a cancel then must not count as saved
+            gridaddwlkh g = new gridaddwlkh();
+            ShowAndPress(g, "buttonX1");
+            Assert.True(g.isadd);
+            ShowAndPress(g, "buttonX2");
+            Assert.False(g.isadd);
+        }
+
+        [Fact]
+        public void ContractReceiptsAreSummedAndBadDebtCountsOnceSigned()
+        {
+            smDb.ExecuteSql("insert into shou(projid,jine1) values('P5',100)");
+            smDb.ExecuteSql("insert into shou(projid,jine1) values('P5',250)");
+            Dll.Shou s = new Dll.Shou();
+            s.GetType().GetField("projid", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(s, "P5");
+            F<DoubleInput>(s, "zongkuan").Value = 1000;
+            F<DoubleInput>(s, "zengjiankuan").Value = 200;
+            F<DoubleInput>(s, "huaizhang").Value = 50;
+            Click(s, "buttonX4_Click");
+            Assert.Equal(350, F<DoubleInput>(s, "yishou").Value);
+            Assert.Equal(850, F<DoubleInput>(s, "doubleInput1").Value);
+
+            F<TextBoxX>(s, "qianzi").Text = "admin";
+            Click(s, "buttonX4_Click");
+            Assert.Equal(800, F<DoubleInput>(s, "doubleInput1").Value);
+        }
+
+        [Fact]
+        public void ProjectSummaryTotalsFollowItsAmounts()
+        {
+            UserInfo.projid = "P7";
+            smDb.ExecuteSql("insert into sm_shou(projid,gczjf,jia1,qtsr,ysgck,yz1,yz2,hzk) values('P7',10000,500,300,6000,2000,400,100)");
+            Dll.hui h = new Dll.hui();
+            Click(h, "hui_Load");
+            Assert.Equal(10800, F<DoubleInput>(h, "shouruheji").Value);
+            Assert.Equal(6000, F<DoubleInput>(h, "yishouheji").Value);
+            Assert.Equal(4800, F<DoubleInput>(h, "yingshoukuan").Value);
+            Assert.Equal(2500, F<DoubleInput>(h, "yizhiheji").Value);
+            Assert.Equal(3500, F<DoubleInput>(h, "dangqianjieyu").Value);
+
+            F<DoubleInput>(h, "yishouqita").Value = 1000;   // its ValueChanged handler recounts
+            Assert.Equal(7000, F<DoubleInput>(h, "yishouheji").Value);
+            Assert.Equal(4500, F<DoubleInput>(h, "dangqianjieyu").Value);
+        }
+    }
+}

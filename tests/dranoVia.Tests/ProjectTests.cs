@@ -1,0 +1,215 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using GalnoRa;
+using Xunit;
+
+namespace dranoVia.Tests
+{
+    /// <summary>Projects and sites: the dialogs of the change advice, schedule, daily quantity, review signers and flow types.</summary>
+    public class ProjectTests : IClassFixture<FreshDatabase>
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Any).GetValue(form);
+        }
+
+        static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, null });
+        }
+
+        /// <summary>Runs a handler that answers with a message box, and closes the box.</summary>
+        static void ClickAnswered(object form, string handler)
+        {
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal) { f.Close(); break; }
+            };
+            t.Start();
+            try { Click(form, handler); }
+            finally { t.Dispose(); }
+        }
+
+        [Fact]
+        public void ChangeAdviceIsAddedAndEditedAndZhengGaiListsIt()
+        {
+            AddGai add = new AddGai("E-1");
+            bool refreshed = false;
+            add.label1.TextChanged += (s, e) => refreshed = true;
+            Get<Control>(add, "didian").Text = "二楼卫生间";
+            Get<Control>(add, "wenti").Text = "防水层破损";
+            Get<Control>(add, "jianyi").Text = "重做防水";
+            Click(add, "buttonX1_Click");
+            Assert.True(refreshed);
+
+            ZhengGai list = new ZhengGai("E-1");
+            Click(list, "backgroundWorker1_DoWork");
+            DataTable dt = Get<DataTable>(list, "dt");
+            Assert.Single(dt.Rows);
+            Assert.Equal("防水层破损", dt.Rows[0]["问题描述"]);
+
+            AddGai edit = new AddGai("E-1", dt.Rows[0]["id"].ToString());
+            Click(edit, "AddGai_Load");
+            Assert.Equal("二楼卫生间", Get<Control>(edit, "didian").Text);
+            Get<Control>(edit, "jianyi").Text = "整体重做防水并闭水试验";
+            Click(edit, "buttonX1_Click");
+
+            Click(list, "backgroundWorker1_DoWork");
+            dt = Get<DataTable>(list, "dt");
+            Assert.Single(dt.Rows);
+            Assert.Equal("整体重做防水并闭水试验", dt.Rows[0]["整改建议"]);
+        }
+
+        [Fact]
+        public void ScheduleItemIsSavedForTheGanttChartAndItsColourChanged()
+        {
+            AddJinDu2 add = new AddJinDu2("77");
+            Click(add, "AddJinDu2_Load");
+            Get<Control>(add, "mingcheng").Text = "水电改造";
+            Get<DateTimePicker>(add, "kaishi").Value = new DateTime(2026, 3, 2);
+            Get<DateTimePicker>(add, "jieshu").Value = new DateTime(2026, 3, 9);
+            Get<Control>(add, "yanse").BackColor = Color.Red;
+            Click(add, "buttonX1_Click");
+
+            // what mZongJ draws: the items of the schedule with their dates and colour
+            DataTable dt = smDb.Query("select * from z_p_gt where zfid=77").Tables[0];
+            Assert.Single(dt.Rows);
+            Assert.Equal(new DateTime(2026, 3, 9), Convert.ToDateTime(dt.Rows[0]["g_end"]));
+            Assert.Equal(Color.Red.ToArgb(), Convert.ToInt32(dt.Rows[0]["gcolor"]));
+
+            AddJinDu2 edit = new AddJinDu2(dt.Rows[0]["id"].ToString(), "77");
+            Click(edit, "AddJinDu2_Load");
+            Assert.Equal("水电改造", Get<Control>(edit, "mingcheng").Text);
+            Assert.Equal(new DateTime(2026, 3, 2), Get<DateTimePicker>(edit, "kaishi").Value.Date);
+            Get<Control>(edit, "yanse").BackColor = Color.Blue;
+            Click(edit, "buttonX1_Click");
+            Assert.Equal(Color.Blue.ToArgb(), Convert.ToInt32(smDb.GetSingle("select gcolor from z_p_gt where zfid=77")));
+        }
+
+        [Fact]
+        public void ScheduleItemEndingBeforeItStartsIsRefused()
+        {
+            AddJinDu2 add = new AddJinDu2("78");
+            Get<Control>(add, "mingcheng").Text = "吊顶";
+            Get<DateTimePicker>(add, "kaishi").Value = new DateTime(2026, 3, 9);
+            Get<DateTimePicker>(add, "jieshu").Value = new DateTime(2026, 3, 2);
+            ClickAnswered(add, "buttonX1_Click");
+            Assert.Null(smDb.GetSingle("select count(*) from z_p_gt where zfid=78 having count(*)>0"));
+        }
+
+        [Fact]
+        public void DailyQuantityOfTheSameDayIsEditedNotAddedTwice()
+        {
+            Jiandu2 first = new Jiandu2(new DateTime(2026, 4, 1, 9, 0, 0).ToString(), "P-sg");
+            Click(first, "Jiandu2_Load");
+            Get<Control>(first, "neirong").Text = "砌墙";
+            Click(first, "buttonX1_Click");
+
+            Jiandu2 again = new Jiandu2(new DateTime(2026, 4, 1, 17, 30, 0).ToString(), "P-sg");
+            Click(again, "Jiandu2_Load");
+            Assert.Equal("砌墙", Get<Control>(again, "neirong").Text);
+            Get<Control>(again, "neirong").Text = "砌墙、抹灰";
+            Click(again, "buttonX1_Click");
+
+            DataTable dt = smDb.Query("select neirong from shigongliang where pid='P-sg'").Tables[0];
+            Assert.Single(dt.Rows);
+            Assert.Equal("砌墙、抹灰", dt.Rows[0][0]);
+        }
+
+        [Fact]
+        public void ReviewSignersAreSetForTheProjectOnce()
+        {
+            UserInfo.projid = "P-hs";
+            SetYshShi set = new SetYshShi();
+            Get<Control>(set, "yusuanyuan").Text = "张三";
+            Get<Control>(set, "xmjinli").Text = "李四";
+            Click(set, "buttonX1_Click");
+            Assert.True(set.sure);
+
+            SetYshShi again = new SetYshShi();
+            Click(again, "SetYshShi_Load");
+            Assert.Equal("李四", Get<Control>(again, "xmjinli").Text);
+            Get<Control>(again, "shenheren").Text = "王五";
+            Click(again, "buttonX1_Click");
+
+            DataTable dt = smDb.Query("select yusuanyuan,shenheren from 工程基础 where ProjectId='P-hs'").Tables[0];
+            Assert.Single(dt.Rows);
+            Assert.Equal("张三", dt.Rows[0]["yusuanyuan"]);
+            Assert.Equal("王五", dt.Rows[0]["shenheren"]);
+        }
+
+        [Fact]
+        public void EquipmentCentreShowsWhatTheUsersRightsAllow()
+        {
+            string saved = UserInfo.Level;
+            try
+            {
+                UserInfo.Level = "超级管理员";
+                machCenter m = new machCenter();
+                Click(m, "machCenter_Load");
+                Assert.True(Get<ToolStripItem>(m, "删除设备ToolStripMenuItem").Available);
+                Assert.False(Get<ToolStripItem>(m, "添加新设备ToolStripMenuItem").Available);
+                Assert.False(Get<ToolStripItem>(m, "修改设备ToolStripMenuItem").Available);
+
+                UserInfo.Level = "采购员";
+                m = new machCenter();
+                Click(m, "machCenter_Load");
+                Assert.True(Get<ToolStripItem>(m, "添加新设备ToolStripMenuItem").Available);
+                Assert.False(Get<ToolStripItem>(m, "删除设备ToolStripMenuItem").Available);
+            }
+            finally
+            {
+                UserInfo.Level = saved;
+            }
+        }
+
+        [Fact]
+        public void MaterialPlanIsSignedSubmittedAndAssigned()
+        {
+            smDb.ExecuteSql("insert into dinggou(id, userid) values(5001, '1')");
+            smDb.ExecuteSql("insert into smUsers(UserName, MD5Pass) values('材料员甲', @p0)", smMd5.EnText("8866", ""));
+            addSG plan = new addSG("1", "5001");
+            BackgroundWorker worker = Get<BackgroundWorker>(plan, "backgroundWorker1");
+
+            Get<Control>(plan, "pass2").Text = "0000";
+            ClickAnswered(plan, "buttonX14_Click");
+            Assert.Equal("", plan.CaiLiaoYuan.Text);
+            Get<Control>(plan, "pass2").Text = "8866";
+            Click(plan, "buttonX14_Click");
+            Assert.Equal("材料员甲", smDb.GetSingle("select name from dinggou where id=5001"));
+
+            // 提交, then 分派 and 拿取 move the plan on one state each, no further than 已拿取 (3)
+            Click(plan, "审核ToolStripMenuItem_Click");
+            Assert.Equal(1L, smDb.GetSingle("select userWZ from dinggou where id=5001"));
+            for (int i = 0; i < 3; i++)
+            {
+                while (worker.IsBusy) Application.DoEvents();
+                Click(plan, "buttonX10_Click");
+            }
+            Assert.Equal(3L, smDb.GetSingle("select userWZ from dinggou where id=5001"));
+        }
+
+        [Fact]
+        public void FlowTypeIsAddedOnceAndListed()
+        {
+            Showliuclx s = new Showliuclx();
+            Click(s, "Showliuclx_Load");
+            Get<Control>(s, "mingcheng").Text = "报销";
+            Click(s, "buttonX1_Click");
+            Get<Control>(s, "mingcheng").Text = "报销";
+            ClickAnswered(s, "buttonX1_Click");
+
+            DataTable dt = (DataTable)Get<DataGridView>(s, "dataGridViewX1").DataSource;
+            Assert.Single(dt.Rows);
+            Assert.Equal("报销", dt.Rows[0]["PublicName"]);
+        }
+    }
+}
