@@ -1,65 +1,19 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GalnoRa;
 using Xunit;
+using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
     /// <summary>Budget and quota: the quota libraries and quotas (dingegxz, dinge), the templates (AddMoban) and picking their rows into a budget.</summary>
     public class BudgetTests : IClassFixture<FreshDatabase>
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
         public BudgetTests(FreshDatabase db)
         {
             Login.Check("admin", "admin");
-        }
-
-        static FieldInfo Field(object form, string name)
-        {
-            Type t = form.GetType();
-            while (t.GetField(name, Any) == null) t = t.BaseType;
-            return t.GetField(name, Any);
-        }
-
-        static T Get<T>(object form, string name)
-        {
-            return (T)Field(form, name).GetValue(form);
-        }
-
-        static void Set(object form, string name, object value)
-        {
-            Field(form, name).SetValue(form, value);
-        }
-
-        /// <summary>Runs a handler of the form (or of the form it is built on).</summary>
-        static void Click(object form, string handler)
-        {
-            Type t = form.GetType();
-            while (t.GetMethod(handler, Any) == null) t = t.BaseType;
-            t.GetMethod(handler, Any).Invoke(form, new object[] { null, null });
-        }
-
-        /// <summary>Runs a handler that opens a modal window, and answers it: a frmDialog with its button (ok or not), anything else is closed.</summary>
-        static void ClickAnswered(object form, string handler, bool ok = true)
-        {
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Modal) continue;
-                    if (f is frmDialog) Click(f, ok ? "buttonX1_Click" : "buttonX2_Click");
-                    else f.Close();
-                    break;
-                }
-            };
-            t.Start();
-            try { Click(form, handler); }
-            finally { t.Dispose(); }
         }
 
         static DataTable Listed(dingegxz list)

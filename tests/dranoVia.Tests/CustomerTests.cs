@@ -1,10 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GalnoRa;
 using Xunit;
+using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
@@ -14,24 +14,6 @@ namespace dranoVia.Tests
         public CustomerTests(FreshDatabase db)
         {
             Assert.Null(Login.Check("admin", "admin"));
-        }
-
-        static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (fi != null)
-                    return (T)fi.GetValue(o);
-            }
-        }
-
-        static void Click(Form f, string handler)
-        {
-            Type t = f.GetType();
-            while (t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic) == null)
-                t = t.BaseType;
-            t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
         }
 
         static string Single(string sql, params object[] values)
@@ -48,7 +30,7 @@ namespace dranoVia.Tests
 
             // ShowBooking hands the selected phones over as &number% pieces.
             SendSms f = new SendSms("&13800000001%&13800000002%&13800000001%");
-            F<TextBox>(f, "neirong").Text = "周六上门量房";
+            Get<TextBox>(f, "neirong").Text = "周六上门量房";
             Click(f, "buttonX1_Click");
 
             DataTable dt = smDb.Query("select mobile,neirong,fasongren from smsout order by id").Tables[0];
@@ -63,25 +45,25 @@ namespace dranoVia.Tests
         public void ContactSheetsAreListedPerCustomerAndKind()
         {
             addLianxi add = new addLianxi("K-1");
-            F<TextBox>(add, "neirong").Text = "电话回访";
+            Get<TextBox>(add, "neirong").Text = "电话回访";
             Click(add, "buttonX1_Click");
             addLianxi2 add2 = new addLianxi2("K-1");
-            F<TextBox>(add2, "neirong").Text = "第二类";
+            Get<TextBox>(add2, "neirong").Text = "第二类";
             Click(add2, "buttonX1_Click");
 
-            DataTable list = (DataTable)F<DataGridView>(new ShowLianxi("K-1"), "dataGridViewX1").DataSource;
+            DataTable list = (DataTable)Get<DataGridView>(new ShowLianxi("K-1"), "dataGridViewX1").DataSource;
             Assert.Equal(1, list.Rows.Count);
             Assert.Equal("电话回访", list.Rows[0]["neirong"]);
             string id = list.Rows[0]["id"].ToString();
 
             addLianxi edit = new addLianxi(id, false, "K-1");
-            Assert.Equal("电话回访", F<TextBox>(edit, "neirong").Text);
-            F<TextBox>(edit, "neirong").Text = "上门回访";
+            Assert.Equal("电话回访", Get<TextBox>(edit, "neirong").Text);
+            Get<TextBox>(edit, "neirong").Text = "上门回访";
             Click(edit, "buttonX1_Click");
             Assert.Equal("上门回访", Single("select neirong from lianxi where id=@p0", id));
-            Assert.False(F<Control>(new addLianxi(id, true, "K-1"), "buttonX1").Visible);
+            Assert.False(Get<Control>(new addLianxi(id, true, "K-1"), "buttonX1").Visible);
 
-            DataTable list2 = (DataTable)F<DataGridView>(new ShowLianxi2("K-1"), "dataGridViewX1").DataSource;
+            DataTable list2 = (DataTable)Get<DataGridView>(new ShowLianxi2("K-1"), "dataGridViewX1").DataSource;
             Assert.Equal("第二类", list2.Rows[0]["neirong"]);
         }
 
@@ -90,14 +72,14 @@ namespace dranoVia.Tests
         {
             // ShowYxJj's list query ends in a hidden string, so the row is read back here.
             addjj add = new addjj();
-            F<TextBox>(add, "CompanyRqName").Text = "华美装饰";
-            F<TextBox>(add, "CompanyTel").Text = "0571-1234";
+            Get<TextBox>(add, "CompanyRqName").Text = "华美装饰";
+            Get<TextBox>(add, "CompanyTel").Text = "0571-1234";
             Click(add, "buttonX1_Click");
             string id = Single("select RecordId from mCompanyRq where CompanyRqName='华美装饰' and CompanyId=@p0 and Creator='admin'", UserInfo.CompanyId.ToString());
 
             addjj edit = new addjj(id, false);
-            Assert.Equal("0571-1234", F<TextBox>(edit, "CompanyTel").Text);
-            F<TextBox>(edit, "CompanyTel").Text = "0571-5678";
+            Assert.Equal("0571-1234", Get<TextBox>(edit, "CompanyTel").Text);
+            Get<TextBox>(edit, "CompanyTel").Text = "0571-5678";
             Click(edit, "buttonX1_Click");
             Assert.Equal("0571-5678", Single("select CompanyTel from mCompanyRq where RecordId=@p0", id));
             Assert.Equal("1", Single("select count(*) from mCompanyRq"));
@@ -108,14 +90,14 @@ namespace dranoVia.Tests
         {
             smDb.ExecuteSql("insert into 售后客户(id,客户名称,信息来源) values('C-7','王先生','网络')");
             khgj add = new khgj();
-            F<ComboBox>(add, "kehuid").SelectedValue = "C-7";
-            F<TextBox>(add, "neirong").Text = "客户想改厨房";
-            F<ComboBox>(add, "fangshi").Text = "电话";
+            Get<ComboBox>(add, "kehuid").SelectedValue = "C-7";
+            Get<TextBox>(add, "neirong").Text = "客户想改厨房";
+            Get<ComboBox>(add, "fangshi").Text = "电话";
             Click(add, "buttonX1_Click");
 
             Addgzhuang record = new Addgzhuang(false, 0, "C-7", "整理档案");
-            record.GetType().GetMethod("databd", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(record, null);
-            DataTable dt = F<DataTable>(record, "bookDt");
+            Call(record, "databd");
+            DataTable dt = Get<DataTable>(record, "bookDt");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal("客户想改厨房", dt.Rows[0]["内容"]);
             Assert.Equal("电话", dt.Rows[0]["跟进方式"]);
@@ -125,23 +107,23 @@ namespace dranoVia.Tests
         public void AfterSalesAndDayNotesEditTheirExistingRow()
         {
             addshouhou add = new addshouhou("P-9", "");
-            F<TextBox>(add, "neirong").Text = "卫生间渗水";
+            Get<TextBox>(add, "neirong").Text = "卫生间渗水";
             Click(add, "buttonX1_Click");
             string id = Single("select id from Clt_Maintenance_Execute where projid='P-9'");
             addshouhou view = new addshouhou("P-9", id) { cha2 = true };
-            Assert.Equal("卫生间渗水", F<TextBox>(view, "neirong").Text);
+            Assert.Equal("卫生间渗水", Get<TextBox>(view, "neirong").Text);
             view.Show();
-            Assert.False(F<Control>(view, "buttonX1").Visible);
+            Assert.False(Get<Control>(view, "buttonX1").Visible);
             view.Close();
 
             // One note per project and day: the second save of the day edits it.
             string day = new DateTime(2026, 3, 5).ToString();
             AddGcM first = new AddGcM(day, "P-9");
-            F<TextBox>(first, "neirong").Text = "水电开槽";
+            Get<TextBox>(first, "neirong").Text = "水电开槽";
             Click(first, "buttonX1_Click");
             AddGcM again = new AddGcM(day, "P-9", "J-1");
-            Assert.Equal("水电开槽", F<TextBox>(again, "neirong").Text);
-            F<TextBox>(again, "neirong").Text = "水电验收";
+            Assert.Equal("水电开槽", Get<TextBox>(again, "neirong").Text);
+            Get<TextBox>(again, "neirong").Text = "水电验收";
             Click(again, "buttonX1_Click");
             Assert.Equal("1", Single("select count(*) from gcm where projid='P-9'"));
             Assert.Equal("水电验收", Single("select neirong from gcm where riqi='2026-03-05'"));
@@ -152,9 +134,9 @@ namespace dranoVia.Tests
         {
             smDb.ExecuteSql("insert into SH_102(cid,frq,wjr) values('G-2','2026-01-01','2026-02-02')");
             AddFx f = new AddFx("G-2");
-            DateTimePicker frq = F<DateTimePicker>(f, "frq");
+            DateTimePicker frq = Get<DateTimePicker>(f, "frq");
             Assert.Equal(new DateTime(2026, 1, 1), frq.Value.Date);
-            F<DateTimePicker>(f, "wjr").Checked = false;
+            Get<DateTimePicker>(f, "wjr").Checked = false;
             frq.Value = new DateTime(2026, 4, 1);
             Click(f, "buttonX1_Click");
             Assert.Equal("2026-04-01", Single("select frq from SH_102 where cid='G-2'"));
@@ -165,16 +147,16 @@ namespace dranoVia.Tests
         public void PromotionIsFoundByTheListAndSourcesAreCounted()
         {
             Addyxtg add = new Addyxtg();
-            F<TextBox>(add, "biaoti").Text = "五一优惠";
+            Get<TextBox>(add, "biaoti").Text = "五一优惠";
             Click(add, "buttonX1_Click");
             Showyxtg list = new Showyxtg();
-            list.GetType().GetMethod("backgroundWorker1_DoWork", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, null });
-            Assert.Contains(F<DataTable>(list, "dt").Rows.Cast<DataRow>(), r => r["biaoti"].ToString() == "五一优惠");
+            Click(list, "backgroundWorker1_DoWork");
+            Assert.Contains(Get<DataTable>(list, "dt").Rows.Cast<DataRow>(), r => r["biaoti"].ToString() == "五一优惠");
 
             smDb.ExecuteSql("insert into 售后客户(id,信息来源) values('S1','网络'),('S2','网络'),('S3','朋友介绍')");
             var report = new dranoVia.baobiao.yingxiao.anlaiyuan();
-            report.GetType().GetMethod("anlaiyuan_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, new object[] { null, EventArgs.Empty });
-            DataTable counts = (DataTable)F<DataGridView>(report, "dataGridViewX1").DataSource;
+            Click(report, "anlaiyuan_Load");
+            DataTable counts = (DataTable)Get<DataGridView>(report, "dataGridViewX1").DataSource;
             Assert.Contains(counts.Rows.Cast<DataRow>(), r => r["信息来源"].ToString() == "网络" && Convert.ToInt32(r["客户数"]) >= 2);
         }
     }

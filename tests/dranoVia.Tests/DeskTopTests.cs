@@ -1,8 +1,8 @@
 using System.Linq;
-using System.Reflection;
 using DevComponents.DotNetBar;
 using GalnoRa;
 using Xunit;
+using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
@@ -20,7 +20,7 @@ namespace dranoVia.Tests
             UserInfo.zm = "客户-付款-";
             using (smDeskTop desk = new smDeskTop())
             {
-                ItemContainer tiles = (ItemContainer)typeof(smDeskTop).GetField("itemContainer3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(desk);
+                ItemContainer tiles = Get<ItemContainer>(desk, "itemContainer3");
                 Assert.Equal(new[] { "客户", "付款" }, tiles.SubItems.Where(i => i.Visible).Select(i => i.Text));
 
                 desk.setv("费用");

@@ -1,9 +1,9 @@
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using GalnoRa;
 using Xunit;
+using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
@@ -16,9 +16,8 @@ namespace dranoVia.Tests
             Login.Check("admin", "admin");
             smDb.ExecuteSql("insert into tab_dinge(id,gid,companyid,p_id,deleted,ysh,ysh2,start_time,end_time,dname) values(21,21,10000,'导出库','0','','','','','铺地砖'),(22,22,10000,'导出库','0','','','','','刷乳胶漆')");
             dinge list = new dinge("导出库", "", "");
-            MethodInfo load = typeof(dinge).GetMethod("dinge_Load", BindingFlags.Instance | BindingFlags.NonPublic);
-            load.Invoke(list, new object[] { null, null });
-            DataGridViewX grid = (DataGridViewX)typeof(dinge).GetField("dataGridViewX1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+            Click(list, "dinge_Load");
+            DataGridViewX grid = Get<DataGridViewX>(list, "dataGridViewX1");
             for (int i = 0; i < 100 && grid.DataSource == null; i++)
             {
                 Application.DoEvents();

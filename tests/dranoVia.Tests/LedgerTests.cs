@@ -1,12 +1,12 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using GalnoRa;
 using Xunit;
+using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
@@ -18,51 +18,24 @@ namespace dranoVia.Tests
             Assert.Null(Login.Check("admin", "admin"));
         }
 
-        static T F<T>(object o, string name)
-        {
-            Type t = o.GetType();
-            while (t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
-            {
-                t = t.BaseType;
-            }
-            return (T)t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            Type t = o.GetType();
-            MethodInfo m = null;
-            while (m == null && t != null)
-            {
-                m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                t = t.BaseType;
-            }
-            return m.Invoke(o, args);
-        }
-
-        static void Click(object o, string handler)
-        {
-            Call(o, handler, null, EventArgs.Empty);
-        }
-
         static string NewVoucher(string zy, string dh, string bz)
         {
             AddPz a = new AddPz();
             Click(a, "AddPz_Load");
-            F<ComboBoxEx>(a, "zy").Text = zy;
-            F<TextBoxX>(a, "dh").Text = dh;
-            F<TextBoxX>(a, "bz").Text = bz;
+            Get<ComboBoxEx>(a, "zy").Text = zy;
+            Get<TextBoxX>(a, "dh").Text = dh;
+            Get<TextBoxX>(a, "bz").Text = bz;
             Click(a, "buttonX1_Click");
-            return F<string>(a, "id");
+            return Get<string>(a, "id");
         }
 
         static DataTable ShowPzList()
         {
             ShowPz s = new ShowPz();
-            F<DateTimeInput>(s, "startt").Value = DateTime.Now.AddDays(-1);
-            F<DateTimeInput>(s, "endt").Value = DateTime.Now;
+            Get<DateTimeInput>(s, "startt").Value = DateTime.Now.AddDays(-1);
+            Get<DateTimeInput>(s, "endt").Value = DateTime.Now;
             Call(s, "backgroundWorker1_DoWork", null, null);
-            return F<DataTable>(s, "dt");
+            return Get<DataTable>(s, "dt");
         }
 
         [Fact]
@@ -78,9 +51,9 @@ namespace dranoVia.Tests
 
             AddPz edit = new AddPz(id, false);
             Click(edit, "AddPz_Load");
-            Assert.Equal("房租", F<TextBoxX>(edit, "bz").Text);
-            F<TextBoxX>(edit, "dh").Text = "D-2";
-            F<CheckBoxX>(edit, "gzbz").Checked = true;
+            Assert.Equal("房租", Get<TextBoxX>(edit, "bz").Text);
+            Get<TextBoxX>(edit, "dh").Text = "D-2";
+            Get<CheckBoxX>(edit, "gzbz").Checked = true;
             Click(edit, "buttonX1_Click");
 
             DataRow[] rows = ShowPzList().Select("凭证号='" + id + "'");
@@ -98,7 +71,7 @@ namespace dranoVia.Tests
             Pinzheng p = new Pinzheng("WL-7");
             p.ins("旧凭证");
             Click(p, "Pinzheng_Load");
-            DataGridViewX grid = F<DataGridViewX>(p, "dataGridViewX1");
+            DataGridViewX grid = Get<DataGridViewX>(p, "dataGridViewX1");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("旧凭证", p.pz);
 
@@ -110,8 +83,8 @@ namespace dranoVia.Tests
         public void SubjectAddedInAddkemuIsFoundByTheLedgerAndPickedInSelectMode()
         {
             addkemu k = new addkemu();
-            F<TextBoxX>(k, "mxid").Text = "1001";
-            F<TextBoxX>(k, "mingcheng").Text = "库存现金";
+            Get<TextBoxX>(k, "mxid").Text = "1001";
+            Get<TextBoxX>(k, "mingcheng").Text = "库存现金";
             Click(k, "buttonX1_Click");
 
             // shownzhangye.buttonX1_Click looks the subject's number up by its name.
@@ -128,23 +101,23 @@ namespace dranoVia.Tests
         public void LedgerEntryIsSavedEditedAndListedUnderItsType()
         {
             AddZhangye_Qi q = new AddZhangye_Qi();
-            F<ComboBoxEx>(q, "field").SelectedItem = "研究员领取奖励";
-            F<TextBoxX>(q, "comname").Text = "甲公司";
-            F<DoubleInput>(q, "shouci").Value = 300;
+            Get<ComboBoxEx>(q, "field").SelectedItem = "研究员领取奖励";
+            Get<TextBoxX>(q, "comname").Text = "甲公司";
+            Get<DoubleInput>(q, "shouci").Value = 300;
             Click(q, "buttonX1_Click");
-            string uid = F<string>(q, "uid");
+            string uid = Get<string>(q, "uid");
 
             AddZhangye_Qi edit = new AddZhangye_Qi(uid, false);
             Click(edit, "AddZhangye_Load");
-            Assert.Equal("研究员领取奖励", F<ComboBoxEx>(edit, "field").Text);
-            Assert.Equal(300.0, F<DoubleInput>(edit, "shouci").Value);
-            F<DoubleInput>(edit, "ws").Value = 50;
+            Assert.Equal("研究员领取奖励", Get<ComboBoxEx>(edit, "field").Text);
+            Assert.Equal(300.0, Get<DoubleInput>(edit, "shouci").Value);
+            Get<DoubleInput>(edit, "ws").Value = 50;
             Click(edit, "buttonX1_Click");
 
             Showjhfk list = new Showjhfk("研究员");
             list.ins("研究员领取奖励");
             Click(list, "Showjhfk_Load");
-            DataGridViewX grid = F<DataGridViewX>(list, "dataGridViewX1");
+            DataGridViewX grid = Get<DataGridViewX>(list, "dataGridViewX1");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("甲公司", grid.Rows[0].Cells["comname"].Value);
             Assert.Equal(50.0, Convert.ToDouble(grid.Rows[0].Cells["ws"].Value));
@@ -152,7 +125,7 @@ namespace dranoVia.Tests
             list = new Showjhfk();
             list.ins("总公司领取奖励");
             Click(list, "Showjhfk_Load");
-            Assert.Equal(0, F<DataGridViewX>(list, "dataGridViewX1").Rows.Count);
+            Assert.Equal(0, Get<DataGridViewX>(list, "dataGridViewX1").Rows.Count);
         }
 
         [Fact]
@@ -161,7 +134,7 @@ namespace dranoVia.Tests
             addGudingzj a = new addGudingzj();
             Assert.True((bool)Call(a, "add2", "1", "1", "2026-03-01", "1200", "", "现金", "张三", "李四", "首付", "王五"));
             Call(a, "datab", "1");
-            DataGridViewX grid = F<DataGridViewX>(a, "dataGridViewX1");
+            DataGridViewX grid = Get<DataGridViewX>(a, "dataGridViewX1");
             DataGridViewRow row = grid.Rows[0];
             // The names the rest of addGudingzj reads its rows by.
             Assert.Equal(1200.0, Convert.ToDouble(row.Cells[ba.mn("nŪɬͤ")].Value));

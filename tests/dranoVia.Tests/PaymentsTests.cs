@@ -1,12 +1,12 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using GalnoRa;
 using Xunit;
+using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
@@ -18,37 +18,13 @@ namespace dranoVia.Tests
             Assert.Null(Login.Check("admin", "admin"));
         }
 
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-        }
-
-        static void Click(object o, string handler)
-        {
-            Call(o, handler, null, EventArgs.Empty);
-        }
-
-        /// <summary>Shows the dialog modally and presses one of its buttons once it is up.</summary>
-        static void ShowAndPress(Form f, string button)
-        {
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += delegate { t.Stop(); F<Button>(f, button).PerformClick(); };
-            t.Start();
-            f.ShowDialog();
-        }
-
         [Fact]
         public void CashEntryOfAddJieIsListedByShowJieAndEditedInPlace()
         {
             AddJie a = new AddJie();
-            F<TextBoxX>(a, "zhaiyao").Text = "备用金";
-            F<ComboBoxEx>(a, "shoufu").Text = "现金";
-            F<DoubleInput>(a, "shouru").Value = 500;
+            Get<TextBoxX>(a, "zhaiyao").Text = "备用金";
+            Get<ComboBoxEx>(a, "shoufu").Text = "现金";
+            Get<DoubleInput>(a, "shouru").Value = 500;
             Click(a, "buttonX1_Click");
 
             string showjie = "select * from view_showjie where money2='0' and comPId=" + UserInfo.CompanyId + "";
@@ -58,13 +34,13 @@ namespace dranoVia.Tests
             Assert.Equal("现金", r["shoufu"]);
 
             AddJie edit = new AddJie(r["id"].ToString(), false);
-            Assert.Equal("备用金", F<TextBoxX>(edit, "zhaiyao").Text);
-            F<DoubleInput>(edit, "zhichu").Value = 200;
+            Assert.Equal("备用金", Get<TextBoxX>(edit, "zhaiyao").Text);
+            Get<DoubleInput>(edit, "zhichu").Value = 200;
             Click(edit, "buttonX1_Click");
             r = smDb.Query(showjie).Tables[0].Select("jieshi='备用金'")[0];
             Assert.Equal(700.0, Convert.ToDouble(r["hj1"]));
 
-            Assert.False(F<ButtonX>(new AddJie(r["id"].ToString(), true), "buttonX1").Enabled);
+            Assert.False(Get<ButtonX>(new AddJie(r["id"].ToString(), true), "buttonX1").Enabled);
         }
 
         [Fact]
@@ -73,10 +49,10 @@ namespace dranoVia.Tests
             smDb.ExecuteSql("insert into WLDM(WLNO,Mc,DWLmc) values('W1','水泥','吨')");
             addWLYG a = new addWLYG();
             Assert.True(a.isquxiao);
-            F<ComboBoxEx>(a, "wuliao").SelectedValue = "W1";
-            F<DoubleInput>(a, "hesuan").Value = 4;
-            F<DoubleInput>(a, "jine").Value = 100;
-            F<TextBoxX>(a, "kehu").Text = "张三";
+            Get<ComboBoxEx>(a, "wuliao").SelectedValue = "W1";
+            Get<DoubleInput>(a, "hesuan").Value = 4;
+            Get<DoubleInput>(a, "jine").Value = 100;
+            Get<TextBoxX>(a, "kehu").Text = "张三";
             Click(a, "buttonX1_Click");
             Assert.False(a.isquxiao);
 
@@ -89,8 +65,8 @@ namespace dranoVia.Tests
 
             // 审核: the reviewer is written to the same record
             addWLYG sh = new addWLYG(r["Danhao"].ToString(), false);
-            Assert.Equal("水泥", F<ComboBoxEx>(sh, "wuliao").Text);
-            F<TextBoxX>(sh, "shenhe").Text = "admin";
+            Assert.Equal("水泥", Get<ComboBoxEx>(sh, "wuliao").Text);
+            Get<TextBoxX>(sh, "shenhe").Text = "admin";
             Click(sh, "buttonX1_Click");
             Assert.Equal("admin", smDb.GetSingle("select shenhe from YsWlyg where danhao ='" + r["Danhao"] + "'"));
         }
@@ -99,10 +75,10 @@ namespace dranoVia.Tests
         public void TypesAddedInTheTypeListsFeedTheListScreensFilters()
         {
             Showkhlxlx kh = new Showkhlxlx();
-            F<TextBoxX>(kh, "mingcheng").Text = "客户";
+            Get<TextBoxX>(kh, "mingcheng").Text = "客户";
             Click(kh, "buttonX1_Click");
             Showyglxlx yg = new Showyglxlx();
-            F<TextBoxX>(yg, "mingcheng").Text = "钢材";
+            Get<TextBoxX>(yg, "mingcheng").Text = "钢材";
             Click(yg, "buttonX1_Click");
 
             // the queries ShowWlKH and ShowWlYG fill their type boxes with
@@ -114,8 +90,8 @@ namespace dranoVia.Tests
         public void PriceAdjustmentIsRequestedListedAndApprovedOnce()
         {
             Addfbj a = new Addfbj("0", "水电", "P1");
-            F<DoubleInput>(a, "jine").Value = 8000;
-            F<TextBoxX>(a, "liyou").Text = "增项";
+            Get<DoubleInput>(a, "jine").Value = 8000;
+            Get<TextBoxX>(a, "liyou").Text = "增项";
             Click(a, "buttonX1_Click");
 
             string fabajtz = "select id,projid,RTRIM(leixing) as leixing,RTRIM(faqiren) as faqiren,dtime,jine,RTRIM(shenheren) as shenheren,shtime,liyou,RTRIM(state) as state from a_fbjtz where leixing='水电' and projid='P1' order by dtime asc ";
@@ -130,7 +106,7 @@ namespace dranoVia.Tests
 
             Addfbj again = new Addfbj(r["id"].ToString(), false);
             again.Show();
-            Assert.False(F<ButtonX>(again, "buttonX3").Visible);
+            Assert.False(Get<ButtonX>(again, "buttonX3").Visible);
             again.Close();
         }
 
@@ -138,13 +114,13 @@ namespace dranoVia.Tests
         public void InvoiceIsRegisteredThenChosenForUse()
         {
             addpiao2 a = new addpiao2();
-            F<TextBoxX>(a, "danhao").Text = "FP-001";
-            F<DoubleInput>(a, "jine").Value = 1200;
+            Get<TextBoxX>(a, "danhao").Text = "FP-001";
+            Get<DoubleInput>(a, "jine").Value = 1200;
             Click(a, "buttonX1_Click");
             string id = smDb.GetSingle("select id from fapiao where danhao='FP-001'").ToString();
 
             addpiao2 use = new addpiao2(false, id, "");
-            Assert.Equal(1200, F<DoubleInput>(use, "jine").Value);
+            Assert.Equal(1200, Get<DoubleInput>(use, "jine").Value);
             Click(use, "buttonX1_Click");
             Assert.Equal("FP-001", use.piao);
         }
@@ -154,9 +130,9 @@ namespace dranoVia.Tests
         {
             smDb.ExecuteSql("insert into gyskuguan(kid,name,kjlmount,yijine) values('K1','建材厂','1000','300')");
             gysdui g = new gysdui("K1");
-            Assert.Equal(700, F<DoubleInput>(g, "yukuan").Value);
-            Assert.Equal(700, F<DoubleInput>(g, "zhifu").Value);
-            F<DoubleInput>(g, "zhifu").Value = 200;
+            Assert.Equal(700, Get<DoubleInput>(g, "yukuan").Value);
+            Assert.Equal(700, Get<DoubleInput>(g, "zhifu").Value);
+            Get<DoubleInput>(g, "zhifu").Value = 200;
             Click(g, "buttonX1_Click");
             Assert.Equal(500.0, Convert.ToDouble(smDb.GetSingle("select yijine from gyskuguan where kid='K1'")));
         }
@@ -178,17 +154,17 @@ namespace dranoVia.Tests
             smDb.ExecuteSql("insert into shou(projid,jine1) values('P5',100)");
             smDb.ExecuteSql("insert into shou(projid,jine1) values('P5',250)");
             Dll.Shou s = new Dll.Shou();
-            s.GetType().GetField("projid", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(s, "P5");
-            F<DoubleInput>(s, "zongkuan").Value = 1000;
-            F<DoubleInput>(s, "zengjiankuan").Value = 200;
-            F<DoubleInput>(s, "huaizhang").Value = 50;
+            Set(s, "projid", "P5");
+            Get<DoubleInput>(s, "zongkuan").Value = 1000;
+            Get<DoubleInput>(s, "zengjiankuan").Value = 200;
+            Get<DoubleInput>(s, "huaizhang").Value = 50;
             Click(s, "buttonX4_Click");
-            Assert.Equal(350, F<DoubleInput>(s, "yishou").Value);
-            Assert.Equal(850, F<DoubleInput>(s, "doubleInput1").Value);
+            Assert.Equal(350, Get<DoubleInput>(s, "yishou").Value);
+            Assert.Equal(850, Get<DoubleInput>(s, "doubleInput1").Value);
 
-            F<TextBoxX>(s, "qianzi").Text = "admin";
+            Get<TextBoxX>(s, "qianzi").Text = "admin";
             Click(s, "buttonX4_Click");
-            Assert.Equal(800, F<DoubleInput>(s, "doubleInput1").Value);
+            Assert.Equal(800, Get<DoubleInput>(s, "doubleInput1").Value);
         }
 
         [Fact]
@@ -198,15 +174,15 @@ namespace dranoVia.Tests
             smDb.ExecuteSql("insert into sm_shou(projid,gczjf,jia1,qtsr,ysgck,yz1,yz2,hzk) values('P7',10000,500,300,6000,2000,400,100)");
             Dll.hui h = new Dll.hui();
             Click(h, "hui_Load");
-            Assert.Equal(10800, F<DoubleInput>(h, "shouruheji").Value);
-            Assert.Equal(6000, F<DoubleInput>(h, "yishouheji").Value);
-            Assert.Equal(4800, F<DoubleInput>(h, "yingshoukuan").Value);
-            Assert.Equal(2500, F<DoubleInput>(h, "yizhiheji").Value);
-            Assert.Equal(3500, F<DoubleInput>(h, "dangqianjieyu").Value);
+            Assert.Equal(10800, Get<DoubleInput>(h, "shouruheji").Value);
+            Assert.Equal(6000, Get<DoubleInput>(h, "yishouheji").Value);
+            Assert.Equal(4800, Get<DoubleInput>(h, "yingshoukuan").Value);
+            Assert.Equal(2500, Get<DoubleInput>(h, "yizhiheji").Value);
+            Assert.Equal(3500, Get<DoubleInput>(h, "dangqianjieyu").Value);
 
-            F<DoubleInput>(h, "yishouqita").Value = 1000;   // its ValueChanged handler recounts
-            Assert.Equal(7000, F<DoubleInput>(h, "yishouheji").Value);
-            Assert.Equal(4500, F<DoubleInput>(h, "dangqianjieyu").Value);
+            Get<DoubleInput>(h, "yishouqita").Value = 1000;   // its ValueChanged handler recounts
+            Assert.Equal(7000, Get<DoubleInput>(h, "yishouheji").Value);
+            Assert.Equal(4500, Get<DoubleInput>(h, "dangqianjieyu").Value);
         }
     }
 }

@@ -2,42 +2,16 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using GalnoRa;
 using Xunit;
+using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
     /// <summary>Projects and sites: the dialogs of the change advice, schedule, daily quantity, review signers and flow types.</summary>
     public class ProjectTests : IClassFixture<FreshDatabase>
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, Any).GetValue(form);
-        }
-
-        static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, null });
-        }
-
-        /// <summary>Runs a handler that answers with a message box, and closes the box.</summary>
-        static void ClickAnswered(object form, string handler)
-        {
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal) { f.Close(); break; }
-            };
-            t.Start();
-            try { Click(form, handler); }
-            finally { t.Dispose(); }
-        }
-
         [Fact]
         public void ChangeAdviceIsAddedAndEditedAndZhengGaiListsIt()
         {

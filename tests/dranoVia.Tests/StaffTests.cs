@@ -1,55 +1,20 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using GalnoRa;
 using Xunit;
+using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
     /// <summary>Staff, payroll and attendance: post rights, piecework commission, attendance notes, levels.</summary>
     public class StaffTests : IClassFixture<FreshDatabase>
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
         public StaffTests()
         {
             Assert.Null(Login.Check("admin", "admin"));
-        }
-
-        static T F<T>(object o, string name)
-        {
-            Type t = o.GetType();
-            while (t.GetField(name, Any) == null) t = t.BaseType;
-            return (T)t.GetField(name, Any).GetValue(o);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            Type t = o.GetType();
-            while (t.GetMethod(name, Any) == null) t = t.BaseType;
-            return t.GetMethod(name, Any).Invoke(o, args);
-        }
-
-        static void Click(object o, string handler)
-        {
-            Call(o, handler, null, EventArgs.Empty);
-        }
-
-        /// <summary>Runs a handler that answers with a message box, and closes the box.</summary>
-        static void ClickAnswered(object o, string handler)
-        {
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal) { f.Close(); break; }
-            };
-            t.Start();
-            try { Click(o, handler); }
-            finally { t.Dispose(); }
         }
 
         [Fact]
@@ -61,17 +26,17 @@ namespace dranoVia.Tests
             f.Show();
             try
             {
-                Assert.True(F<CheckBoxX>(f, "checkBoxX1").Checked);
-                Assert.True(F<CheckBoxX>(f, "gc_de_add").Checked);
-                Assert.False(F<CheckBoxX>(f, "gc_de_xiugai").Checked);
+                Assert.True(Get<CheckBoxX>(f, "checkBoxX1").Checked);
+                Assert.True(Get<CheckBoxX>(f, "gc_de_add").Checked);
+                Assert.False(Get<CheckBoxX>(f, "gc_de_xiugai").Checked);
 
                 // ticking a module ticks everything on its page; ticking a group's head ticks the group
-                F<CheckBoxX>(f, "checkBoxX3").Checked = true;
-                Assert.True(F<CheckBoxX>(f, "kc_cl_add").Checked);
-                Assert.True(F<CheckBoxX>(f, "kc_rk").Checked);
-                F<CheckBoxX>(f, "gs_bm").Checked = true;
-                Assert.True(F<CheckBoxX>(f, "gs_bm_xg").Checked);
-                F<CheckBoxX>(f, "gc_de_add").Checked = false;
+                Get<CheckBoxX>(f, "checkBoxX3").Checked = true;
+                Assert.True(Get<CheckBoxX>(f, "kc_cl_add").Checked);
+                Assert.True(Get<CheckBoxX>(f, "kc_rk").Checked);
+                Get<CheckBoxX>(f, "gs_bm").Checked = true;
+                Assert.True(Get<CheckBoxX>(f, "gs_bm_xg").Checked);
+                Get<CheckBoxX>(f, "gc_de_add").Checked = false;
 
                 ClickAnswered(f, "buttonX1_Click");
                 string saved = smDb.GetSingle("select gangwei from dranoViaGangWei where companyid='7'").ToString();
@@ -95,12 +60,12 @@ namespace dranoVia.Tests
 
             Addgzlxlx add = new Addgzlxlx();
             add.Show();
-            F<ComboBoxEx>(add, "yuangong").SelectedValue = Convert.ToInt64(uid);
-            F<Control>(add, "ctmmo").Text = "橱柜";
-            F<Control>(add, "cpmc").Text = "安装";
-            F<DoubleInput>(add, "num").Value = 3;
-            F<DoubleInput>(add, "djh").Value = 50;
-            Assert.Equal(150.0, F<DoubleInput>(add, "jine").Value);
+            Get<ComboBoxEx>(add, "yuangong").SelectedValue = Convert.ToInt64(uid);
+            Get<Control>(add, "ctmmo").Text = "橱柜";
+            Get<Control>(add, "cpmc").Text = "安装";
+            Get<DoubleInput>(add, "num").Value = 3;
+            Get<DoubleInput>(add, "djh").Value = 50;
+            Assert.Equal(150.0, Get<DoubleInput>(add, "jine").Value);
             Click(add, "buttonX1_Click");
             Assert.Equal(DialogResult.OK, add.DialogResult);
 
@@ -111,18 +76,18 @@ namespace dranoVia.Tests
 
             Addgzlxlx edit = new Addtcjf(r["id"].ToString(), false);
             edit.Show();
-            Assert.Equal("王工", F<ComboBoxEx>(edit, "yuangong").Text);
-            Assert.Equal("橱柜", F<Control>(edit, "ctmmo").Text);
-            F<DoubleInput>(edit, "num").Value = 4;
+            Assert.Equal("王工", Get<ComboBoxEx>(edit, "yuangong").Text);
+            Assert.Equal("橱柜", Get<Control>(edit, "ctmmo").Text);
+            Get<DoubleInput>(edit, "num").Value = 4;
             Click(edit, "buttonX1_Click");
 
             showticheng detail = new showticheng(uid);
             Click(detail, "showticheng_Load");
-            Assert.Equal("共 1 条，提成合计 200", F<Control>(detail, "labelX1").Text);
+            Assert.Equal("共 1 条，提成合计 200", Get<Control>(detail, "labelX1").Text);
 
             Showtcjf totals = new Showtcjf();
             Click(totals, "buttonX1_Click");
-            DataTable t = (DataTable)F<DataGridViewX>(totals, "dataGridViewX1").DataSource;
+            DataTable t = (DataTable)Get<DataGridViewX>(totals, "dataGridViewX1").DataSource;
             Assert.Equal(200.0, Convert.ToDouble(t.Rows[0]["提成合计"]));
         }
 
@@ -133,53 +98,53 @@ namespace dranoVia.Tests
             smDb.ExecuteSql("insert into vkq(日期,姓名,工号,进,工时,状态) values(@p0,'赵六','B7','08:05',8,'缺卡')", day);
 
             kqshuo note = new kqshuo(day.AddHours(9), "赵六");
-            F<Control>(note, "shuoming").Text = "忘记打卡";
+            Get<Control>(note, "shuoming").Text = "忘记打卡";
             Click(note, "buttonX1_Click");
             kqshuo other = new kqshuo(day.AddDays(1), "赵六");
-            F<Control>(other, "shuoming").Text = "外出";
+            Get<Control>(other, "shuoming").Text = "外出";
             Click(other, "buttonX1_Click");
             Assert.Equal("忘记打卡", smDb.GetSingle("select 备注 from vkq where 工号='B7'"));
             Assert.Equal(2L, Convert.ToInt64(smDb.GetSingle("select count(*) from vkq where 姓名='赵六'")));
 
             kqshuochu handle = new kqshuochu(day, "赵六");
             Click(handle, "kqshuochu_Load");
-            Assert.Equal("忘记打卡", F<Control>(handle, "shuoming").Text);
-            F<Control>(handle, "zhuangtai").Text = "正常";
+            Assert.Equal("忘记打卡", Get<Control>(handle, "shuoming").Text);
+            Get<Control>(handle, "zhuangtai").Text = "正常";
             Click(handle, "buttonX1_Click");
             Assert.Equal("正常", smDb.GetSingle("select 状态 from vkq where 工号='B7'"));
 
             kqbiao month = new kqbiao("B7", "2025-03-20");
             Click(month, "kqbiao_Load");
-            Assert.Equal("出勤 1 天，合计工时 8", F<Control>(month, "labelX1").Text);
+            Assert.Equal("出勤 1 天，合计工时 8", Get<Control>(month, "labelX1").Text);
         }
 
         [Fact]
         public void LevelsFeeItemsAndLabourAreSavedWhereTheLevelScreenListsThem()
         {
             zhset level = new zhset();
-            F<Control>(level, "bianma").Text = "L1";
-            F<Control>(level, "mingcheng").Text = "一级";
+            Get<Control>(level, "bianma").Text = "L1";
+            Get<Control>(level, "mingcheng").Text = "一级";
             Click(level, "buttonX1_Click");
             DataTable levels = smDb.Query("SELECT * FROM dbo.F_F100 WHERE F104=" + UserInfo.CompanyId + "and f102=0").Tables[0];
             Assert.Equal("一级", levels.Rows[0]["f101"]);
 
             zhset rename = new zhset("L1", false);
             Click(rename, "zhset_Load");
-            Assert.Equal("一级", F<Control>(rename, "mingcheng").Text);
-            F<Control>(rename, "mingcheng").Text = "甲级";
+            Assert.Equal("一级", Get<Control>(rename, "mingcheng").Text);
+            Get<Control>(rename, "mingcheng").Text = "甲级";
             Click(rename, "buttonX1_Click");
             Assert.Equal("甲级", smDb.GetSingle("select f101 from F_F100 where f100='L1'"));
 
             AddTiX item = new AddTiX();
-            F<Control>(item, "kemu").Text = "运输费";
-            F<CheckBoxX>(item, "jiaru").Checked = true;
+            Get<Control>(item, "kemu").Text = "运输费";
+            Get<CheckBoxX>(item, "jiaru").Checked = true;
             Click(item, "buttonX1_Click");
             DataRow fee = smDb.Query("select * from f_f110").Tables[0].Select("f106='运输费'")[0];
             Assert.Equal(1L, Convert.ToInt64(fee["f107"]));
 
             addRen ren = new addRen();
-            F<Control>(ren, "mingcheng").Text = "木工";
-            F<DoubleInput>(ren, "danjia").Value = 300;
+            Get<Control>(ren, "mingcheng").Text = "木工";
+            Get<DoubleInput>(ren, "danjia").Value = 300;
             Click(ren, "buttonX1_Click");
             DataTable labour = smDb.Query("SELECT * FROM dbo.F_F110 WHERE f109=-1 and f100=" + UserInfo.CompanyId + "").Tables[0];
             Assert.Single(labour.Rows);
@@ -194,9 +159,9 @@ namespace dranoVia.Tests
             add.Show();
             try
             {
-                F<Control>(add, "kfh").Text = "K1";
-                F<Control>(add, "kfmc").Text = "一号站";
-                F<ComboBoxEx>(add, "shuxing").SelectedValue = "1";
+                Get<Control>(add, "kfh").Text = "K1";
+                Get<Control>(add, "kfmc").Text = "一号站";
+                Get<ComboBoxEx>(add, "shuxing").SelectedValue = "1";
                 Click(add, "buttonX1_Click");
             }
             finally
@@ -210,7 +175,7 @@ namespace dranoVia.Tests
             move.Show();
             try
             {
-                F<ComboBoxEx>(move, "shuxing").SelectedValue = "2";
+                Get<ComboBoxEx>(move, "shuxing").SelectedValue = "2";
                 Click(move, "buttonX1_Click");
             }
             finally
@@ -227,7 +192,7 @@ namespace dranoVia.Tests
             addgzjss g = new addgzjss("c2");
             g.jibengz = 3000;
             g.tianshu = 30;
-            F<DoubleInput>(g, "doubleInput3").Value = 2.5;
+            Get<DoubleInput>(g, "doubleInput3").Value = 2.5;
             Assert.Equal(250.0, g.doubleInput4.Value);
             Click(g, "buttonX1_Click");
             Assert.True(g.isq);

@@ -2,50 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using GalnoRa;
 using Xunit;
+using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
     /// <summary>Warehouse and purchasing: the material dialog, the pickers of suppliers and stock lots, the gift lists.</summary>
     public class WarehouseTests : IClassFixture<FreshDatabase>
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
         public WarehouseTests()
         {
             Assert.Null(Login.Check("admin", "admin"));
-        }
-
-        static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, Any).GetValue(form);
-        }
-
-        static void Call(object form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, Any).Invoke(form, args);
-        }
-
-        static void Click(object form, string handler)
-        {
-            Call(form, handler, null, null);
-        }
-
-        /// <summary>Runs a handler that opens a modal window, and lets act do the work in it.</summary>
-        static void ClickModal(object form, string handler, Action<Form> act)
-        {
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal) { act(f); break; }
-            };
-            t.Start();
-            try { Click(form, handler); }
-            finally { t.Dispose(); }
         }
 
         [Fact]
@@ -60,7 +29,7 @@ namespace dranoVia.Tests
 
             // the catalogue (cailzs) lists the company's valid materials; its worker runs here, not in the background
             cailzs list = new cailzs("1", false);
-            list.GetType().GetField("backgroundWorker1", Any).SetValue(list, new BackgroundWorker());
+            Set(list, "backgroundWorker1", new BackgroundWorker());
             Assert.NotEqual(IntPtr.Zero, list.Handle);
             Click(list, "cail_Load");
             Call(list, "backgroundWorker1_DoWork", null, null);
@@ -79,7 +48,7 @@ namespace dranoVia.Tests
         public void MaterialWithoutNameIsNotSavedAndViewOnlyHidesSaveAndPrices()
         {
             decailiao add = new decailiao();
-            ClickModal(add, "buttonX1_Click", f => f.Close());
+            ClickAnswered(add, "buttonX1_Click", f => f.Close());
             Assert.True(add.quxiao);
             Assert.Null(smDb.GetSingle("select autoID from material where autoID=@p0", add.mid));
 
@@ -105,7 +74,7 @@ namespace dranoVia.Tests
             smDb.ExecuteSql("insert into v_gift(id,del,material_name,projId) values('g2',1,'角阀','M-7')");
             cail c = new cail();
             Assert.NotEqual(IntPtr.Zero, c.Handle);
-            c.GetType().GetField("id", Any).SetValue(c, new List<string> { "地漏-", "M-7" });
+            Set(c, "id", new List<string> { "地漏-", "M-7" });
             Call(c, "compaonct");
             Call(c, "backgroundWorker2_DoWork", null, new DoWorkEventArgs("sgt"));
 
@@ -121,7 +90,7 @@ namespace dranoVia.Tests
             smDb.ExecuteSql("insert into 供应商(供应商,编号,禁用) values('华东建材','S-1',0)");
             addGift gift = new addGift();
             int listed = -1;
-            ClickModal(gift, "mSupplier2_MouseClick", f =>
+            ClickAnswered(gift, "mSupplier2_MouseClick", f =>
             {
                 DataGridView g = Get<DataGridView>(f, "dataGridViewX1");
                 listed = g.Rows.Count;
@@ -176,11 +145,11 @@ namespace dranoVia.Tests
                 Get<DateTimePicker>(q, "starttime").Value = new DateTime(2026, 3, 1);
                 Get<DateTimePicker>(q, "endtime").Value = new DateTime(2026, 3, 31);
                 object sum = null;
-                ClickModal(q, "buttonX3_Click", f => { sum = ((DataTable)Get<DataGridView>(f, "dataGridViewX1").DataSource).Rows[0]["数量"]; f.Close(); });
+                ClickAnswered(q, "buttonX3_Click", f => { sum = ((DataTable)Get<DataGridView>(f, "dataGridViewX1").DataSource).Rows[0]["数量"]; f.Close(); });
                 Assert.Equal(15.0, Convert.ToDouble(sum));
 
-                q.GetType().GetField("iRows", Any).SetValue(q, 0);
-                ClickModal(q, "删除ToolStripMenuItem_Click", f => f.DialogResult = DialogResult.Yes);
+                Set(q, "iRows", 0);
+                ClickAnswered(q, "删除ToolStripMenuItem_Click", f => f.DialogResult = DialogResult.Yes);
             }
             finally
             {
@@ -202,7 +171,7 @@ namespace dranoVia.Tests
             {
                 DataGridView g = Get<DataGridView>(bill, "dataGridViewX1");
                 Assert.Equal(2, g.Rows.Count);
-                bill.GetType().GetField("iRows", Any).SetValue(bill, 0);
+                Set(bill, "iRows", 0);
                 Click(bill, "删除ToolStripMenuItem_Click");
                 Assert.Equal(1, g.Rows.Count);
                 Assert.Equal("黄沙", g.Rows[0].Cells["pinming"].Value);
@@ -219,7 +188,7 @@ namespace dranoVia.Tests
         {
             showCailpass wrong = new showCailpass();
             Get<Control>(wrong, "textBoxX1").Text = "nimda";
-            ClickModal(wrong, "buttonX1_Click", f => f.Close());
+            ClickAnswered(wrong, "buttonX1_Click", f => f.Close());
             Assert.False(wrong.isadd);
 
             showCailpass right = new showCailpass();
