@@ -135,8 +135,6 @@ namespace dranoVia
             desk.Dock = DockStyle.Fill;
             Controls.Add(desk);
             Controls.Add(menu);
-            // 桌面铺满主窗口，有功能窗口打开时让出位置
-            MdiChildActivate += (sender, e) => desk.Visible = ActiveMdiChild == null;
         }
 
         /// <summary>
@@ -152,6 +150,9 @@ namespace dranoVia
             }
             f = s.Create();
             f.MdiParent = this;
+            // 桌面铺满主窗口，有功能窗口打开时让出位置，最后一个关闭后再显示
+            desk.Visible = false;
+            f.FormClosed += (sender, e) => desk.Visible = Array.TrueForAll(MdiChildren, c => c == sender || c.IsDisposed);
             open[s] = f;
             UserInfo.tab.Add(s.Tab);
             f.Show();

@@ -17,7 +17,7 @@ namespace dranoVia.Tests
             Assert.Null(Login.Check("admin", "admin"));
             Assert.Equal("admin", UserInfo.UserName);
             Assert.Equal("1", UserInfo.RoleId);
-            Assert.Equal("", UserInfo.zm);
+            Assert.StartsWith("业务机会-客户-", UserInfo.zm);
             Assert.Equal("州市测绘地理信息数字化管理系统", UserInfo.CompanyName);
             Assert.NotNull(UserInfo.notr);
         }
