@@ -1232,6 +1232,9 @@ CREATE TABLE [tsAttribute] (
     [sxmc] TEXT
 );
 GO
+-- tsAttribute: the test-point attributes that mbshow's 属性 box lists; 添加目标测试点 (mubiaoADD) picks from them.
+INSERT INTO [tsAttribute] ([id], [sxmc]) VALUES ('1', '属性1'), ('2', '属性2'), ('3', '属性3'), ('5', '属性5'), ('6', '属性6'), ('7', '属性7'), ('8', '属性8'), ('9', '属性9'), ('10', '属性10');
+GO
 CREATE TABLE [vw_CermainProjectDistributionView] (
     [dmuserName] TEXT,
     [ord] INTEGER,

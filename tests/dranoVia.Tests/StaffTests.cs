@@ -154,7 +154,6 @@ namespace dranoVia.Tests
         [Fact]
         public void TargetPointIsAddedAndMovedToAnotherAttribute()
         {
-            smDb.ExecuteSql("insert into tsAttribute(id,sxmc) values('1','属性1'),('2','属性2')");
             mubiaoADD add = new mubiaoADD();
             add.Show();
             try
