@@ -121,7 +121,7 @@ namespace dranoVia
             if (dgvyusuan.Rows.Count == 0) { iRows = 0; i = 0; }
             if (i == -1) { i = dgvyusuan.Rows.Count - 1; }
             if (i == -1) { i = 0; }
-            gsMu gs = new gsMu();
+            gsMu2 gs = new gsMu2();
             gs.t.Text = ba.mn("0");
             gs.n.Text = dalei;
             if (string.IsNullOrEmpty(gs.t.Text)) return;
@@ -375,7 +375,7 @@ namespace dranoVia
             int i = iRows;
             if (i == -1) { i = dgvyusuan.Rows.Count - 1; }
             if (i == -1) { i = 0; }
-            gsMu gs = new gsMu();
+            gsMu2 gs = new gsMu2();
             gs.ShowDialog();
             if (gs.iscanel) return;
             if (string.IsNullOrEmpty(gs.t.Text)) return;

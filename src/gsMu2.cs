@@ -18,6 +18,8 @@ namespace dranoVia
 		private DevComponents.DotNetBar.ButtonX buttonX1;
 		private DevComponents.DotNetBar.LabelX labelX1;
         public DevComponents.DotNetBar.Controls.TextBoxX n;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        public DevComponents.DotNetBar.Controls.TextBoxX t;
         
         private System.ComponentModel.IContainer components;
         public bool iscanel=false;
@@ -82,13 +84,15 @@ namespace dranoVia
             this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
             this.n = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX2 = new DevComponents.DotNetBar.LabelX();
+            this.t = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.SuspendLayout();
             // 
             // buttonX18
             // 
             this.buttonX18.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.buttonX18.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
-            this.buttonX18.Location = new System.Drawing.Point(15, 42);
+            this.buttonX18.Location = new System.Drawing.Point(15, 72);
             this.buttonX18.Name = "buttonX18";
             this.buttonX18.Size = new System.Drawing.Size(80, 28);
             this.buttonX18.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -101,7 +105,7 @@ namespace dranoVia
             this.buttonX1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.buttonX1.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
             this.buttonX1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonX1.Location = new System.Drawing.Point(122, 42);
+            this.buttonX1.Location = new System.Drawing.Point(122, 72);
             this.buttonX1.Name = "buttonX1";
             this.buttonX1.Size = new System.Drawing.Size(80, 28);
             this.buttonX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -129,15 +133,33 @@ namespace dranoVia
             this.n.Size = new System.Drawing.Size(134, 21);
             this.n.TabIndex = 2;
             // 
+            // labelX2
+            // 
+            this.labelX2.BackColor = System.Drawing.Color.Transparent;
+            this.labelX2.Location = new System.Drawing.Point(15, 42);
+            this.labelX2.Name = "labelX2";
+            this.labelX2.Size = new System.Drawing.Size(57, 16);
+            this.labelX2.Text = "编号";
+            // 
+            // t
+            // 
+            this.t.Border.Class = "TextBoxBorder";
+            this.t.Location = new System.Drawing.Point(75, 40);
+            this.t.Name = "t";
+            this.t.Size = new System.Drawing.Size(134, 21);
+            this.t.TabIndex = 2;
+            // 
             // gsMu2
             // 
             this.AcceptButton = this.buttonX18;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.buttonX1;
-            this.ClientSize = new System.Drawing.Size(221, 80);
+            this.ClientSize = new System.Drawing.Size(221, 110);
             this.Controls.Add(this.labelX1);
             this.Controls.Add(this.n);
+            this.Controls.Add(this.labelX2);
+            this.Controls.Add(this.t);
             this.Controls.Add(this.buttonX1);
             this.Controls.Add(this.buttonX18);
             this.DoubleBuffered = true;
