@@ -291,7 +291,7 @@ namespace dranoVia
             catch
             {
             }
-            ShowLianxi li = new ShowLianxi(strlx1);
+            ShowLianxiz li = new ShowLianxiz(strlx1);
             li.ShowDialog();
         }
 
@@ -329,7 +329,7 @@ namespace dranoVia
             catch
             {
             }
-            ShowLianxi2 xi = new ShowLianxi2(strlx2);
+            ShowLianxiz xi = new ShowLianxiz(strlx2);
             xi.ShowDialog();
         }
 
@@ -1109,7 +1109,7 @@ namespace dranoVia
             catch
             {
             }
-            ShowLianxi2 xi = new ShowLianxi2(strlx12);
+            ShowLianxiz xi = new ShowLianxiz(strlx12);
             xi.ShowDialog();
         }
 
@@ -1150,7 +1150,7 @@ namespace dranoVia
             catch
             {
             }
-            ShowLianxi li = new ShowLianxi(strlx1);
+            ShowLianxiz li = new ShowLianxiz(strlx1);
             li.ShowDialog();
         }
 
