@@ -833,7 +833,7 @@ namespace dranoVia
             {
                 GalnoRa.UserInfo.msgid = id.ToString();
                 GalnoRa.smDb.ExecuteSql("update smnewgg set fŦɟ͐ =  '" + sqlText(GalnoRa.UserInfo.UserName.TrimEnd()) + "',aŰɩͯʢ  = '" + System.DateTime.Now + "' where kť = " + id + "");
-                a_wq form = new a_wq();
+                tuku form = new tuku();
                 form.ShowDialog();
             }
 

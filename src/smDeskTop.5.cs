@@ -553,7 +553,7 @@ else if (array[0] == "")//图库
 {
 GalnoRa.UserInfo.msgid = id.ToString();
 GalnoRa.smDb.ExecuteSql("insert into smoa_uselog(msgrid,msgid,usname,funname,funtime,funlx)values('"+GalnoRa.UserInfo.UserName.TrimEnd().Replace("'","''")+"','"+System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"','"+id.ToString().Replace("'","''")+"','工作台操作')");
-a_wq frm=new a_wq();
+tuku frm=new tuku();
 
 frm.ShowDialog();
 }
