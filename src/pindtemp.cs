@@ -170,13 +170,13 @@ namespace dranoVia
         private void buttonX2_Click(object sender, EventArgs e)
         {
 
-            JianduDAdd r = new JianduDAdd();
+            YansDAdd r = new YansDAdd();
             r.ShowDialog();
         }
 
         private void buttonX1_Click_1(object sender, EventArgs e)
         {
-            JianduPAdd r = new JianduPAdd();
+            YansPAdd r = new YansPAdd();
             r.ShowDialog();
         }
 
