@@ -4,7 +4,8 @@ namespace dranoVia
     {
         /// <summary>
         /// 概算书窗口的布局：superTabControl1（预算清单 dgvyusuan、分核表 fbgrid），下方当前行信息；
-        /// 清单的操作在 dgvyusuan 的右键菜单 contextMenuStrip1 里。按钮只有代码里的启用/禁用，没有可做的事，不上窗口。
+        /// 清单的操作在 dgvyusuan 的右键菜单 contextMenuStrip1 里。上方一排是有事可做的按钮（保存、刷新、审核说明、存为模板、打印）；
+        /// 其余按钮只有代码里的启用/禁用，没有可做的事，不上窗口。
         /// </summary>
         private void InitializeComponent()
         {
@@ -30,6 +31,10 @@ namespace dranoVia
             this.buttonX10 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX16 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX17 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX13 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX14 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX15 = new DevComponents.DotNetBar.ButtonX();
             this.superTabControl1 = new DevComponents.DotNetBar.SuperTabControl();
             this.superTabControlPanel4 = new DevComponents.DotNetBar.SuperTabControlPanel();
             this.superTabItem4 = new DevComponents.DotNetBar.SuperTabItem();
@@ -219,6 +224,7 @@ namespace dranoVia
             this.buttonX10.Size = new System.Drawing.Size(80, 25);
             this.buttonX10.TabIndex = 5;
             this.buttonX10.Text = "保存";
+            this.buttonX10.Click += new System.EventHandler(this.buttonX10_Click);
             // 
             // buttonX16
             // 
@@ -236,6 +242,42 @@ namespace dranoVia
             this.buttonX17.TabIndex = 7;
             this.buttonX17.Click += new System.EventHandler(this.buttonX17_Click);
             // 
+            // buttonX3
+            // 
+            this.buttonX3.Location = new System.Drawing.Point(606, 4);
+            this.buttonX3.Name = "buttonX3";
+            this.buttonX3.Size = new System.Drawing.Size(80, 25);
+            this.buttonX3.TabIndex = 8;
+            this.buttonX3.Text = "刷新";
+            this.buttonX3.Click += new System.EventHandler(this.buttonX3_Click);
+            // 
+            // buttonX13
+            // 
+            this.buttonX13.Location = new System.Drawing.Point(692, 4);
+            this.buttonX13.Name = "buttonX13";
+            this.buttonX13.Size = new System.Drawing.Size(80, 25);
+            this.buttonX13.TabIndex = 9;
+            this.buttonX13.Text = "审核说明";
+            this.buttonX13.Click += new System.EventHandler(this.buttonX13_Click);
+            // 
+            // buttonX14
+            // 
+            this.buttonX14.Location = new System.Drawing.Point(778, 4);
+            this.buttonX14.Name = "buttonX14";
+            this.buttonX14.Size = new System.Drawing.Size(80, 25);
+            this.buttonX14.TabIndex = 10;
+            this.buttonX14.Text = "存为模板";
+            this.buttonX14.Click += new System.EventHandler(this.buttonX14_Click);
+            // 
+            // buttonX15
+            // 
+            this.buttonX15.Location = new System.Drawing.Point(864, 4);
+            this.buttonX15.Name = "buttonX15";
+            this.buttonX15.Size = new System.Drawing.Size(80, 25);
+            this.buttonX15.TabIndex = 11;
+            this.buttonX15.Text = "打印";
+            this.buttonX15.Click += new System.EventHandler(this.buttonX15_Click);
+            // 
             // pictureBox3
             // 
             this.pictureBox3.Location = new System.Drawing.Point(600, 540);
@@ -250,9 +292,9 @@ namespace dranoVia
             | System.Windows.Forms.AnchorStyles.Right)));
             this.superTabControl1.Controls.Add(this.superTabControlPanel4);
             this.superTabControl1.Controls.Add(this.superTabControlPanel3);
-            this.superTabControl1.Location = new System.Drawing.Point(0, 0);
+            this.superTabControl1.Location = new System.Drawing.Point(0, 33);
             this.superTabControl1.Name = "superTabControl1";
-            this.superTabControl1.Size = new System.Drawing.Size(1086, 534);
+            this.superTabControl1.Size = new System.Drawing.Size(1086, 501);
             this.superTabControl1.TabIndex = 10;
             this.superTabControl1.Tabs.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.superTabItem4,
@@ -621,6 +663,11 @@ namespace dranoVia
             // GaiSuanDe2
             // 
             this.ClientSize = new System.Drawing.Size(1086, 566);
+            this.Controls.Add(this.buttonX10);
+            this.Controls.Add(this.buttonX3);
+            this.Controls.Add(this.buttonX13);
+            this.Controls.Add(this.buttonX14);
+            this.Controls.Add(this.buttonX15);
             this.Controls.Add(this.superTabControl1);
             this.Controls.Add(this.pictureBox3);
             this.Controls.Add(this.labelX80);
@@ -641,5 +688,10 @@ namespace dranoVia
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private DevComponents.DotNetBar.ButtonX buttonX3;
+        private DevComponents.DotNetBar.ButtonX buttonX13;
+        private DevComponents.DotNetBar.ButtonX buttonX14;
+        private DevComponents.DotNetBar.ButtonX buttonX15;
     }
 }

@@ -29,6 +29,19 @@ namespace dranoVia
         }
 
         /// <summary>
+        /// 保存：backgroundWorker4 把清单写回数据库，其间进度窗口 f 显示步骤，做完时由 RunWorkerCompleted 关闭。
+        /// </summary>
+        private void buttonX10_Click(object sender, EventArgs e)
+        {
+            if (backgroundWorker4.IsBusy)
+            {
+                return;
+            }
+            backgroundWorker4.RunWorkerAsync();
+            f.ShowDialog();
+        }
+
+        /// <summary>
         /// 从报价书挑选的行（MoBan3 中勾选“选”的行）插到当前行之后。
         /// </summary>
         private void label1_TextChanged(object sender, EventArgs e)

@@ -18,6 +18,8 @@ namespace dranoVia
             this.textBoxX1 = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX8 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             this.tabControl1 = new DevComponents.DotNetBar.TabControl();
             this.tabControlPanel1 = new DevComponents.DotNetBar.TabControlPanel();
             this.tabItem1 = new DevComponents.DotNetBar.TabItem(this.components);
@@ -47,14 +49,14 @@ namespace dranoVia
             this.groupPanel3.SuspendLayout();
             this.SuspendLayout();
             // 
-            // panelEx1：期间、浏览方式、油卡、查找
+            // panelEx1：期间、浏览方式、油卡、查找、查询
             // 
             this.panelEx1.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.labelX2, this.kaishi, this.labelX3, this.jieshu, this.radioButton1, this.radioButton2,
-            this.labelX1, this.zhangy, this.labelX5, this.textBoxX1, this.buttonX2, this.buttonX8});
+            this.labelX1, this.zhangy, this.labelX5, this.textBoxX1, this.buttonX2, this.buttonX8, this.buttonX1});
             this.panelEx1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelEx1.Name = "panelEx1";
-            this.panelEx1.Size = new System.Drawing.Size(1000, 36);
+            this.panelEx1.Size = new System.Drawing.Size(1300, 36);
             this.panelEx1.TabIndex = 0;
             this.labelX2.Location = new System.Drawing.Point(6, 9);
             this.labelX2.Size = new System.Drawing.Size(36, 18);
@@ -104,6 +106,14 @@ namespace dranoVia
             this.buttonX8.Size = new System.Drawing.Size(70, 24);
             this.buttonX8.Text = "提醒";
             this.buttonX8.Click += new System.EventHandler(this.buttonX8_Click);
+            this.buttonX1.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.buttonX1.Location = new System.Drawing.Point(876, 6);
+            this.buttonX1.Name = "buttonX1";
+            this.buttonX1.Size = new System.Drawing.Size(70, 24);
+            this.buttonX1.Text = "查询";
+            this.buttonX1.Click += new System.EventHandler(this.buttonX1_Click);
+            this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.backgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
             // 
             // tabControl1：流水、日报、汇总
             // 
@@ -138,12 +148,14 @@ namespace dranoVia
             this.groupPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupPanel1.Name = "groupPanel1";
             this.dataGridViewX1.AllowUserToAddRows = false;
+            this.dataGridViewX1.AutoGenerateColumns = false;
             this.dataGridViewX1.BackgroundColor = System.Drawing.Color.White;
             this.dataGridViewX1.ContextMenuStrip = this.liushui;
             this.dataGridViewX1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewX1.Name = "dataGridViewX1";
             this.dataGridViewX1.RowHeadersVisible = false;
             this.dataGridViewX2.AllowUserToAddRows = false;
+            this.dataGridViewX2.AutoGenerateColumns = false;
             this.dataGridViewX2.BackgroundColor = System.Drawing.Color.White;
             this.dataGridViewX2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewX2.Name = "dataGridViewX2";
@@ -215,7 +227,7 @@ namespace dranoVia
             // 
             // ShowRi2
             // 
-            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.ClientSize = new System.Drawing.Size(1300, 600);   // datab gives 备注 the width less 1160
             this.Controls.Add(this.groupPanel4);
             this.Controls.Add(this.groupPanel3);
             this.Controls.Add(this.tabControl1);
@@ -239,6 +251,28 @@ namespace dranoVia
             this.groupPanel4.Visible = true;
             this.groupPanel4.BringToFront();
             this.pass2.Focus();
+        }
+
+        /// <summary>
+        /// 查询：backgroundWorker1 取期间内（所选油卡）的流水，做完后 datab 把它放进流水表
+        /// </summary>
+        private void buttonX1_Click(object sender, System.EventArgs e)
+        {
+            if (!this.backgroundWorker1.IsBusy)
+            {
+                this.backgroundWorker1.RunWorkerAsync();
+            }
+        }
+
+        private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            this.dt = GalnoRa.smDb.Query("select * from xxls where (@p0 = '' or yhmc = @p0) and rq >= @p1 and rq <= @p2 order by rq",
+                this.yhkname, this.kaishi.Value, this.jieshu.Value).Tables[0];
+        }
+
+        private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            this.datab("cé");
         }
     }
 }

@@ -39,6 +39,8 @@ namespace dranoVia
             iRows = e.RowIndex;
         }
 
+        private ButtonX buttonX2;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -68,6 +70,7 @@ namespace dranoVia
             this.buttonX7 = new ButtonX();
             this.buttonX8 = new ButtonX();
             this.buttonX11 = new ButtonX();
+            this.buttonX2 = new ButtonX();
             this.colorPicker1 = new ColorPicker();
             this.labelX3 = new LabelX();
             this.labelX8 = new LabelX();
@@ -103,7 +106,7 @@ namespace dranoVia
             this.panel3.SuspendLayout();
             this.SuspendLayout();
             // groupPanel3: the search bar
-            this.groupPanel3.Controls.AddRange(new Control[] { this.label1, this.comboBox1, this.textBoxX2, this.comboBox2, this.comboBox3, this.comboBox4, this.panel3, this.checkBox1, this.s1, this.label2, this.s2, this.label3, this.e1, this.label4, this.e2, this.label5, this.radioButton2, this.buttonX5, this.buttonX6, this.buttonX7, this.buttonX8, this.buttonX11, this.colorPicker1, this.labelX3, this.labelX8, this.textBoxX1 });
+            this.groupPanel3.Controls.AddRange(new Control[] { this.label1, this.comboBox1, this.textBoxX2, this.comboBox2, this.comboBox3, this.comboBox4, this.panel3, this.checkBox1, this.s1, this.label2, this.s2, this.label3, this.e1, this.label4, this.e2, this.label5, this.radioButton2, this.buttonX5, this.buttonX6, this.buttonX7, this.buttonX8, this.buttonX11, this.buttonX2, this.colorPicker1, this.labelX3, this.labelX8, this.textBoxX1 });
             this.groupPanel3.Dock = DockStyle.Top;
             this.groupPanel3.Name = "groupPanel3";
             this.groupPanel3.Size = new Size(1000, 64);
@@ -176,6 +179,11 @@ namespace dranoVia
             this.buttonX11.Location = new Point(934, 6);
             this.buttonX11.Size = new Size(60, 24);
             this.buttonX11.Visible = false;
+            this.buttonX2.Location = new Point(934, 34);
+            this.buttonX2.Name = "buttonX2";
+            this.buttonX2.Size = new Size(60, 24);
+            this.buttonX2.Text = "关闭";
+            this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
             this.colorPicker1.Location = new Point(460, 36);
             this.labelX3.Location = new Point(490, 36);
             this.labelX3.Size = new Size(40, 20);

@@ -1246,6 +1246,7 @@ namespace dranoVia
             this.dataGridViewX1.MouseDown += this.dataGridViewX1_MouseDown;
             this.dataGridViewX1.MouseMove += this.dataGridViewX1_MouseMove;
             this.dataGridViewX1.MouseUp += this.dataGridViewX1_MouseUp;
+            this.dataGridViewX1.RowPostPaint += this.dataGridViewX1_RowPostPaint;
             this.dataGridViewX1.SelectionChanged += this.dataGridViewX1_SelectionChanged;
             // 
             // contextMenuStrip1

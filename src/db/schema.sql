@@ -3212,6 +3212,26 @@ CREATE TABLE [xxqc] (
     [qea] DATETIME
 );
 GO
+-- xxls: the oil cards' ledger (流水) that ShowRi2 lists from the opening date in xxqc; its columns are the
+-- names ShowRi2.datab binds: 日期, 油卡, 单位, 车牌, 油品, 数量, 充卡/现金/月结金额, 余额, 优惠, 拉卡拉累计, 备注, 加油金额/数量.
+CREATE TABLE [xxls] (
+    [rq] DATETIME,
+    [yhmc] TEXT,
+    [dwmc] TEXT,
+    [cphm] TEXT,
+    [ypmc] TEXT,
+    [sl] FLOAT,
+    [ccje] FLOAT,
+    [xjje] FLOAT,
+    [yjje] FLOAT,
+    [yeje] FLOAT,
+    [yhje] FLOAT,
+    [lkljje] FLOAT,
+    [bz] TEXT,
+    [jyje] FLOAT,
+    [jysl] FLOAT
+);
+GO
 CREATE TABLE [y_operate] (
     [changedate] DATETIME,
     [materialcode] TEXT
