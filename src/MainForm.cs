@@ -33,6 +33,7 @@ namespace dranoVia
             new Screen("客户", "shownfw", "oťɤͶ", () => new shownfw()),
             new Screen("客户", "ShowYxJj", "萡鐃初酵", () => new ShowYxJj()),
             new Screen("客户", "Showyxtg", "", () => new Showyxtg()),
+            new Screen("客户", "客户管理", "客户管理", () => new ShowBooking()),
             new Screen("客户", "售后统计情况", "售后统计情况", () => new shouhou()),
             new Screen("客户", "客户列表", "客户列表", () => new WoListL()),
             new Screen("定额预算", "定额管理", "定额管理", () => new dinge()),
@@ -56,6 +57,9 @@ namespace dranoVia
             new Screen("仓库采购", "showKuC3", "底挺糛袢аԲ", () => new showKuC3()),
             new Screen("仓库采购", "查找礼品", "查找礼品", () => new Showgift()),
             new Screen("仓库采购", "供应商信息", "供应商信息", () => new ShowYin()),
+            new Screen("仓库采购", "库存余存", "库存余存", () => new showKuCZ("库存余存")),
+            // 材料库与一张采购单（cgid）；从菜单打开时还没有采购单，0 不对应任何一张
+            new Screen("仓库采购", "cailzs", "杖撜覦踮豪Գ", () => new cailzs("0", false)),
             new Screen("财务", "现金收支", "现金收支", () => new ShowJie()),
             new Screen("财务", "原始资料", "原始资料", () => new ShowWlYG()),
             new Screen("财务", "系统短信", "同唏禣眇", () => new syspiao2()),
@@ -105,6 +109,9 @@ namespace dranoVia
         {
             IsMdiContainer = true;
             Text = "dranoVia - " + UserInfo.CompanyName + " - " + UserInfo.UserName;
+            // 铺满屏幕：没有窗口管理器（如 Xvfb）时最大化不起作用
+            StartPosition = FormStartPosition.Manual;
+            Bounds = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             MenuStrip menu = new MenuStrip();
             foreach (Screen s in screens)
@@ -124,7 +131,8 @@ namespace dranoVia
                 }
                 Screen screen = s;
                 ToolStripMenuItem item = new ToolStripMenuItem(s.Text, null, (sender, e) => Open(screen));
-                item.Enabled = UserInfo.notr == null || !UserInfo.notr.Contains(s.Tab);
+                // 不可读菜单为空时 notr 只有一个空串，不禁用任何菜单
+                item.Enabled = UserInfo.notr == null || s.Tab.Length == 0 || !UserInfo.notr.Contains(s.Tab);
                 top.DropDownItems.Add(item);
             }
             ToolStripMenuItem window = new ToolStripMenuItem("窗口");
@@ -155,6 +163,7 @@ namespace dranoVia
             f.FormClosed += (sender, e) => desk.Visible = Array.TrueForAll(MdiChildren, c => c == sender || c.IsDisposed);
             open[s] = f;
             UserInfo.tab.Add(s.Tab);
+            f.WindowState = FormWindowState.Maximized;
             f.Show();
         }
     }
