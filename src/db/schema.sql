@@ -3420,6 +3420,10 @@ VALUES (1, '1', 'admin', '34D6E9DF7A4BF98C', '超级管理员', '管理员', '�
 INSERT INTO [user] ([userName], [powerId]) VALUES ('admin', 1);
 -- userinfo: lymu keeps the desk-top tiles the user shows (UserInfo.zm; the desk-top saves it here).
 INSERT INTO [userinfo] ([id], [name], [Username], [lymu]) VALUES (1, 'admin', 'admin', '业务机会-客户-供应商-项目派工-进度-费用-固定资产-概算-考勤-售后-单据-计划-购买-借用-物料-备忘录-工作日志-图库-库存管理-笔记-通讯-规章-市场分析-付款-');
+-- usertable: the user's 统计 id (tongjiid) in the company; the desk lists the messages (testuser) kept under it.
+INSERT INTO [usertable] ([compid], [tongjiid], [username]) VALUES (10000, '1', 'admin');
+-- ryb1: the staff whose attendance is kept (考勤管理 lists and picks these names; 姓名 in vkq).
+INSERT INTO [ryb1] ([name]) VALUES ('admin');
 GO
 CREATE PROCEDURE gethui2g @year varchar(4) AS
 select sum(isnull(gczjf,0)) from sm_shou where projid in(select bid from sm_b1g where zhangy=@year);
