@@ -3438,7 +3438,7 @@ VALUES (10000, 1, '州市测绘地理信息数字化管理系统', '', '', '', '
 -- level: the desk-top looks for 超级管理 in UserInfo.Level.
 -- PLACEHOLDER (lead): put GalnoRa.smMd5.EnText("admin", "jolon.ldm") in place of the password value.
 INSERT INTO [users] ([id], [userid], [username], [password], [level], [name], [Nickname])
-VALUES (1, '1', 'admin', '34D6E9DF7A4BF98C', '超级管理员', '管理员', '管理员');
+VALUES (1, '1', 'admin', '34D6E9DF7A4BF98C', '超级管理员,客户过滤', '管理员', '管理员');
 -- [user]: the user's power group (showMenu.powerNameId), the group whose rights wwww keeps (cccc 1).
 INSERT INTO [user] ([userName], [powerId]) VALUES ('admin', 1);
 -- userinfo: lymu keeps the desk-top tiles the user shows (UserInfo.zm; the desk-top saves it here).

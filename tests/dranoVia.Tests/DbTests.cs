@@ -2,26 +2,36 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using GalnoRa;
 using Xunit;
 
 namespace dranoVia.Tests
 {
-    /// <summary>Points smDb at a database file of its own in a temp folder, made from db/schema.sql on first use.</summary>
+    /// <summary>Points smDb, and smDb2 (which the program's settings point at the same database), at a database file
+    /// of its own in a temp folder, made from db/schema.sql on first use.</summary>
     public sealed class FreshDatabase : IDisposable
     {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Static;
+        static readonly FieldInfo db2 = typeof(smDb2).GetField("connectionString", Private);
+        static readonly FieldInfo provider2 = typeof(smDb2).GetField("providerName", Private);
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "dranoVia-db-" + Guid.NewGuid().ToString("N"));
         readonly string saved = smDb.connectionString;
+        readonly object saved2 = db2.GetValue(null), savedProvider2 = provider2.GetValue(null);
 
         public FreshDatabase()
         {
             Directory.CreateDirectory(Folder);
             smDb.connectionString = "Data Source=" + Path.Combine(Folder, "dranoVia.db");
+            db2.SetValue(null, smDb.connectionString);
+            provider2.SetValue(null, typeof(smDb).GetField("providerName", Private).GetValue(null));
         }
 
         public void Dispose()
         {
             smDb.connectionString = saved;
+            db2.SetValue(null, saved2);
+            provider2.SetValue(null, savedProvider2);
             Directory.Delete(Folder, true);
         }
     }

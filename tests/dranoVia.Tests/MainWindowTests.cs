@@ -87,37 +87,23 @@ namespace dranoVia.Tests
         [Fact]
         public void AttendanceListsTheNotesEnteredThroughItsDialog()
         {
-            // the list reads through smDb2 (smDb.Query2), which the program's settings point at the same database
-            FieldInfo db2 = typeof(smDb2).GetField("connectionString", BindingFlags.NonPublic | BindingFlags.Static);
-            FieldInfo provider2 = typeof(smDb2).GetField("providerName", BindingFlags.NonPublic | BindingFlags.Static);
-            object saved = db2.GetValue(null), savedProvider = provider2.GetValue(null);
-            db2.SetValue(null, smDb.connectionString);
-            provider2.SetValue(null, "SqlServerStandIn");
-            try
+            using (MainForm main = Main())
             {
-                using (MainForm main = Main())
+                kqwou f = (kqwou)Open(main, "人事", "考勤管理");
+                Assert.Equal("admin", Get<ComboBoxEx>(f, "comboBoxEx1").Text);
+                Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "starttime").Value = DateTime.Today.AddDays(-5);
+                foreach (string note in new[] { "外出办事", "补卡" })
                 {
-                    kqwou f = (kqwou)Open(main, "人事", "考勤管理");
-                    Assert.Equal("admin", Get<ComboBoxEx>(f, "comboBoxEx1").Text);
-                    Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "starttime").Value = DateTime.Today.AddDays(-5);
-                    foreach (string note in new[] { "外出办事", "补卡" })
+                    ClickAnswered(f, "添加ToolStripMenuItem_Click", d =>
                     {
-                        ClickAnswered(f, "添加ToolStripMenuItem_Click", d =>
-                        {
-                            Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(d, "riqi").Value = DateTime.Today.AddDays(note == "补卡" ? -2 : -1);
-                            Get<Control>(d, "shuoming").Text = note;
-                            Click(d, "buttonX1_Click");
-                        });
-                        Wait(f);
-                    }
-                    DataGridView list = Get<DataGridView>(f, "dataGridViewX1");
-                    Assert.Equal(new[] { "外出办事", "补卡" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["备注"].Value));
+                        Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(d, "riqi").Value = DateTime.Today.AddDays(note == "补卡" ? -2 : -1);
+                        Get<Control>(d, "shuoming").Text = note;
+                        Click(d, "buttonX1_Click");
+                    });
+                    Wait(f);
                 }
-            }
-            finally
-            {
-                db2.SetValue(null, saved);
-                provider2.SetValue(null, savedProvider);
+                DataGridView list = Get<DataGridView>(f, "dataGridViewX1");
+                Assert.Equal(new[] { "外出办事", "补卡" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["备注"].Value));
             }
         }
 
@@ -126,10 +112,12 @@ namespace dranoVia.Tests
         {
             using (MainForm main = Main())
             {
-                // the first commit shows 客户跟进 only to a level that holds 客户过滤
+                // the first commit shows 客户跟进 only to a level that holds 客户过滤, as the seeded user's does
+                string level = UserInfo.Level;
+                UserInfo.Level = "超级管理员";
                 Assert.False(Get<Control>(Open(main, "客户", "客户管理"), "buttonX10").Visible);
                 main.MdiChildren.Last().Close();
-                UserInfo.Level += ",客户过滤";
+                UserInfo.Level = level;
                 Form f = Open(main, "客户", "客户管理");
                 Assert.IsType<ShowBooking>(f);
                 Assert.True(Get<Control>(f, "buttonX10").Visible);
@@ -142,6 +130,8 @@ namespace dranoVia.Tests
         [Fact]
         public void WarehouseMenuOpensTheStockAndTheCatalogue()
         {
+            // the new 出库单's lines, empty as at the program's start (another test's 出库单 may have left its own)
+            GalnoRa.selreRen.CacheList.CacheChuku = new System.Data.DataTable();
             using (MainForm main = Main())
             {
                 Assert.IsType<showKuCZ>(Open(main, "仓库采购", "库存余存"));
