@@ -74,7 +74,7 @@ namespace dranoVia
             }
             string sql = "";
             string sql2 = Convert.ToDateTime(st).ToString("yyyy-MM-dd") + System.Convert.ToString(dataGridViewX1.Rows.Count + 1);
-            sql = sql + "insert into rizhi(tianqi,fl,str,userId,riqi,up,jid,didian,tianqiz) values('" + sqlText(this.tianqi.Text) + "','" + sql2 + "','" + sqlText(this.content.Text) + "','" + GalnoRa.UserInfo.UserId + "','" + Convert.ToDateTime(st).ToString("yyyy-MM-dd") + "',+" + DateTime.Now.Hour + ":" + DateTime.Now.Minute + ":" + DateTime.Now.Second + "','" + jid + "','" + sqlText(this.didian.Text) + "','" + sqlText(this.textBoxX2.Text) + "')";
+            sql = sql + "insert into rizhi(tianqi,fl,str,userId,riqi,up,jid,didian,tianqiz) values('" + sqlText(this.tianqi.Text) + "','" + sql2 + "','" + sqlText(this.content.Text) + "','" + GalnoRa.UserInfo.UserId + "','" + Convert.ToDateTime(st).ToString("yyyy-MM-dd") + "','" + DateTime.Now.Hour + ":" + DateTime.Now.Minute + ":" + DateTime.Now.Second + "','" + jid + "','" + sqlText(this.didian.Text) + "','" + sqlText(this.textBoxX2.Text) + "')";
             int i = GalnoRa.smDb.ExecuteSql(sql);
             if (i > 0)
             {

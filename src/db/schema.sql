@@ -540,21 +540,17 @@ CREATE TABLE [sm_moban] (
     [xiugai] DATETIME
 );
 GO
-CREATE TABLE [yUserInfo] (
-    [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
-    [CompanyId] TEXT,
-    [Name] TEXT,
-    [rzzt] INTEGER DEFAULT 0,
-    [Idcard] TEXT,
-    [Part] TEXT,
-    [Password] TEXT,
-    [Phone] TEXT,
-    [birthday] TEXT,
-    [rzsj] TEXT,
-    [Company] TEXT,
-    [Stations] TEXT,
-    [cName] TEXT
-);
+-- yUserInfo: the staff that 员工总表 (ShowUserT) lists are the 员工档案 that its 增加 (ShowUserInfo) writes;
+-- Id is the 卡号. Its Excel import writes here too, and that goes on into 员工档案.
+CREATE VIEW [yUserInfo] AS SELECT [卡号] AS [Id], [公司代号] AS [CompanyId], [姓名] AS [Name], NULL AS [rzzt],
+    [身份证号] AS [Idcard], [所属门店] AS [Part], [密码] AS [Password], [移动电话] AS [Phone], [出生年月日] AS [birthday],
+    [应聘时间] AS [rzsj], [所属公司] AS [Company], [职务] AS [Stations] FROM [员工档案];
+GO
+CREATE TRIGGER [yUserInfo_insert] INSTEAD OF INSERT ON [yUserInfo]
+BEGIN
+    INSERT INTO [员工档案] ([公司代号], [姓名], [身份证号], [所属门店], [密码], [移动电话], [出生年月日], [应聘时间], [所属公司], [职务])
+    VALUES (NEW.[CompanyId], NEW.[Name], NEW.[Idcard], NEW.[Part], NEW.[Password], NEW.[Phone], NEW.[birthday], NEW.[rzsj], NEW.[Company], NEW.[Stations]);
+END;
 GO
 CREATE TABLE [SH_102] (
     [dcrq] TEXT,
@@ -1485,16 +1481,15 @@ CREATE TABLE [dinggou] (
     [y3] INTEGER
 );
 GO
-CREATE TABLE [dranoVia_Mach] (
-    [MachID] INTEGER,
-    [SupplyID] TEXT,
-    [MachName] TEXT,
-    [PowerPl] TEXT,
-    [DiamType] TEXT,
-    [Price] FLOAT,
-    [CategoryID] INTEGER,
-    [Category] INTEGER
-);
+-- dranoVia_Mach: the machines that 设备中心 (machCenter) lists are the mMach rows that AddMach writes (machCenter
+-- hands MachID to AddMach as mhid); a machine's supplier is the name AddMach keeps.
+CREATE VIEW [dranoVia_Mach] AS SELECT [mhid] AS [MachID], [mSupplier] AS [SupplyID], [mName] AS [MachName], NULL AS [PowerPl],
+    [mUnit] AS [DiamType], [mPrice] AS [Price], NULL AS [CategoryID], NULL AS [Category] FROM [mMach];
+GO
+CREATE TRIGGER [dranoVia_Mach_delete] INSTEAD OF DELETE ON [dranoVia_Mach]
+BEGIN
+    DELETE FROM [mMach] WHERE [mhid] = OLD.[MachID];
+END;
 GO
 CREATE TABLE [fapiao] (
     [danhao] TEXT,
@@ -1935,18 +1930,19 @@ CREATE TABLE [dingecai] (
     [isTest] INTEGER
 );
 GO
-CREATE TABLE [dranoVia_PindBiaoZ] (
-    [kID] TEXT,
-    [BianH] TEXT,
-    [BiaoZ] TEXT,
-    [Name] TEXT,
-    [fatherid] TEXT
-);
+-- dranoVia_PindBiaoZ: the items of an evaluation template (pindtemp, under its kID) are the xshyp rows that
+-- AddPing writes under bid (pindtemp hands kID to AddPing as id).
+CREATE VIEW [dranoVia_PindBiaoZ] AS SELECT [id] AS [kID], [bh] AS [BianH], [pj] AS [BiaoZ], [nr] AS [Name], [bid] AS [fatherid] FROM [xshyp];
 GO
-CREATE TABLE [dranoVia_UnitSupply] (
-    [SupplyID] TEXT,
-    [Supply] TEXT
-);
+CREATE TRIGGER [dranoVia_PindBiaoZ_delete] INSTEAD OF DELETE ON [dranoVia_PindBiaoZ]
+BEGIN
+    DELETE FROM [xshyp] WHERE [id] = OLD.[kID];
+END;
+GO
+-- dranoVia_UnitSupply: the suppliers that machCenter lists machines under: those of mSupplier (AddMach's list)
+-- and those that the machines name.
+CREATE VIEW [dranoVia_UnitSupply] AS SELECT [mSupplierName] AS [SupplyID], [mSupplierName] AS [Supply] FROM [mSupplier]
+    UNION SELECT [mSupplier], [mSupplier] FROM [mMach];
 GO
 CREATE TABLE [efficiency] (
     [cregion] TEXT,
@@ -2045,10 +2041,9 @@ CREATE TABLE [moneyRe] (
     [shijian] TEXT
 );
 GO
-CREATE TABLE [nbdb006] (
-    [id] INTEGER,
-    [ygid] TEXT
-);
+-- nbdb006: the entries that Showyggq lists for an employee (ygid) are the smygcq rows that Addyggq writes under
+-- dname; Addyggq finds the one that Showyggq hands it (id) by dname too.
+CREATE VIEW [nbdb006] AS SELECT [dname] AS [id], [dname] AS [ygid], * FROM [smygcq];
 GO
 CREATE TABLE [s6_Customer] (
     [uPass] TEXT,
@@ -3195,13 +3190,9 @@ CREATE TABLE [wastebasket] (
     [sqlstring] TEXT
 );
 GO
-CREATE TABLE [woadd] (
-    [CPnId] TEXT,
-    [wAuserid] TEXT,
-    [waneiry] TEXT,
-    [wasajf] DATETIME,
-    [wbanset] INTEGER
-);
+-- woadd: the days that 计划任务列表 (WoaddJ) marks are the sm_plan rows that WolistJ writes for the day (Via).
+CREATE VIEW [woadd] AS SELECT [getCompanyId] AS [CPnId], [gsid] AS [wAuserid], [title] AS [waneiry], [Via] AS [wasajf],
+    [color] AS [wbanset] FROM [sm_plan];
 GO
 CREATE TABLE [xm] (
     [ysh] TEXT,
@@ -3420,6 +3411,22 @@ VALUES (1, '1', 'admin', '34D6E9DF7A4BF98C', '超级管理员', '管理员', '�
 INSERT INTO [user] ([userName], [powerId]) VALUES ('admin', 1);
 -- userinfo: lymu keeps the desk-top tiles the user shows (UserInfo.zm; the desk-top saves it here).
 INSERT INTO [userinfo] ([id], [name], [Username], [lymu]) VALUES (1, 'admin', 'admin', '业务机会-客户-供应商-项目派工-进度-费用-固定资产-概算-考勤-售后-单据-计划-购买-借用-物料-备忘录-工作日志-图库-库存管理-笔记-通讯-规章-市场分析-付款-');
+-- 员工档案: the seeded user on the staff (卡号 1, its userid); 员工总表 lists it through yUserInfo.
+INSERT INTO [员工档案] ([公司代号], [姓名]) VALUES ('10000', '管理员');
+-- smUsers: the seeded user's real name, that Showtcff shows for the staff whose Id is the userid.
+INSERT INTO [smUsers] ([UserName], [realName], [userid]) VALUES ('admin', '管理员', '1');
+-- dranoViaID10000: the company's post (the seeded user's level); dranoViaGangWei: its rights, that 公司岗位设置 sets.
+INSERT INTO [dranoViaID10000] ([id], [t]) VALUES ('1', '超级管理员');
+INSERT INTO [dranoViaGangWei] ([companyid]) VALUES ('1');
+-- TableColAndWF_PublicSet: a row for each flow default of the company that 流程调试默认值 (LiuCM) sets; SFBSD off.
+INSERT INTO [TableColAndWF_PublicSet] ([Company], [PublicName], [SFBSD]) VALUES
+    ('10000', 'ShiJii', 0), ('10000', 'RuTingShi', 0), ('10000', 'ShiGongGLR', 0), ('10000', 'ShengChanGLY', 0),
+    ('10000', 'DesignR', 0), ('10000', 'Shenhey', 0), ('10000', 'PlanR', 0), ('10000', 'ShangJi', 0),
+    ('10000', 'ChanZQGLY', 0), ('10000', 'ZongJLY', 0), ('10000', 'DepartAM', 0), ('10000', 'DuCai', 0),
+    ('10000', 'DengJW', 0), ('10000', 'DengJRY', 0), ('10000', 'YiJian', 0), ('10000', 'TongZhi', 0),
+    ('10000', 'Cost', 0), ('10000', 'BaoGaoC', 0), ('10000', 'WenGaoC', 0), ('10000', 'JianShuC', 0),
+    ('10000', 'KaiHiJL', 0), ('10000', 'GongZhiSH', 0), ('10000', 'MuBSheHSL', 0), ('10000', 'ZhunBZY', 0),
+    ('10000', 'RenZTZ', 0);
 GO
 CREATE PROCEDURE gethui2g @year varchar(4) AS
 select sum(isnull(gczjf,0)) from sm_shou where projid in(select bid from sm_b1g where zhangy=@year);

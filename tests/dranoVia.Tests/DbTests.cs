@@ -141,6 +141,7 @@ namespace dranoVia.Tests
 
             Assert.Equal("13900000000", Single("select Mobile_Number from office.dbo.Sys_User where org_id=N'org1' order by Mobile_Number"));
             Assert.Equal("13900000001", Single("SELECT TOP (1) Mobile_Number FROM [dbo].[Sys_User] order by Mobile_Number desc"));
+            Assert.Equal("13900000001", Single("select Mobile_Number from Sys_User where org_id='org1' and 1=1order by Mobile_Number desc"));
 
             DataSet ds = smDb.Query("select n=count(*) from Sys_User where org_id='org1'   select top 1 org_id from Sys_User");
             Assert.Equal(2, ds.Tables.Count);
