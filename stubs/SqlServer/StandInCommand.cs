@@ -71,7 +71,19 @@ namespace SqlServerStandIn
         {
             using (SqliteCommand c = Build())
             {
-                return c.ExecuteNonQuery();
+                // SQL Server counts the rows that triggers change too (a view's INSTEAD OF trigger does all the
+                // work of a write to the view); SQLite's changes() leaves them out, its total_changes() doesn't.
+                long before = TotalChanges(c);
+                int n = c.ExecuteNonQuery();
+                return n < 0 ? n : (int)(TotalChanges(c) - before);
+            }
+        }
+
+        static long TotalChanges(SqliteCommand c)
+        {
+            using (SqliteCommand t = new SqliteCommand("select total_changes()", c.Connection, c.Transaction))
+            {
+                return (long)t.ExecuteScalar();
             }
         }
 

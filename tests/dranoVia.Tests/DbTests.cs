@@ -160,6 +160,10 @@ namespace dranoVia.Tests
             Assert.Single(ds.Tables[1].Rows);
 
             Assert.Equal(2, smDb.ExecuteSql("delete Sys_User where org_id='org1'"));
+
+            // a write to a view counts the rows that its trigger changes, as SQL Server counts them (pindtemp's 删除)
+            smDb.ExecuteSql("insert into xshyp(id, nr) values(7, '墙面平整度')");
+            Assert.Equal(1, smDb.ExecuteSql("delete dranoVia_Pindbiaoz where kID='7'"));
         }
 
         [Fact]
