@@ -65,10 +65,16 @@ namespace WebServerStandIn
             return Directory.Exists(d) ? Directory.GetFiles(d).Count(f => Owns(f, owner)) : 0;
         }
 
+        /// <summary>The owner's files, wherever they are held.</summary>
+        string[] Owned(string owner)
+        {
+            return Directory.GetFiles(Folder, "*", SearchOption.AllDirectories).Where(f => Owns(f, owner)).ToArray();
+        }
+
         /// <summary>Deletes the owner's files, wherever they are held; the number deleted.</summary>
         public int Delete(string owner)
         {
-            string[] files = Directory.GetFiles(Folder, "*", SearchOption.AllDirectories).Where(f => Owns(f, owner)).ToArray();
+            string[] files = Owned(owner);
             foreach (string f in files) File.Delete(f);
             return files.Length;
         }
@@ -77,7 +83,7 @@ namespace WebServerStandIn
         public int Rename(string owner, string to)
         {
             if (to.Length == 0 || to.IndexOfAny(new[] { '/', '\\' }) >= 0) return 0;
-            string[] files = Directory.GetFiles(Folder, "*", SearchOption.AllDirectories).Where(f => Owns(f, owner)).ToArray();
+            string[] files = Owned(owner);
             foreach (string f in files) File.Move(f, Path.Combine(Path.GetDirectoryName(f), to + Path.GetFileName(f).Substring(owner.Length)));
             return files.Length;
         }
