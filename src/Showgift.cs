@@ -28,7 +28,7 @@ namespace dranoVia
 			pictureBox1.LoadCompleted += new System.ComponentModel.AsyncCompletedEventHandler(pictureBox1_LoadCompleted);
 			pictureBox2.LoadProgressChanged += new ProgressChangedEventHandler(pictureBox2_LoadProgressChanged);
 			sql = "SELECT[id],[material_name],[gift_costingprice],[gift_cost],[gift_salleprice],[gift_costingamount],[gift_recountamount],[del]" +
-                                        ",[material_spec],[gift_for],[gift_discount]" +
+                                        ",[material_spec],[gift_for],[gift_discount],[number]" +
                 " FROM [v_gift]   where [gift_recount]>0 and [company_id]='" + GalnoRa.UserInfo.CompanyId + "' and [del]=0";
 		}
 
@@ -39,7 +39,7 @@ namespace dranoVia
 			pictureBox1.LoadCompleted += new System.ComponentModel.AsyncCompletedEventHandler(pictureBox1_LoadCompleted);
 			pictureBox2.LoadProgressChanged += new ProgressChangedEventHandler(pictureBox2_LoadProgressChanged);
 			sql = "SELECT[id],[material_name],[gift_costingprice],[gift_cost],[gift_salleprice],[gift_costingamount],[gift_recountamount],[del]" +
-                                        ",[material_spec],[gift_for],[gift_discount]" +
+                                        ",[material_spec],[gift_for],[gift_discount],[number]" +
                 " FROM [v_gift]   where [gift_recount]>0 and  [company_id]='" + GalnoRa.UserInfo.CompanyId + "' and [del]=0";
 		}
 
@@ -61,7 +61,7 @@ namespace dranoVia
             pictureBox2.LoadCompleted += new System.ComponentModel.AsyncCompletedEventHandler(pictureBox2_LoadCompleted);
             pictureBox2.LoadProgressChanged += new ProgressChangedEventHandler(pictureBox2_LoadProgressChanged);
 			sql = "SELECT[id],[material_name],[gift_costingprice],[gift_cost],[gift_salleprice],[gift_costingamount],[gift_recountamount],[del]" +
-                                        ",[material_spec],[gift_for],[gift_discount]" +
+                                        ",[material_spec],[gift_for],[gift_discount],[number]" +
                 " FROM [v_gift]   where [gift_recount]>0 and  [company_id]='" + GalnoRa.UserInfo.CompanyId+"'";
         }
         public Showgift(int k, string id, string mid)
@@ -82,7 +82,7 @@ namespace dranoVia
             pictureBox2.LoadCompleted += new System.ComponentModel.AsyncCompletedEventHandler(pictureBox2_LoadCompleted);
             pictureBox2.LoadProgressChanged += new ProgressChangedEventHandler(pictureBox2_LoadProgressChanged);
 			sql = "SELECT[id],[material_name],[gift_costingprice],[gift_cost],[gift_salleprice],[gift_costingamount],[gift_recountamount],[del]" +
-                                        ",[material_spec],[gift_for],[gift_discount]" +
+                                        ",[material_spec],[gift_for],[gift_discount],[number]" +
                 " FROM [v_gift]   where [gift_recount]>0 and   [company_id]='" + GalnoRa.UserInfo.CompanyId + "' and [projId]='"+GalnoRa.UserInfo.projLevel+"' and [id]!='"+SqlText(mid)+"' and [del]=0";
         }
 

@@ -31,6 +31,8 @@ namespace dranoVia
             this.price2 = new DevComponents.Editors.DoubleInput();
             this.labelX8 = new DevComponents.DotNetBar.LabelX();
             this.expirydate = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
+            this.labelX9 = new DevComponents.DotNetBar.LabelX();
+            this.materialType = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
             ((System.ComponentModel.ISupportInitialize)(this.price)).BeginInit();
@@ -150,13 +152,27 @@ namespace dranoVia
             this.expirydate.Size = new System.Drawing.Size(110, 21);
             this.expirydate.TabIndex = 7;
             // 
+            // labelX9
+            // 
+            this.labelX9.Name = "labelX9";
+            this.labelX9.Location = new System.Drawing.Point(204, 164);
+            this.labelX9.Size = new System.Drawing.Size(70, 21);
+            this.labelX9.Text = "类别";
+            // 
+            // materialType
+            // 
+            this.materialType.Name = "materialType";
+            this.materialType.Location = new System.Drawing.Point(278, 164);
+            this.materialType.Size = new System.Drawing.Size(110, 21);
+            this.materialType.TabIndex = 8;
+            // 
             // buttonX1
             // 
             this.buttonX1.Name = "buttonX1";
             this.buttonX1.Location = new System.Drawing.Point(212, 200);
             this.buttonX1.Size = new System.Drawing.Size(80, 28);
             this.buttonX1.Text = "保存";
-            this.buttonX1.TabIndex = 8;
+            this.buttonX1.TabIndex = 9;
             this.buttonX1.Click += this.buttonX1_Click;
             // 
             // buttonX2
@@ -165,7 +181,7 @@ namespace dranoVia
             this.buttonX2.Location = new System.Drawing.Point(308, 200);
             this.buttonX2.Size = new System.Drawing.Size(80, 28);
             this.buttonX2.Text = "取消";
-            this.buttonX2.TabIndex = 9;
+            this.buttonX2.TabIndex = 10;
             this.buttonX2.Click += this.buttonX2_Click;
             this.Controls.Add(this.labelX1);
             this.Controls.Add(this.materialName);
@@ -183,6 +199,8 @@ namespace dranoVia
             this.Controls.Add(this.price2);
             this.Controls.Add(this.labelX8);
             this.Controls.Add(this.expirydate);
+            this.Controls.Add(this.labelX9);
+            this.Controls.Add(this.materialType);
             this.Controls.Add(this.buttonX1);
             this.Controls.Add(this.buttonX2);
             // 
@@ -218,6 +236,8 @@ namespace dranoVia
         private DevComponents.Editors.DoubleInput price2;
         private DevComponents.DotNetBar.LabelX labelX8;
         private DevComponents.Editors.DateTimeAdv.DateTimeInput expirydate;
+        private DevComponents.DotNetBar.LabelX labelX9;
+        private DevComponents.DotNetBar.Controls.TextBoxX materialType;
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
     }

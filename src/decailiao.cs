@@ -42,6 +42,7 @@ namespace dranoVia
                 unit.Text = r["unit"].ToString().TrimEnd();
                 spec.Text = r["spec"].ToString().TrimEnd();
                 danwei.Text = r["danwei"].ToString().TrimEnd();
+                materialType.Text = r["materialType"].ToString().TrimEnd();
                 try { price.Value = Convert.ToDouble(r["price"]); }
                 catch { }
                 try { price2.Value = Convert.ToDouble(r["price2"]); }
@@ -64,6 +65,7 @@ namespace dranoVia
                 unit.ReadOnly = true;
                 spec.ReadOnly = true;
                 danwei.ReadOnly = true;
+                materialType.ReadOnly = true;
                 price.IsInputReadOnly = true;
                 price2.IsInputReadOnly = true;
                 expirydate.Enabled = false;
@@ -89,13 +91,13 @@ namespace dranoVia
             int n;
             if (add)
             {
-                n = smDb.ExecuteSql("insert into material(autoID,cid,materialName,pinpai,unit,spec,danwei,price,price2,expirydate,upStatus,updateTime) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,1,@p10)",
-                    mid, UserInfo.CompanyId, materialName.Text.Trim(), pinpai.Text, unit.Text, spec.Text, danwei.Text, price.Value, price2.Value, expirydate.Value, DateTime.Now);
+                n = smDb.ExecuteSql("insert into material(autoID,cid,materialName,pinpai,unit,spec,danwei,price,price2,expirydate,upStatus,updateTime,materialType) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,1,@p10,@p11)",
+                    mid, UserInfo.CompanyId, materialName.Text.Trim(), pinpai.Text, unit.Text, spec.Text, danwei.Text, price.Value, price2.Value, expirydate.Value, DateTime.Now, materialType.Text.Trim());
             }
             else
             {
-                n = smDb.ExecuteSql("update material set materialName=@p0,pinpai=@p1,unit=@p2,spec=@p3,danwei=@p4,price=@p5,price2=@p6,expirydate=@p7,updateTime=@p8 where autoID=@p9",
-                    materialName.Text.Trim(), pinpai.Text, unit.Text, spec.Text, danwei.Text, price.Value, price2.Value, expirydate.Value, DateTime.Now, mid);
+                n = smDb.ExecuteSql("update material set materialName=@p0,pinpai=@p1,unit=@p2,spec=@p3,danwei=@p4,price=@p5,price2=@p6,expirydate=@p7,updateTime=@p8,materialType=@p10 where autoID=@p9",
+                    materialName.Text.Trim(), pinpai.Text, unit.Text, spec.Text, danwei.Text, price.Value, price2.Value, expirydate.Value, DateTime.Now, mid, materialType.Text.Trim());
             }
             if (n > 0)
             {

@@ -677,23 +677,6 @@ CREATE TABLE [users] (
     [password] TEXT
 );
 GO
-CREATE TABLE [v_gift] (
-    [id] TEXT,
-    [del] INTEGER,
-    [company_id] TEXT,
-    [gift_cost] FLOAT,
-    [gift_costingamount] TEXT,
-    [gift_costingprice] TEXT,
-    [gift_discount] TEXT,
-    [gift_for] TEXT,
-    [gift_recount] FLOAT,
-    [gift_recountamount] TEXT,
-    [gift_salleprice] TEXT,
-    [material_name] TEXT,
-    [material_spec] TEXT,
-    [projId] TEXT
-);
-GO
 CREATE TABLE [订单构成_辅料明细] (
     [mId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [父ID] TEXT,
@@ -899,19 +882,6 @@ CREATE TABLE [s_sort] (
     [sor_modulus] TEXT,
     [sor_num] TEXT,
     [sor_region] TEXT
-);
-GO
-CREATE TABLE [showa_a_cl] (
-    [xdtime2] TEXT,
-    [shtime2] TEXT,
-    [ystime] DATETIME,
-    [ystime2] DATETIME,
-    [brand] TEXT,
-    [name] TEXT,
-    [projname] TEXT,
-    [shtime] DATETIME,
-    [supplier] TEXT,
-    [xdtime] DATETIME
 );
 GO
 CREATE TABLE [sm05] (
@@ -1192,13 +1162,6 @@ CREATE TABLE [shou] (
     [neirong] TEXT
 );
 GO
-CREATE TABLE [smUsers] (
-    [MD5Pass] TEXT,
-    [UserName] TEXT,
-    [realName] TEXT,
-    [userid] TEXT
-);
-GO
 CREATE TABLE [smgg] (
     [g_gg] TEXT,
     [g_id] TEXT,
@@ -1288,6 +1251,10 @@ CREATE TABLE [员工档案] (
     [密码] TEXT
 );
 GO
+-- smUsers: the staff that 员工总表 lists (员工档案): Showtcff shows the name of the one whose Id (卡号) it is handed,
+-- addSG signs with the name of the one whose password is given.
+CREATE VIEW [smUsers] AS SELECT [卡号] AS [userid], [姓名] AS [realName], [姓名] AS [UserName], [密码] AS [MD5Pass] FROM [员工档案];
+GO
 CREATE TABLE [库存明细表] (
     [料品] TEXT,
     [ID] TEXT,
@@ -1375,8 +1342,24 @@ CREATE TABLE [T_DA_YG] (
     [部门编号] TEXT
 );
 GO
+-- a_a_cl: a material to deliver to a project, with its planned (xd/sh/ys time) and done (time2, ren) order, delivery
+-- and acceptance; 工程材料配送中心 (ShowCail) lists it through showa_a_cl and its 确定 marks it here.
 CREATE TABLE [a_a_cl] (
     [id] TEXT,
+    [mid] TEXT,
+    [projname] TEXT,
+    [name] TEXT,
+    [brand] TEXT,
+    [spec] TEXT,
+    [model] TEXT,
+    [yanse] TEXT,
+    [unit] TEXT,
+    [num] FLOAT,
+    [rk] TEXT,
+    [supplier] TEXT,
+    [xdtime] DATETIME,
+    [shtime] DATETIME,
+    [ystime] DATETIME,
     [shren] TEXT,
     [shtime2] DATETIME,
     [xdren] TEXT,
@@ -1384,6 +1367,13 @@ CREATE TABLE [a_a_cl] (
     [ysren] TEXT,
     [ystime2] DATETIME
 );
+GO
+CREATE VIEW [showa_a_cl] AS SELECT * FROM [a_a_cl];
+GO
+-- Two materials to deliver (nothing in the program writes a_a_cl), planned from a week on.
+INSERT INTO [a_a_cl] ([id], [projname], [name], [brand], [spec], [unit], [num], [supplier], [xdtime], [shtime], [ystime]) VALUES
+    ('1', '样板房装修', '水泥', '海螺', 'P.O 42.5', '袋', 20, '华东建材', date('now', '+7 days'), date('now', '+14 days'), date('now', '+21 days')),
+    ('2', '样板房装修', '瓷砖', '东鹏', '800x800', '片', 120, '华东建材', date('now', '+10 days'), date('now', '+17 days'), date('now', '+24 days'));
 GO
 -- atdgz: a user's month (gdym, gym); the salary items are what xp_gtds returns to addGzedit.
 CREATE TABLE [atdgz] (
@@ -1465,8 +1455,17 @@ CREATE TABLE [cpMallProducts] (
     [qnCost] FLOAT,
     [qnPrice] FLOAT,
     [qtLevel] TEXT,
-    [quMemo] TEXT
+    [quMemo] TEXT,
+    [del] INTEGER DEFAULT 0, -- the gift's delete mark and its project, that v_gift filters on
+    [projId] TEXT
 );
+GO
+-- v_gift: the gifts that 查找礼品 (Showgift) lists are the cpMallProducts that its 增加 (addGift) writes; qnType holds
+-- the company, qtUnitsF the 数量, qtLevel the 级别 (礼品属性); number, the count of its photos, is 0: none are kept.
+CREATE VIEW [v_gift] AS SELECT [ID] AS [id], [del], [qnType] AS [company_id], [qnCost] AS [gift_cost],
+    NULL AS [gift_costingamount], NULL AS [gift_costingprice], NULL AS [gift_discount], [qtLevel] AS [gift_for],
+    [qtUnitsF] AS [gift_recount], NULL AS [gift_recountamount], NULL AS [gift_salleprice], [qtName] AS [material_name],
+    [qtSpec] AS [material_spec], [projId], 0 AS [number] FROM [cpMallProducts];
 GO
 -- dinggou: a 材料需求 plan; userWZ is its state (1 submitted, 2 assigned, 3 taken), name/y1t the 材料员 who signed.
 CREATE TABLE [dinggou] (
@@ -2850,7 +2849,8 @@ CREATE TABLE [material] (
     [danwei] TEXT,
     [price] FLOAT,
     [price2] FLOAT,
-    [updateTime] DATETIME
+    [updateTime] DATETIME,
+    [materialType] TEXT -- 类别 (decailiao), cailzs's class box
 );
 GO
 CREATE TABLE [ms_builddaily] (
@@ -3409,9 +3409,14 @@ CREATE TABLE [账行明细表] (
     [账行号] TEXT
 );
 GO
+-- 门店: a company's stores; ShowUserInfo offers their 门店名称 and saves the store's 职务 (the 门店名称 of its posts in 职务).
 CREATE TABLE [门店] (
-    [公司代号] TEXT
+    [公司代号] TEXT,
+    [门店名称] TEXT,
+    [职务] TEXT
 );
+GO
+INSERT INTO [门店] ([公司代号], [门店名称], [职务]) VALUES ('10000', '总店', '总店');
 GO
 -- 员工档案: 卡号 is the number the database gives a new row (ShowUserInfo.cs reads it back by 姓名).
 CREATE TRIGGER [员工档案_卡号] AFTER INSERT ON [员工档案]
@@ -3440,8 +3445,6 @@ INSERT INTO [usertable] ([compid], [tongjiid], [username]) VALUES (10000, '1', '
 INSERT INTO [ryb1] ([name]) VALUES ('admin');
 -- 员工档案: the seeded user on the staff (卡号 1, its userid); 员工总表 lists it through yUserInfo.
 INSERT INTO [员工档案] ([公司代号], [姓名]) VALUES ('10000', '管理员');
--- smUsers: the seeded user's real name, that Showtcff shows for the staff whose Id is the userid.
-INSERT INTO [smUsers] ([UserName], [realName], [userid]) VALUES ('admin', '管理员', '1');
 -- dranoViaID10000: the company's post (the seeded user's level); dranoViaGangWei: its rights, that 公司岗位设置 sets.
 INSERT INTO [dranoViaID10000] ([id], [t]) VALUES ('1', '超级管理员');
 INSERT INTO [dranoViaGangWei] ([companyid]) VALUES ('1');

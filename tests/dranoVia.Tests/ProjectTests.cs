@@ -149,7 +149,7 @@ namespace dranoVia.Tests
         public void MaterialPlanIsSignedSubmittedAndAssigned()
         {
             smDb.ExecuteSql("insert into dinggou(id, userid) values(5001, '1')");
-            smDb.ExecuteSql("insert into smUsers(UserName, MD5Pass) values('材料员甲', @p0)", smMd5.EnText("8866", ""));
+            smDb.ExecuteSql("insert into 员工档案(姓名, 密码) values('材料员甲', @p0)", smMd5.EnText("8866", ""));
             addSG plan = new addSG("1", "5001");
             BackgroundWorker worker = Get<BackgroundWorker>(plan, "backgroundWorker1");
 

@@ -70,8 +70,8 @@ namespace dranoVia.Tests
         [Fact]
         public void GiftListOfAMaterialComesFromItsStoredProcedure()
         {
-            smDb.ExecuteSql("insert into v_gift(id,del,material_name,projId) values('g1',0,'地漏','M-7')");
-            smDb.ExecuteSql("insert into v_gift(id,del,material_name,projId) values('g2',1,'角阀','M-7')");
+            smDb.ExecuteSql("insert into cpMallProducts(del,qtName,projId) values(0,'地漏','M-7')");
+            smDb.ExecuteSql("insert into cpMallProducts(del,qtName,projId) values(1,'角阀','M-7')");
             cail c = new cail();
             Assert.NotEqual(IntPtr.Zero, c.Handle);
             Set(c, "id", new List<string> { "地漏-", "M-7" });
