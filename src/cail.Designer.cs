@@ -30,8 +30,12 @@ namespace dranoVia
         private void selecRows()
         {
             op = true;
-            selectRows = dataGridViewX1.CurrentCell.RowIndex;
-            scol = dataGridViewX1.FirstDisplayedScrollingRowIndex;
+            try
+            {
+                selectRows = dataGridViewX1.CurrentCell.RowIndex;
+                scol = dataGridViewX1.FirstDisplayedScrollingRowIndex;
+            }
+            catch { }
         }
 
         //重新读入材料

@@ -427,6 +427,13 @@ namespace DevComponents.DotNetBar
             ShowPanels();
         }
 
+        /// <summary>Docks the panels into the DisplayRectangle once there is a window (the form's ResumeLayout(false) leaves them unplaced).</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            PerformLayout();
+        }
+
         void TabsChanged()
         {
             foreach (SuperTabItem t in watched) t.Changed -= TabChanged;

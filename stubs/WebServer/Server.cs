@@ -21,7 +21,7 @@ namespace WebServerStandIn
     public class Server
     {
         static readonly string[] Reads = { "/readfile/", "/mreadfile/", "/mphoto/", "/upfile/", "/zgs/readfile/" };
-        static readonly string[] Pages = { "/docprint/", "/docproj/", "/gzdoc/", "/gzdoc2/", "/gddoc/", "/docxiaoguo/", "/projm/", "/appm/", "/rizhiaotu/" };
+        static readonly string[] Pages = { "/docprint/", "/docproj/", "/gzdoc/", "/gzdoc2/", "/gddoc/", "/docxiaoguo/", "/projm/", "/appm/", "/rizhiaotu/", "/ltuku/" };
         /// <summary>The count addresses and the folder of the kind of files each counts (the picture library is served under ltuku/, xiaoguo.cs).</summary>
         static readonly Dictionary<string, string> Counts = new Dictionary<string, string> { { "/intxiaoguo/", "xiaoguo" }, { "/inttuku/", "ltuku" }, { "/docgetc/", "doc" } };
         static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
