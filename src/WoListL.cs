@@ -462,8 +462,8 @@ namespace dranoVia
         {
             try
             {
-                dt = GalnoRa.smDb.Query("select distinct a.Id,a.state,a.Code,a.name,a.CustomerClass,b.cCusName as CusName,a.Remarks,a.MobilePhone from CusIsMobile a left join Customers b on b.cCusCode=a.Code where a.CompanyID=" + UserInfo.CompanyId + @" and a.ReportTo='" + SqlText(UserInfo.UserId) + "'  and TypeID=1  UNION " +
-                                         "select a.Id,a.state,a.Code,a.name,a.CustomerClass,b.cCusName as CusName,a.Remarks,a.MobilePhone from CusIsMobile a left join Customers b on b.cCusCode=a.Code WHERE a.CompanyID=" + UserInfo.CompanyId + " AND a.isPublic='1' and TypeID=1").Tables[0];
+                dt = GalnoRa.smDb.Query("select distinct a.Id,a.state,a.Code,a.name,a.CusCls,a.CustomerClass,b.cCusName as CusName,a.Remarks,a.MobilePhone from CusIsMobile a left join Customers b on b.cCusCode=a.Code where a.CompanyID=" + UserInfo.CompanyId + @" and a.ReportTo='" + SqlText(UserInfo.UserId) + "'  and TypeID=1  UNION " +
+                                         "select a.Id,a.state,a.Code,a.name,a.CusCls,a.CustomerClass,b.cCusName as CusName,a.Remarks,a.MobilePhone from CusIsMobile a left join Customers b on b.cCusCode=a.Code WHERE a.CompanyID=" + UserInfo.CompanyId + " AND a.isPublic='1' and TypeID=1").Tables[0];
                 dt2 = dt.Clone();
                 dt2.Merge(dt);
             }
@@ -669,7 +669,7 @@ namespace dranoVia
                 string Id = null;
                 for (int i = 0; i < dataGridViewX1.SelectedRows.Count; i++)
                 {
-                    Id = Id + "," + dataGridViewX1.SelectedRows[i].Cells["id"].Value.ToString().TrimEnd() + "@#";
+                    Id = Id + "," + dataGridViewX1.SelectedRows[i].Cells["MobilePhone"].Value.ToString().TrimEnd() + "@#";
                 }
                 if (Id != null)
                 {
@@ -689,7 +689,7 @@ namespace dranoVia
                 string Id = null;
                 for (int i = 0; i < dataGridViewX1.SelectedRows.Count; i++)
                 {
-                    Id = Id + "," + dataGridViewX1.SelectedRows[i].Cells["id"].Value.ToString().TrimEnd() + "@#";
+                    Id = Id + "," + dataGridViewX1.SelectedRows[i].Cells["MobilePhone"].Value.ToString().TrimEnd() + "@#";
                 }
                 if (Id != null)
                 {

@@ -68,9 +68,9 @@ namespace dranoVia
                     catch { }
                     try { this.dianhua1.Text = dt.Rows[0]["电话"].ToString(); }
                     catch { }
-                    try { this.dianhua2.Text = dt.Rows[0]["手机"].ToString(); }
+                    try { this.dianhua2.Text = dt.Rows[0]["电话2"].ToString(); }
                     catch { }
-                    try { this.shouji1.Text = dt.Rows[0]["传真"].ToString(); }
+                    try { this.shouji1.Text = dt.Rows[0]["手机"].ToString(); }
                     catch { }
                     try { this.shouji2.Text = dt.Rows[0]["其他"].ToString(); }
                     catch { }

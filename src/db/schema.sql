@@ -853,7 +853,12 @@ CREATE TABLE [CusIsMobile] (
     [FixPhone] TEXT,
     [HomeAddress] TEXT,
     [TypeID] INTEGER,
-    [WorkPhone] TEXT
+    [WorkPhone] TEXT,
+    [QQ] TEXT, -- the columns below: WoaddL's (through mima)
+    [其他] TEXT,
+    [单位名称] TEXT,
+    [部门] TEXT,
+    [职务] TEXT
 );
 GO
 CREATE TABLE [Vendor] (
@@ -1626,25 +1631,26 @@ CREATE TABLE [m_ri] (
     [ren] TEXT
 );
 GO
-CREATE TABLE [mima] (
-    [QQ] TEXT,
-    [id] TEXT,
-    [传真] TEXT,
-    [其他] TEXT,
-    [单位名称] TEXT,
-    [备注] TEXT,
-    [大类] TEXT,
-    [客户姓名] TEXT,
-    [小类] TEXT,
-    [手机] TEXT,
-    [用户] TEXT,
-    [电话] TEXT,
-    [职务] TEXT,
-    [邮箱] TEXT,
-    [部门] TEXT,
-    [公司] TEXT,
-    [电话2] TEXT
-);
+-- mima: the contacts that 添加客户信息 (WoaddL) adds and edits are those that 客户列表 (WoListL) lists, imports and
+-- deletes in CusIsMobile (the list hands Id to WoaddL as id); one WoaddL adds is a private contact (TypeID 1, state 3).
+CREATE VIEW [mima] AS SELECT [QQ], [Id] AS [id], [Fax] AS [传真], [其他], [单位名称], [Remarks] AS [备注], [CusCls] AS [大类],
+    [name] AS [客户姓名], [CustomerClass] AS [小类], [MobilePhone] AS [手机], [ReportTo] AS [用户], [WorkPhone] AS [电话],
+    [职务], [Email] AS [邮箱], [部门], [CompanyID] AS [公司], [FixPhone] AS [电话2] FROM [CusIsMobile];
+GO
+CREATE TRIGGER [mima_insert] INSTEAD OF INSERT ON [mima]
+BEGIN
+    INSERT INTO [CusIsMobile] ([QQ], [Id], [Fax], [其他], [单位名称], [Remarks], [CusCls], [name], [CustomerClass], [MobilePhone],
+        [ReportTo], [WorkPhone], [职务], [Email], [部门], [CompanyID], [FixPhone], [TypeID], [state])
+    VALUES (NEW.[QQ], NEW.[id], NEW.[传真], NEW.[其他], NEW.[单位名称], NEW.[备注], NEW.[大类], NEW.[客户姓名], NEW.[小类], NEW.[手机],
+        NEW.[用户], NEW.[电话], NEW.[职务], NEW.[邮箱], NEW.[部门], NEW.[公司], NEW.[电话2], 1, 3);
+END;
+GO
+CREATE TRIGGER [mima_update] INSTEAD OF UPDATE ON [mima]
+BEGIN
+    UPDATE [CusIsMobile] SET [QQ] = NEW.[QQ], [Fax] = NEW.[传真], [其他] = NEW.[其他], [单位名称] = NEW.[单位名称], [Remarks] = NEW.[备注],
+        [CusCls] = NEW.[大类], [name] = NEW.[客户姓名], [CustomerClass] = NEW.[小类], [MobilePhone] = NEW.[手机], [WorkPhone] = NEW.[电话],
+        [职务] = NEW.[职务], [Email] = NEW.[邮箱], [部门] = NEW.[部门], [FixPhone] = NEW.[电话2] WHERE [Id] = OLD.[id];
+END;
 GO
 CREATE TABLE [otherBus] (
     [CompanyId] INTEGER,

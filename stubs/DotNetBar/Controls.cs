@@ -220,6 +220,13 @@ namespace DevComponents.DotNetBar.Controls
             e.DrawFocusRectangle();
             base.OnDrawItem(e);
         }
+
+        /// <summary>A new ValueMember changes the selected value, and says so, as ListControl does on .NET Framework (Mono's does not).</summary>
+        protected override void OnValueMemberChanged(EventArgs e)
+        {
+            base.OnValueMemberChanged(e);
+            OnSelectedValueChanged(EventArgs.Empty);
+        }
     }
 
     public class DataGridViewX : DataGridView
