@@ -1,7 +1,8 @@
 // Stand-in for SQL Server: rewrites the T-SQL that the program sends into SQL that SQLite runs.
 // Only the shapes the program sends: TOP n, isnull, convert/cast, datepart/dateadd/datediff with bare date
-// parts, left/right, string +, dbo. and cross-database prefixes, delete without from, alias = expr in a select
-// list, N'..' and date literals (made ISO), statements that follow one another without ';', SET options.
+// parts, left/right, string +, dbo. and cross-database prefixes, delete without from, insert without into, alias =
+// expr in a select list, N'..' and date literals (made ISO, compared as dates), statements that follow one another
+// without ';', SET options.
 // The other T-SQL functions (getdate, newid, len, charindex, year/month/day...) are SQLite functions of TSqlFunctions.
 using System;
 using System.Collections.Generic;
@@ -389,6 +390,7 @@ namespace SqlServerStandIn
             Selects(l);
             DeleteFrom(l);
             Plus(l);
+            Dates(l);
         }
 
         /// <summary>dbo.t, [dbo].[t], db.dbo.t and db..t name t.</summary>
@@ -602,18 +604,31 @@ namespace SqlServerStandIn
             }
         }
 
-        /// <summary>DELETE t WHERE ... becomes DELETE FROM t WHERE ...</summary>
+        /// <summary>DELETE t WHERE ... becomes DELETE FROM t WHERE ...; INSERT t (...) VALUES ... becomes INSERT INTO t (...) VALUES ...</summary>
         static void DeleteFrom(List<Node> l)
         {
             for (int i = 0; i < l.Count; i++)
             {
-                if (IsWord(l[i], "delete"))
+                if (IsWord(l[i], "delete") || IsWord(l[i], "insert"))
                 {
                     int j = NextSig(l, i + 1);
                     if (IsName(At(l, j)))
                     {
-                        l.InsertRange(j, new[] { new Node(Kind.Word, "from"), new Node(Kind.Space, " ") });
+                        l.InsertRange(j, new[] { new Node(Kind.Word, IsWord(l[i], "delete") ? "from" : "into"), new Node(Kind.Space, " ") });
                     }
+                }
+            }
+        }
+
+        /// <summary>A date literal compares as a date (collation tdate), as SQL Server turns it into the date it meets: '2026-12-14' and '2026-12-14 00:00:00' are one day.</summary>
+        static void Dates(List<Node> l)
+        {
+            for (int i = 0; i < l.Count; i++)
+            {
+                if (l[i].Kind == Kind.Str && l[i].Text.Length >= 2 && IsoDate(l[i].Text.Substring(1, l[i].Text.Length - 2)) != null && !IsWord(At(l, NextSig(l, i + 1)), "collate"))
+                {
+                    l.InsertRange(i + 1, new[] { new Node(Kind.Space, " "), new Node(Kind.Word, "COLLATE"), new Node(Kind.Space, " "), new Node(Kind.Word, "tdate") });
+                    i += 4;
                 }
             }
         }

@@ -1,5 +1,6 @@
 // Stand-in for SQL Server: the T-SQL functions that SQLite lacks, as SQLite functions with SQL Server's results.
 // Dates are kept as text, yyyy-MM-dd HH:mm:ss; a number as a date counts days from 1900-01-01, '' is 1900-01-01.
+// The collation tdate, that date literals carry, compares two texts that are dates as dates, others as text.
 using System;
 using System.Globalization;
 using Mono.Data.Sqlite;
@@ -14,7 +15,7 @@ namespace SqlServerStandIn
         public static void Register()
         {
             foreach (Type t in new[] { typeof(GetDate), typeof(NewId), typeof(Len), typeof(DataLength), typeof(CharIndex), typeof(Year), typeof(Month),
-                                       typeof(Day), typeof(DatePart), typeof(DateAdd), typeof(DateDiff), typeof(Convert), typeof(Plus), typeof(Left), typeof(Right) })
+                                       typeof(Day), typeof(DatePart), typeof(DateAdd), typeof(DateDiff), typeof(Convert), typeof(Plus), typeof(Left), typeof(Right), typeof(DateCollation) })
             {
                 SqliteFunction.RegisterFunction(t);
             }
@@ -123,6 +124,20 @@ namespace SqlServerStandIn
                 case "minute": return d.Minute;
                 case "second": return d.Second;
                 default: return d.Millisecond;
+            }
+        }
+
+        [SqliteFunction(Name = "tdate", FuncType = FunctionType.Collation)]
+        sealed class DateCollation : SqliteFunction
+        {
+            public override int Compare(string a, string b)
+            {
+                string x = TSql.IsoDate(a), y = TSql.IsoDate(b);
+                if (x == null || y == null)
+                {
+                    return string.CompareOrdinal(a, b);
+                }
+                return string.CompareOrdinal(x.Length == 10 ? x + " 00:00:00" : x, y.Length == 10 ? y + " 00:00:00" : y);
             }
         }
 
