@@ -1394,7 +1394,7 @@ namespace dranoVia
 
            try
            {
-               z.Text = GalnoRa.smDb.GetSingle("select LayoutName from dbo.TableColAndWF_PublicSet where PublicName='ShengChanGLY' and Company='" + GalnoRa.UserInfo.CompanyId + "'").ToString();
+               z.Text = GalnoRa.smDb.GetSingle("select ShengChanGLY from dbo.TableColAndWF_PublicSet where PublicName='ShengChanGLY' and Company='" + GalnoRa.UserInfo.CompanyId + "'").ToString();
                
            }
            catch { }

@@ -48,7 +48,7 @@ namespace dranoVia
         private void Arrange(GroupPanel module)
         {
             int[] top = new int[3];
-            foreach (Control g in module.Controls)
+            foreach (GroupPanel g in module.Controls)
             {
                 int rows = (g.Controls.Count + 1) / 2;
                 int col = 0;

@@ -7,7 +7,7 @@ using GalnoRa;
 namespace dranoVia
 {
     /// <summary>
-    /// 考勤说明处理：看某人某天的打卡和说明（vkq），定下这一天的状态
+    /// 考勤说明处理：看考勤管理所选那一行（部门 name、日期）的打卡和说明（vkq），定下这一天的状态
     /// </summary>
     public class kqshuochu : WinForm
     {
@@ -38,7 +38,7 @@ namespace dranoVia
             {
                 zhuangtai.Items.Add(r[0].ToString().TrimEnd());
             }
-            DataTable t = smDb.Query("select 进,出,备注,状态 from vkq where 姓名=@p0 and 日期>=@p1 and 日期<@p2",
+            DataTable t = smDb.Query("select 进,出,备注,状态 from vkq where name=@p0 and 日期>=@p1 and 日期<@p2",
                 xingming.Text, rq, rq.AddDays(1)).Tables[0];
             if (t.Rows.Count > 0)
             {
@@ -54,7 +54,7 @@ namespace dranoVia
 
         private void buttonX1_Click(object sender, EventArgs e)
         {
-            if (smDb.ExecuteSql("update vkq set 状态=@p0 where 姓名=@p1 and 日期>=@p2 and 日期<@p3",
+            if (smDb.ExecuteSql("update vkq set 状态=@p0 where name=@p1 and 日期>=@p2 and 日期<@p3",
                 zhuangtai.Text.Trim(), xingming.Text, rq, rq.AddDays(1)) > 0)
             {
                 DialogResult = DialogResult.OK;
@@ -99,7 +99,7 @@ namespace dranoVia
             this.labelX1.Location = new System.Drawing.Point(12, 14);
             this.labelX1.Name = "labelX1";
             this.labelX1.Size = new System.Drawing.Size(50, 23);
-            this.labelX1.Text = "姓名";
+            this.labelX1.Text = "部门";
             // 
             // labelX2
             // 

@@ -95,7 +95,7 @@ namespace dranoVia.Tests
         public void AttendanceNoteIsWrittenToTheDayAndItsStateSet()
         {
             DateTime day = new DateTime(2025, 3, 4);
-            smDb.ExecuteSql("insert into vkq(日期,姓名,工号,进,工时,状态) values(@p0,'赵六','B7','08:05',8,'缺卡')", day);
+            smDb.ExecuteSql("insert into vkq(日期,姓名,name,工号,进,工时,状态) values(@p0,'赵六','车间','B7','08:05',8,'缺卡')", day);
 
             kqshuo note = new kqshuo(day.AddHours(9), "赵六");
             Get<Control>(note, "shuoming").Text = "忘记打卡";
@@ -106,7 +106,7 @@ namespace dranoVia.Tests
             Assert.Equal("忘记打卡", smDb.GetSingle("select 备注 from vkq where 工号='B7'"));
             Assert.Equal(2L, Convert.ToInt64(smDb.GetSingle("select count(*) from vkq where 姓名='赵六'")));
 
-            kqshuochu handle = new kqshuochu(day, "赵六");
+            kqshuochu handle = new kqshuochu(day, "车间");
             Click(handle, "kqshuochu_Load");
             Assert.Equal("忘记打卡", Get<Control>(handle, "shuoming").Text);
             Get<Control>(handle, "zhuangtai").Text = "正常";
