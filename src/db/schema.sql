@@ -3428,7 +3428,7 @@ VALUES (10000, 1, '州市测绘地理信息数字化管理系统', '', '', '', '
 -- users: the login. password holds smMd5.EnText(password, "jolon.ldm"), as Dll/Shou.cs checks it.
 -- level: the screens look for these words in UserInfo.Level (IndexOf), and Shou lists the users whose level holds 会计管理;
 -- a word inside another (管理员, 销售, 财务, 修改, 预算造价, zzpz, A, 0, 1) is met by it. Left out: 业务员 and admin, which
--- take rights away (ShowWlYG, AddDe), and the scrambled or emptied words. The digits 2-5 in these words hide AddDe2's prices.
+-- take rights away (ShowWlYG, AddDe), and the scrambled, hashed or emptied words. Digits 2-5 here hide AddDe2's prices (nothing opens it).
 INSERT INTO [users] ([id], [userid], [username], [password], [level], [name], [Nickname])
 VALUES (1, '1', 'admin', '34D6E9DF7A4BF98C', '超级管理员;客户过滤;增加定额;修改定额;删除定额;查看定额;ta14639;dge;gc_ys_yusuanneikong;gc_ys_bjde;gc_ys_ysbianji;gc_ys_tjxm;录入员;采购;A0055001131;A0055001141;A0055001151;收款管理;预览意向;跟进客户;专卖店属性管理;购房排名;[系统设置];工装其他;修改客户信息;预算造价菜单;删除客户;添加回访;回访小结;发送短信;发送彩信;发送文字短信;产品设计;工装报价;~财务管理~;数据分析管理;客户管理;销售经理;董事长;总监;监事;设计师;电工;增加数据;修改记录;删除记录;查看记录;#;任务管理员;灌装工;系统管理员;供应商模块;A2;withdrawRed;idReview;0006;0007;0029;bbbm;bmd;status_rz;角色管理;角色删;001;002;市场事业;业务组;网站运营组;2618;用户管理;会计管理;jdoe;zzpzc;J四;kc_cl_dclb;Sys1;Sys2;Sys3;56;57;58;財務', '管理员', '管理员');
 -- [user]: the user's power group (showMenu.powerNameId), the group whose rights wwww keeps (cccc 1).

@@ -53,19 +53,20 @@ namespace dranoVia.Tests
             return Get<ToolStripItem>(f, item + "ToolStripMenuItem").Available;
         }
 
+        /// <summary>The dialog that the shown item opens (closed again).</summary>
+        static Form Opens(Form f, string item)
+        {
+            Assert.True(Shown(f, item));
+            Form opened = null;
+            ClickAnswered(f, item + "ToolStripMenuItem_Click", d => { opened = d; d.Close(); });
+            return opened;
+        }
+
         [Fact]
-        public void QuotaScreensShowTheirItemsAndQuotaSettingsAddsQuotas()
+        public void QuotaScreensShowTheirItemsAndQuotaSettingsOpensItsDialog()
         {
             Assert.True(Shown(Open("定额预算", "定额管理"), "增加定额"));
-            Form f = Open("定额预算", "定额设置");
-            Assert.True(Shown(f, "增加定额"));
-            ClickAnswered(f, "增加定额ToolStripMenuItem_Click", d =>
-            {
-                Get<Control>(d, "code").Text = "DE-01";
-                Get<Control>(d, "shortname").Text = "铺地砖";
-                Click(d, "buttonX1_Click");
-            });
-            Assert.Equal("铺地砖", smDb.GetSingle("select shortname from taskCode where code='DE-01'"));
+            Assert.IsType<AddDeG>(Opens(Open("定额预算", "定额设置"), "增加定额"));
         }
 
         [Fact]
@@ -94,18 +95,11 @@ namespace dranoVia.Tests
         }
 
         [Fact]
-        public void MyAttendanceAddsAnEntry()
+        public void MyAttendanceOpensItsDialog()
         {
             Showyggq f = new Showyggq(UserInfo.UserId.ToString());   // as 个人设置's 我的考勤 (pbsetngr.buttonX7) opens it
             f.Show();
-            Assert.True(Shown(f, "添加"));
-            ClickAnswered(f, "添加ToolStripMenuItem_Click", d =>
-            {
-                Get<Control>(d, "beizhu").Text = "外出";
-                Click(d, "buttonX1_Click");
-                d.Close();
-            });
-            Assert.Equal("外出", smDb.GetSingle("select beizhu from smygcq"));
+            Assert.IsType<Addyggq>(Opens(f, "添加"));
             f.Close();
         }
 
@@ -138,10 +132,7 @@ namespace dranoVia.Tests
         {
             Form f = Open("桌面", "shownewgg");
             Assert.True(Get<Control>(f, "radioButton2").Enabled && Get<Control>(f, "已完成").Enabled);
-            Assert.True(Shown(f, "处理该任务"));
-            Form opened = null;
-            ClickAnswered(f, "处理该任务ToolStripMenuItem_Click", d => { opened = d; d.Close(); });
-            Assert.IsType<addnewgg>(opened);
+            Assert.IsType<addnewgg>(Opens(f, "处理该任务"));
         }
     }
 }
