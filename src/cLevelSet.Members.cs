@@ -14,7 +14,7 @@ namespace dranoVia
         /// </summary>
         private GroupPanel Group(GroupPanel parent, string name)
         {
-            GroupPanel g = new PlainGroupPanel();
+            GroupPanel g = new GroupPanel();
             g.Name = name;
             g.BackColor = Color.Transparent;
             g.Style.BorderColor = SystemColors.ControlDark;
@@ -66,23 +66,6 @@ namespace dranoVia
             module.Size = new Size(840, Math.Max(top[0], Math.Max(top[1], top[2])) + 12);
         }
 
-        /// <summary>
-        /// A GroupPanel whose Controls are the controls put in it (the screen reads its ticks back through
-        /// g.Controls[i]); the stand-in GroupPanel keeps them in an inner content panel instead.
-        /// </summary>
-        private class PlainGroupPanel : GroupPanel
-        {
-            public PlainGroupPanel()
-            {
-                Controls.Clear();
-            }
-
-            protected override ControlCollection CreateControlsInstance()
-            {
-                return new ControlCollection(this);
-            }
-        }
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -92,7 +75,7 @@ namespace dranoVia
             this.comboBoxEx1 = new ComboBoxEx();
             this.buttonX1 = new ButtonX();
             this.tabControl2 = new TabControl();
-            this.groupPanel3 = new PlainGroupPanel();
+            this.groupPanel3 = new GroupPanel();
             this.SuspendLayout();
             // 
             // panel1: the whole window, scrolls; groupPanel1 stays in the middle (cLevelSet_SizeChanged)
@@ -156,7 +139,7 @@ namespace dranoVia
             // 
             this.tabControlPanel4 = new TabControlPanel();
             this.工程管理 = new TabItem(this.components);
-            this.gc_p = new PlainGroupPanel();
+            this.gc_p = new GroupPanel();
             this.tabControlPanel4.AutoScroll = true;
             this.tabControlPanel4.Dock = DockStyle.Fill;
             this.tabControlPanel4.Name = "tabControlPanel4";
@@ -231,7 +214,7 @@ namespace dranoVia
             // 
             this.tabControlPanel3 = new TabControlPanel();
             this.营销管理 = new TabItem(this.components);
-            this.yx_p = new PlainGroupPanel();
+            this.yx_p = new GroupPanel();
             this.tabControlPanel3.AutoScroll = true;
             this.tabControlPanel3.Dock = DockStyle.Fill;
             this.tabControlPanel3.Name = "tabControlPanel3";
@@ -322,7 +305,7 @@ namespace dranoVia
             // 
             this.kc_pp = new TabControlPanel();
             this.库存管理 = new TabItem(this.components);
-            this.kc_p = new PlainGroupPanel();
+            this.kc_p = new GroupPanel();
             this.kc_pp.AutoScroll = true;
             this.kc_pp.Dock = DockStyle.Fill;
             this.kc_pp.Name = "kc_pp";
@@ -389,7 +372,7 @@ namespace dranoVia
             // 
             this.cw_pp = new TabControlPanel();
             this.财务管理 = new TabItem(this.components);
-            this.cw_p = new PlainGroupPanel();
+            this.cw_p = new GroupPanel();
             this.cw_pp.AutoScroll = true;
             this.cw_pp.Dock = DockStyle.Fill;
             this.cw_pp.Name = "cw_pp";
@@ -461,7 +444,7 @@ namespace dranoVia
             // 
             this.gs_pp = new TabControlPanel();
             this.公司管理 = new TabItem(this.components);
-            this.gs_p = new PlainGroupPanel();
+            this.gs_p = new GroupPanel();
             this.gs_pp.AutoScroll = true;
             this.gs_pp.Dock = DockStyle.Fill;
             this.gs_pp.Name = "gs_pp";
@@ -563,7 +546,7 @@ namespace dranoVia
             // 
             this.xt_pp = new TabControlPanel();
             this.系统设置 = new TabItem(this.components);
-            this.xt_p = new PlainGroupPanel();
+            this.xt_p = new GroupPanel();
             this.xt_pp.AutoScroll = true;
             this.xt_pp.Dock = DockStyle.Fill;
             this.xt_pp.Name = "xt_pp";
@@ -638,7 +621,7 @@ namespace dranoVia
             // 
             this.tabControlPanel5 = new TabControlPanel();
             this.tabItem2 = new TabItem(this.components);
-            this.tj_p = new PlainGroupPanel();
+            this.tj_p = new GroupPanel();
             this.tabControlPanel5.AutoScroll = true;
             this.tabControlPanel5.Dock = DockStyle.Fill;
             this.tabControlPanel5.Name = "tabControlPanel5";
@@ -687,7 +670,7 @@ namespace dranoVia
             // 
             this.wo_px = new TabControlPanel();
             this.tabItem3 = new TabItem(this.components);
-            this.wo_p = new PlainGroupPanel();
+            this.wo_p = new GroupPanel();
             this.wo_px.AutoScroll = true;
             this.wo_px.Dock = DockStyle.Fill;
             this.wo_px.Name = "wo_px";
@@ -728,7 +711,7 @@ namespace dranoVia
             // 
             this.tabControlPanel6 = new TabControlPanel();
             this.tabItem4 = new TabItem(this.components);
-            this.shou_p = new PlainGroupPanel();
+            this.shou_p = new GroupPanel();
             this.tabControlPanel6.AutoScroll = true;
             this.tabControlPanel6.Dock = DockStyle.Fill;
             this.tabControlPanel6.Name = "tabControlPanel6";

@@ -30,12 +30,12 @@ namespace dranoVia
         private void selecRows()
         {
             op = true;
-            try
+            if (dataGridViewX1.CurrentCell == null)
             {
-                selectRows = dataGridViewX1.CurrentCell.RowIndex;
-                scol = dataGridViewX1.FirstDisplayedScrollingRowIndex;
+                return;
             }
-            catch { }
+            selectRows = dataGridViewX1.CurrentCell.RowIndex;
+            scol = dataGridViewX1.FirstDisplayedScrollingRowIndex;
         }
 
         //重新读入材料

@@ -388,7 +388,7 @@ namespace SqlServerStandIn
                 Statements(l);
             }
             Selects(l);
-            DeleteFrom(l);
+            DeleteFromInsertInto(l);
             Plus(l);
             Dates(l);
         }
@@ -605,7 +605,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>DELETE t WHERE ... becomes DELETE FROM t WHERE ...; INSERT t (...) VALUES ... becomes INSERT INTO t (...) VALUES ...</summary>
-        static void DeleteFrom(List<Node> l)
+        static void DeleteFromInsertInto(List<Node> l)
         {
             for (int i = 0; i < l.Count; i++)
             {
