@@ -37,18 +37,13 @@ namespace dranoVia.Tests
             return list;
         }
 
-        static string[] Column(WoListL list, string column)
-        {
-            return Get<DataGridView>(list, "dataGridViewX1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
         [Fact]
         public void ListShowsTheContactsWoaddLAdded()
         {
             Add("张三", "13800000001", "家装");
             Add("李四", "13900000002", "家装");
             WoListL list = Loaded();
-            Assert.Equal(new[] { "张三", "李四" }, Column(list, "name"));
+            Assert.Equal(new[] { "张三", "李四" }, Column(list, "dataGridViewX1", "name"));
             list.Close();
         }
 
@@ -67,7 +62,7 @@ namespace dranoVia.Tests
             });
             Assert.Equal("13800000001|021-2222|021-9999", opened);
             Loaded(list);
-            Assert.Equal(new[] { "13700000009" }, Column(list, "MobilePhone"));
+            Assert.Equal(new[] { "13700000009" }, Column(list, "dataGridViewX1", "MobilePhone"));
             Assert.Equal("021-2222", smDb.GetSingle("select FixPhone from CusIsMobile"));
             list.Close();
         }
@@ -79,9 +74,9 @@ namespace dranoVia.Tests
             Add("李四", "13900000002", "工装");
             WoListL list = Loaded();
             Get<ComboBox>(list, "comboBoxEx1").SelectedValue = "工装";
-            Assert.Equal(new[] { "李四" }, Column(list, "name"));
+            Assert.Equal(new[] { "李四" }, Column(list, "dataGridViewX1", "name"));
             Get<ComboBox>(list, "comboBoxEx1").SelectedValue = "家装";
-            Assert.Equal(new[] { "张三" }, Column(list, "name"));
+            Assert.Equal(new[] { "张三" }, Column(list, "dataGridViewX1", "name"));
             list.Close();
         }
 
@@ -94,7 +89,7 @@ namespace dranoVia.Tests
             Set(list, "iRows", 1);
             ClickAnswered(list, "删除ToolStripMenuItem_Click");
             Loaded(list);
-            Assert.Equal(new[] { "张三" }, Column(list, "name"));
+            Assert.Equal(new[] { "张三" }, Column(list, "dataGridViewX1", "name"));
             Assert.Equal("1", smDb.GetSingle("select count(*) from CusIsMobile").ToString());
             list.Close();
         }

@@ -20,17 +20,6 @@ namespace dranoVia.Tests
             Assert.Null(Login.Check("admin", "admin"));
         }
 
-        static IEnumerable<string> Column(Form f, string grid, string column)
-        {
-            return Get<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value));
-        }
-
-        static void Reload(Form f)
-        {
-            Click(f, "backgroundWorker1_DoWork");
-            Click(f, "backgroundWorker1_RunWorkerCompleted");
-        }
-
         [Fact]
         public void MachineCentreListsTheMachinesAddMachSavedUnderTheirSupplier()
         {

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -92,6 +93,27 @@ namespace dranoVia.Tests
             t.Tick += delegate { t.Stop(); Get<Button>(f, button).PerformClick(); };
             t.Start();
             f.ShowDialog();
+        }
+        /// <summary>The values of one column of a grid of the form, top to bottom.</summary>
+        public static string[] Column(Form f, string grid, string column)
+        {
+            return Get<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        /// <summary>Runs the form's list worker (backgroundWorker1) in place, as its reload does.</summary>
+        public static void Reload(Form f)
+        {
+            Click(f, "backgroundWorker1_DoWork");
+            Click(f, "backgroundWorker1_RunWorkerCompleted");
+        }
+
+        /// <summary>Lets the window's first worker (if it has one) finish and hand its rows over.</summary>
+        public static void Wait(object o)
+        {
+            FieldInfo w = o.GetType().GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic);
+            for (int i = 0; i < 20; i++) Application.DoEvents();
+            while (w != null && ((BackgroundWorker)w.GetValue(o)).IsBusy) Application.DoEvents();
+            for (int i = 0; i < 20; i++) Application.DoEvents();
         }
     }
 }

@@ -18,17 +18,6 @@ namespace dranoVia.Tests
             Assert.Null(Login.Check("admin", "admin"));
         }
 
-        static string[] Column(Form f, string column)
-        {
-            return Get<DataGridView>(f, "dataGridViewX1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
-        static void Reload(Form f)
-        {
-            Click(f, "backgroundWorker1_DoWork");
-            Click(f, "backgroundWorker1_RunWorkerCompleted");
-        }
-
         static void AddStaff(string name)
         {
             ShowUserInfo add = new ShowUserInfo();
@@ -52,7 +41,7 @@ namespace dranoVia.Tests
             Showgift list = new Showgift();
             list.Show();
             Reload(list);
-            Assert.Equal(new[] { "红酒", "茶具" }, Column(list, "material_name"));
+            Assert.Equal(new[] { "红酒", "茶具" }, Column(list, "dataGridViewX1", "material_name"));
             list.Close();
         }
 
@@ -62,7 +51,7 @@ namespace dranoVia.Tests
             ShowCail list = new ShowCail { Width = 1600 };   // as wide as in the main window, where it opens maximised
             list.Show();
             Reload(list);
-            Assert.Equal(new[] { "水泥", "瓷砖" }, Column(list, "name"));
+            Assert.Equal(new[] { "水泥", "瓷砖" }, Column(list, "dataGridViewX1", "name"));
             Get<DataGridView>(list, "dataGridViewX1").SelectAll();
             ClickAnswered(list, "添加笔记ToolStripMenuItem_Click", f => { Get<Control>(f, "textBoxX1").Text = "admin"; Click(f, "buttonX1_Click"); });
             Assert.Equal(2L, smDb.GetSingle("select count(*) from a_a_cl where xdren='admin' and xdtime2 is not null"));
@@ -101,7 +90,7 @@ namespace dranoVia.Tests
             ShowUserT list = new ShowUserT();
             list.Show();
             Reload(list);
-            Set(list, "iRows", Array.IndexOf(Column(list, "Name"), "王小明"));
+            Set(list, "iRows", Array.IndexOf(Column(list, "dataGridViewX1", "Name"), "王小明"));
             string shown = null;
             ClickAnswered(list, "详细信息ToolStripMenuItem_Click", f => { if (f is Showtcff) shown = Get<string>(f, "uname"); f.Close(); });
             Assert.Equal("王小明", shown);

@@ -37,15 +37,6 @@ namespace dranoVia.Tests
             return f;
         }
 
-        /// <summary>Lets the window's first worker (if it has one) finish and hand its rows over.</summary>
-        static void Wait(object o)
-        {
-            FieldInfo f = o.GetType().GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic);
-            for (int i = 0; i < 20; i++) Application.DoEvents();
-            while (f != null && ((BackgroundWorker)f.GetValue(o)).IsBusy) Application.DoEvents();
-            for (int i = 0; i < 20; i++) Application.DoEvents();
-        }
-
         [Fact]
         public void MainWindowFillsTheScreenAndOpensEachScreenMaximised()
         {

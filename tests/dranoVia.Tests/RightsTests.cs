@@ -39,15 +39,6 @@ namespace dranoVia.Tests
             return f;
         }
 
-        /// <summary>Lets the window's first worker (if it has one) finish.</summary>
-        static void Wait(object o)
-        {
-            FieldInfo w = o.GetType().GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic);
-            for (int i = 0; i < 20; i++) Application.DoEvents();
-            while (w != null && ((BackgroundWorker)w.GetValue(o)).IsBusy) Application.DoEvents();
-            for (int i = 0; i < 20; i++) Application.DoEvents();
-        }
-
         static bool Shown(Form f, string item)
         {
             return Get<ToolStripItem>(f, item + "ToolStripMenuItem").Available;
