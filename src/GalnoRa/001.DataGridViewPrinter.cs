@@ -57,7 +57,16 @@ namespace GalnoRa
             _printer.DefaultPageSettings.Margins.Top = 85;
             _printer.DefaultPageSettings.Margins.Bottom = 10;
             _printer.PrintPage += new PrintPageEventHandler(_printer_PrintPage);
+            _printer.BeginPrint += new PrintEventHandler(_printer_BeginPrint);
             
+        }
+
+        private void _printer_BeginPrint(object sender, PrintEventArgs e)
+        {
+            _currentPageIndex = 1;
+            _lastPageRowIndex = 0;
+            _colWidthFinished = false;
+            _colWidthList.Clear();
         }
         /// <summary>
         /// Centers the title: left = margin left + (margin width − text width) / 2. A 1000 margin
@@ -117,6 +126,11 @@ namespace GalnoRa
 
         public void Print()
         {
+            // The title and page numbers print where the caller attached no handlers of its own.
+            if (OnPrintHeader == null)
+                OnPrintHeader += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintHeader);
+            if (OnPrintFooter == null)
+                OnPrintFooter += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintFooter);
             dlgPrintPreview.Document = _printer;
             DialogResult result = dlgPrintPreview.ShowDialog();
         }
@@ -149,9 +163,10 @@ namespace GalnoRa
                         _colCountPrint++;
                         if (col as DataGridViewImageColumn != null)
                         {
-                            Image img = (Image)(row.Cells[col.Index].Value);
-                            dicColWidth.Add(col.Index, img.Width);
-                            curWidth += img.Width;
+                            Image img = row.Cells[col.Index].Value as Image;
+                            float imgWidth = (img != null) ? img.Width : 0F;
+                            dicColWidth.Add(col.Index, imgWidth);
+                            curWidth += imgWidth;
                         }
                         else
                         {
@@ -310,10 +325,22 @@ namespace GalnoRa
                     if (col as DataGridViewImageColumn != null)     // 이미지 출력
                     {
 
-                        Image img = (Image)currentRow.Cells[col.Index].Value;
-                        e.Graphics.DrawImage(img, newWidth, newY);
-                        // The row is at least as tall as its tallest image.
-                        curRowImageMax = Math.Max(img.Height, curRowImageMax);
+                        Image img = currentRow.Cells[col.Index].Value as Image;
+                        if (img != null)
+                        {
+                            if (row > _lastPageRowIndex && newY + img.Height > e.MarginBounds.Height)
+                            {
+                                e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
+                                e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
+                                e.HasMorePages = true;
+                                _currentPageIndex++;
+                                _lastPageRowIndex = row;
+                                return;
+                            }
+                            e.Graphics.DrawImage(img, newWidth, newY);
+                            // The row is at least as tall as its tallest image.
+                            curRowImageMax = Math.Max(img.Height, curRowImageMax);
+                        }
                         newWidth += _colWidthList[col.Index];
                         continue;
                     }
