@@ -115,6 +115,8 @@ namespace GalnoRa
 
         public void Print()
         {
+            _lastPageRowIndex = 0;
+            _currentPageIndex = 1;
             _printer.Print();
         }
 
@@ -166,8 +168,9 @@ namespace GalnoRa
                         if (c is DataGridViewImageColumn)
                         {
                             Image img = (Image)r.Cells[c.Index].Value;
-                            rowColWidthList.Add(c.Index, img.Width);
-                            rowTotalWidth += img.Width;
+                            int imgWidth = img == null ? 0 : img.Width;
+                            rowColWidthList.Add(c.Index, imgWidth);
+                            rowTotalWidth += imgWidth;
                             continue;
                         }
                         string contentString = TextCodec.Decode("止");
@@ -211,6 +214,9 @@ namespace GalnoRa
                 }
 
                 //扩展列宽
+                _colCountPrint = 0;
+                foreach (DataGridViewColumn visCol in _gv.Columns)
+                    if (visCol.Visible) _colCountPrint++;
                 float widthTotal = 0;
                 foreach (var item in _colWidthList)
                 {
@@ -345,8 +351,11 @@ namespace GalnoRa
                     if (GridCol is DataGridViewImageColumn)
                     {
                         Image img = (Image)curRow.Cells[GridCol.Index].Value;
-                        e.Graphics.DrawImage(img, xPos, yPos);
-                        max_image_height = img.Height > max_image_height ? img.Height : max_image_height;
+                        if (img != null)
+                        {
+                            e.Graphics.DrawImage(img, xPos, yPos);
+                            max_image_height = img.Height > max_image_height ? img.Height : max_image_height;
+                        }
                         xPos += _colWidthList[GridCol.Index];
                         continue;
                     }
@@ -376,10 +385,10 @@ namespace GalnoRa
                             // If the next line passes the limit, the partly drawn row is painted
                             // white from _printY down and a line closes the table. The page then
                             // ends, and this row restarts on the next one.
-                            if (yPos + e.Graphics.MeasureString(TextCodec.Decode("止"), _printFont).Height > e.MarginBounds.Height)
+                            if (yPos + e.Graphics.MeasureString(TextCodec.Decode("止"), _printFont).Height > e.MarginBounds.Bottom)
                             {
 
-                                e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
+                                e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
                                 e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
 
                                 e.HasMorePages = true;
@@ -403,9 +412,9 @@ namespace GalnoRa
                     }
                     else
                     {
-                        if (yPos + e.Graphics.MeasureString(TextCodec.Decode("止"), _printFont).Height > e.MarginBounds.Height)
+                        if (yPos + e.Graphics.MeasureString(TextCodec.Decode("止"), _printFont).Height > e.MarginBounds.Bottom)
                         {
-                            e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
+                            e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
                             e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
                             e.HasMorePages = true;
                             _currentPageIndex++;
