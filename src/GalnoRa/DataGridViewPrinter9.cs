@@ -106,6 +106,10 @@ namespace GalnoRa
 
         public void Print()
         {
+            _currentPageIndex = 1;
+            _lastPageRowIndex = 0;
+            _colWidthList.Clear();
+            _colWidthFinished = false;
             _printer.Print();
         }
 
@@ -141,9 +145,10 @@ namespace GalnoRa
                         //要考慮圖片欄位的情況
                         if (col is DataGridViewImageColumn)
                         {
-                            Image img = (Image)row.Cells[col.Index].Value;
-                            cellWidthList.Add(col.Index, img.Width);
-                            gridWidth += img.Width;
+                            Image img = row.Cells[col.Index].Value as Image;
+                            float imgWidth = img == null ? 0 : img.Width;
+                            cellWidthList.Add(col.Index, imgWidth);
+                            gridWidth += imgWidth;
                             continue;
                         }
 
@@ -174,6 +179,9 @@ namespace GalnoRa
                         }
                     }
                 }
+                _colCountPrint = 0;
+                foreach (DataGridViewColumn visCol in _gv.Columns)
+                    if (visCol.Visible) _colCountPrint += 1;
                 float oldWholeWidth = 0;
                 foreach (KeyValuePair<int, float> pair in _colWidthList)
                 {
@@ -185,12 +193,19 @@ namespace GalnoRa
                 // 250.
                 float newWholeWidth = e.MarginBounds.Width - oldWholeWidth;
                 float shareWidth = newWholeWidth / _colCountPrint;
+                float scale = 1f;
+                // When the measured widths exceed the page, they are scaled down to fit it instead.
+                if (newWholeWidth < 0)
+                {
+                    scale = e.MarginBounds.Width / oldWholeWidth;
+                    shareWidth = 0;
+                }
                 for (int i = 0; i < _gv.Columns.Count; i++)
                 {
                     if (!_gv.Columns[i].Visible) continue;
                     if (_colWidthList.ContainsKey(i))
                     {
-                        float width = _colWidthList[i];
+                        float width = _colWidthList[i] * scale;
                         width += shareWidth;
                         _colWidthList[i] = width;
                     }
@@ -278,10 +293,13 @@ namespace GalnoRa
                     if (currRow.IsNewRow) continue;
                     if (col is DataGridViewImageColumn)
                     {
-                        Image img = (Image)currRow.Cells[col.Index].Value;
-                        e.Graphics.DrawImage(img, currX, currY);
-                        if (img.Height > maxRowsHeight)
-                            maxRowsHeight = img.Height;
+                        Image img = currRow.Cells[col.Index].Value as Image;
+                        if (img != null)
+                        {
+                            e.Graphics.DrawImage(img, currX, currY);
+                            if (img.Height > maxRowsHeight)
+                                maxRowsHeight = img.Height;
+                        }
                         currX += _colWidthList[col.Index];
                         continue;
                     }
