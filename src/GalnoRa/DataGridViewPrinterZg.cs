@@ -43,6 +43,15 @@ namespace GalnoRa
             // Pages are landscape so that more columns fit across.
             _printer.DefaultPageSettings.Landscape = true;
             _printer.PrintPage += new PrintPageEventHandler(_printer_PrintPage);
+            _printer.BeginPrint += new PrintEventHandler(_printer_BeginPrint);
+        }
+
+        private void _printer_BeginPrint(object sender, PrintEventArgs e)
+        {
+            _currentPageIndex = 1;
+            _lastPageRowIndex = 0;
+            _colWidthList.Clear();
+            _colWidthFinished = false;
         }
 
         private float DataGridViewPrinter_OnPrintHeader(PrintPageEventArgs e)
@@ -133,8 +142,9 @@ namespace GalnoRa
                         if (dgvc is DataGridViewImageColumn)
                         {
                             Image tempImage = (Image)dgvr.Cells[dgvc.Index].Value;
-                            tempColWidthList.Add(dgvc.Index, tempImage.Width);
-                            rowWidth += tempImage.Width;
+                            float tempImageWidth = tempImage == null ? 0 : tempImage.Width;
+                            tempColWidthList.Add(dgvc.Index, tempImageWidth);
+                            rowWidth += tempImageWidth;
                         }
                         else
                         {
@@ -225,7 +235,7 @@ namespace GalnoRa
                     int byteOfPrint = (int)Math.Floor(_colWidthList[dgvc.Index] / e.Graphics.MeasureString("ඞ", _printFont).Width);
                     // At least one character per line, so the loop always shortens the string and
                     // ends.
-                    if (byteOfPrint == 0)
+                    if (byteOfPrint <= 0)
                     {
                         byteOfPrint = 1;
                     }
@@ -281,8 +291,8 @@ namespace GalnoRa
                     if (dgvc is DataGridViewImageColumn)
                     {
                         Image img = (Image)r.Cells[dgvc.Index].Value;
-                        e.Graphics.DrawImage(img, x, y);
-                        max = (img.Height > max ? img.Height : max);
+                        if (img != null) e.Graphics.DrawImage(img, x, y);
+                        if (img != null) max = (img.Height > max ? img.Height : max);
                         x += _colWidthList[dgvc.Index];
                     }
                     else
@@ -297,7 +307,7 @@ namespace GalnoRa
                             //需要换行显示
                             int rowIndex = 0;
                             int byteOfPrint = (int)Math.Floor(_colWidthList[dgvc.Index] / e.Graphics.MeasureString("卍", _printFont).Width);
-                            if (byteOfPrint == 0)
+                            if (byteOfPrint <= 0)
                             {
                                 byteOfPrint = 1;
                             }
@@ -308,8 +318,8 @@ namespace GalnoRa
 
                                 float yTemp = y + e.Graphics.MeasureString("ඞ", _printFont).Height;
                                 // When the next line would cross the limit, the page ends in the
-                                // middle of this row.
-                                if (yTemp > e.MarginBounds.Height)
+                                // middle of this row, unless this row already starts a later page.
+                                if (yTemp > e.MarginBounds.Height && (i > _lastPageRowIndex || _currentPageIndex == 1))
                                 {
                                     // Whites out the partly drawn row and closes the table with a
                                     // line, so that row shows only on the next page.
@@ -334,7 +344,7 @@ namespace GalnoRa
                         else
                         {
                             float yTemp = y + e.Graphics.MeasureString("ඞ", _printFont).Height;
-                            if (yTemp > e.MarginBounds.Height)
+                            if (yTemp > e.MarginBounds.Height && (i > _lastPageRowIndex || _currentPageIndex == 1))
                             {
                                 e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
                                 e.Graphics.DrawLine(new System.Drawing.Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
