@@ -60,7 +60,7 @@ namespace GalnoRa
             // Column numbers 1 to 26 give one letter. Above that, 28 gives m = 1, n = 2, which is
             // "AB".
             if (num < 27) return NumTochr(num);
-            int m = num / 26;
+            int m = (num - 1) / 26;
             int n = num - m * 26;
             return NumTochr(m) + NumTochr(n);
         }
@@ -626,13 +626,11 @@ namespace GalnoRa
                 }
                 //去掉Excel保存时弹出的对话框
                 excel.DisplayAlerts = false;
-                // Prompts are off before the save calls, so they cannot block on an overwrite
+                // Prompts are off before the save call, so it cannot block on an overwrite
                 // question.
                 excel.AlertBeforeOverwriting = false;
                 //保存EXCEL
-                xNewBook.Save();
-                excel.Save(filePath);
-                excel.SaveWorkspace(filePath);
+                xNewBook.SaveCopyAs(filePath);
                 excel.Quit();
                 excel = null;
                 // True means every step above ran without an exception.
@@ -641,6 +639,14 @@ namespace GalnoRa
             catch (Exception)
             {
                 // Any exception after the cast ends here with false, and no message is shown.
+                try
+                {
+                    excel.DisplayAlerts = false;
+                    excel.Quit();
+                }
+                catch
+                {
+                }
                 return false;
             }
         }
