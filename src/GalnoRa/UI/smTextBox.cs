@@ -65,11 +65,14 @@ namespace GalnoRa.UI
                         ptxt.ForeColor = System.Drawing.Color.Red;
                     }
                     ptxt.Font = this.Font;
-                    ptxt.Text = this.Text;
-                    // The text lives in the overlay while disabled and is copied back on
-                    // re-enable.
-                    this.Text = string.Empty;
-                    base.Controls.Add(ptxt);
+                    if (!base.Controls.Contains(ptxt))
+                    {
+                        ptxt.Text = this.Text;
+                        // The text lives in the overlay while disabled and is copied back on
+                        // re-enable.
+                        this.Text = string.Empty;
+                        base.Controls.Add(ptxt);
+                    }
                 }
                 else
                 {
