@@ -79,8 +79,6 @@ namespace dranoVia
                 // Rows are stamped with the current time and user only when the dialog sets isadd.
                 if (pass.isadd)
                 {
-                    // If no stage is checked (keyword mode), nothing is written, but the list
-                    // still reloads.
                     if (this.radioButton1.Checked)
                     {
                         smDb.ExecuteSql("update a_a_cl set xdtime2=getdate(),xdren='" + EscapeSql(UserInfo.UserName) + "' where id in(" + id + ")");
@@ -720,6 +718,7 @@ namespace dranoVia
                 this.radioButton2.Checked = false;
                 this.radioButton3.Checked = false;
                 this.radioButton4.Checked = false;
+                this.添加笔记ToolStripMenuItem.Visible = false;
             }
             // This call is dropped if an unchecking above has already started a load.
             this.db();
