@@ -89,6 +89,11 @@ namespace dranoVia
 
             // RunWorkerCompleted runs on the UI thread when the worker was started from it, so the
             // grid is touched only here and never in DoWork.
+            if (e.Error != null)
+            {
+                MessageBoxEx.Show(e.Error.Message);
+                return;
+            }
             datab();
         }
         private void datab()
