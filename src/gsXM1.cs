@@ -323,11 +323,15 @@ namespace dranoVia
             q12.Value = q7.Value + q8.Value + q9.Value + q10.Value + q11.Value;
             // Gross profit for the whole line is (unit price − cost price) × quantity. For
             // example, a unit price of 150, a cost of 120 and a quantity of 10 give 300. textBoxX1
-            // must already hold numeric text here; the price fields' ValueChanged handlers fill it
-            // in.
+            // is filled here with the sum of the five price fields, because no ValueChanged fires
+            // when they all stay zero.
+            textBoxX1.Text = Convert.ToString(dTotalJia.Value + yigong.Value + jixie.Value + rengong.Value + sun.Value);
             q13.Value = (Convert.ToDouble(textBoxX1.Text) - q12.Value) * oNum.Value;
             // Gross margin is taken as a share of the unit price: (150 − 120) / 150 × 100 = 20.
-            q14.Value = (Convert.ToDouble(textBoxX1.Text) - q12.Value) /Convert.ToDouble(textBoxX1.Text)*100;
+            if (Convert.ToDouble(textBoxX1.Text) != 0)
+            {
+                q14.Value = (Convert.ToDouble(textBoxX1.Text) - q12.Value) /Convert.ToDouble(textBoxX1.Text)*100;
+            }
 
         }
 
