@@ -253,12 +253,18 @@ namespace dranoVia
             // Cost is the sum of the five cost amounts q7–q11, e.g. 80+15+4+25+4 = 128.
             q12.Value = (q7.Value + q8.Value + q9.Value + q10.Value + q11.Value);//【q12成本价】
 
+            // Unit price is the sum of the five price fields, as shown in textBoxX1.
+            double danjia = dTotalJia.Value + yigong.Value + jixie.Value + rengong.Value + sun.Value;
+
             //【q13毛利润】
-            q13.Value = (Convert.ToDouble(textBoxX1.Text) - q12.Value) * oNum.Value;
+            q13.Value = (danjia - q12.Value) * oNum.Value;
 
 
             //【q14毛利率】
-            q14.Value = (Convert.ToDouble(textBoxX1.Text) - q12.Value) / Convert.ToDouble(textBoxX1.Text) * 100;
+            if (danjia != 0)
+            {
+                q14.Value = (danjia - q12.Value) / danjia * 100;
+            }
         }
 
         private void buttonX1_Click(object sender, EventArgs e)
