@@ -208,11 +208,14 @@ namespace GalnoRa
                     }
                 }
                 //남은 공간만큼 나누기 (colCountPrint 로 cell개수 세기
+                _colCountPrint = 0;
+                foreach (DataGridViewColumn visCol in _gv.Columns)
+                    if (visCol.Visible) _colCountPrint++;
                 float allAccuWidthCell = 0;
                 // The spare width is shared evenly by the visible columns. For example, a
                 // 1000-wide margin and widths summing to 700 over 4 columns give each column 75
-                // more. If the per-column maxima add up to more than the page, the share is
-                // negative and every column shrinks.
+                // more. If the per-column maxima add up to more than the page, they are scaled
+                // down to fit it instead.
                 foreach (KeyValuePair<int, float> col in _colWidthList)
                 {
                     allAccuWidthCell += col.Value;
@@ -221,6 +224,12 @@ namespace GalnoRa
                 float RestWidth = e.MarginBounds.Width - allAccuWidthCell;
                 // 나누기
                 float eachExtendWidth = RestWidth / _colCountPrint;
+                float scale = 1f;
+                if (RestWidth < 0)
+                {
+                    scale = e.MarginBounds.Width / allAccuWidthCell;
+                    eachExtendWidth = 0;
+                }
                 // 빠진애가 있는기 체크해서 넣기
                 for (int i = 0; i < _gv.Columns.Count; i++)
                 {
@@ -229,7 +238,7 @@ namespace GalnoRa
                     if (!_gv.Columns[i].Visible) continue;
                     if (_colWidthList.ContainsKey(i))
                     {
-                        float curAccumulatedWidth = _colWidthList[i];
+                        float curAccumulatedWidth = _colWidthList[i] * scale;
                         curAccumulatedWidth += eachExtendWidth;
                         _colWidthList[i] = curAccumulatedWidth;
                     }
@@ -362,7 +371,7 @@ namespace GalnoRa
                             // If the next text line would pass the limit, the partly drawn row is
                             // painted white from its top and closed with a line. This row then
                             // starts again from its first column on the next page.
-                            if (curPrintYAft > e.MarginBounds.Height)
+                            if (curPrintYAft > e.MarginBounds.Height && (row > _lastPageRowIndex || _currentPageIndex == 1))
                             {
                                 e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
                                 e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
@@ -386,7 +395,7 @@ namespace GalnoRa
                     {
                         //일반 셀 출력
                         float curPrintYAft = newY + e.Graphics.MeasureString("온", _printFont).Height;
-                        if (curPrintYAft > e.MarginBounds.Height)
+                        if (curPrintYAft > e.MarginBounds.Height && (row > _lastPageRowIndex || _currentPageIndex == 1))
                         {
                             e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
                             e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
