@@ -106,6 +106,11 @@ namespace GalnoRa
 
         public void Print()
         {
+            // The title and page numbers print where the caller attached no handlers of its own.
+            if (OnPrintHeader == null)
+                OnPrintHeader += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintHeader);
+            if (OnPrintFooter == null)
+                OnPrintFooter += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintFooter);
             _currentPageIndex = 1;
             _lastPageRowIndex = 0;
             _colWidthList.Clear();
@@ -326,12 +331,12 @@ namespace GalnoRa
                             columnRows++;
                             string currString = _printString.Substring(0, _printString.Length < tempColumnRows ? _printString.Length : tempColumnRows);
                             //若超出畫出高度則換頁印剩下的資料
-                            if (currY + e.Graphics.MeasureString(" ", _printFont).Height > e.MarginBounds.Height)
+                            if (currY + e.Graphics.MeasureString(" ", _printFont).Height > e.MarginBounds.Bottom && (row > _lastPageRowIndex || _currentPageIndex == 1))
                             {
                                 // Paints over the part of this row already drawn and closes the
                                 // grid with a line. The whole row is then printed again on the
                                 // next page.
-                                e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
+                                e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
                                 e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY); //最底部那條線
                                 e.HasMorePages = true;
                                 _currentPageIndex++;
@@ -350,9 +355,9 @@ namespace GalnoRa
                     }
                     else
                     {
-                        if (_printY + e.Graphics.MeasureString(" ", _printFont).Height > e.MarginBounds.Height)
+                        if (_printY + e.Graphics.MeasureString(" ", _printFont).Height > e.MarginBounds.Bottom && (row > _lastPageRowIndex || _currentPageIndex == 1))
                         {
-                            e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
+                            e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
                             e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY); //最底部那條線
                             e.HasMorePages = true;
                             _currentPageIndex++;
