@@ -106,6 +106,11 @@ namespace GalnoRa
 
         public void Print()
         {
+            // The title and page numbers print where the caller attached no handlers of its own.
+            if (OnPrintHeader == null)
+                OnPrintHeader += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintHeader);
+            if (OnPrintFooter == null)
+                OnPrintFooter += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintFooter);
             dlgPrintPreview.Document = _printer;    //print document
             dlgPrintPreview.ShowDialog();           //show preview
         }
@@ -185,6 +190,9 @@ namespace GalnoRa
                         }
                     }
                 }
+                _colCountPrint = 0;
+                foreach (DataGridViewColumn visCol in _gv.Columns)
+                    if (visCol.Visible) _colCountPrint++;
                 float colTotalWidth = 0;
                 foreach (KeyValuePair<int, float> vp in _colWidthList)
                     colTotalWidth += vp.Value;
@@ -319,11 +327,11 @@ namespace GalnoRa
                                 float yTemp = y + e.Graphics.MeasureString("ඞ", _printFont).Height;
                                 // When the next line would cross the limit, the page ends in the
                                 // middle of this row, unless this row already starts a later page.
-                                if (yTemp > e.MarginBounds.Height && (i > _lastPageRowIndex || _currentPageIndex == 1))
+                                if (yTemp > e.MarginBounds.Bottom && (i > _lastPageRowIndex || _currentPageIndex == 1))
                                 {
                                     // Whites out the partly drawn row and closes the table with a
                                     // line, so that row shows only on the next page.
-                                    e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
+                                    e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
                                     e.Graphics.DrawLine(new System.Drawing.Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
                                     e.HasMorePages = true;
                                     _currentPageIndex++;
@@ -344,9 +352,9 @@ namespace GalnoRa
                         else
                         {
                             float yTemp = y + e.Graphics.MeasureString("ඞ", _printFont).Height;
-                            if (yTemp > e.MarginBounds.Height && (i > _lastPageRowIndex || _currentPageIndex == 1))
+                            if (yTemp > e.MarginBounds.Bottom && (i > _lastPageRowIndex || _currentPageIndex == 1))
                             {
-                                e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
+                                e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
                                 e.Graphics.DrawLine(new System.Drawing.Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
                                 e.HasMorePages = true;
                                 _currentPageIndex++;
