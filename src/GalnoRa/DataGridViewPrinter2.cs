@@ -37,6 +37,15 @@ namespace GalnoRa
             _gv = gv;
             _printer = new PrintDocument();
             _printer.PrintPage += new PrintPageEventHandler(_printer_PrintPage);
+            _printer.BeginPrint += new PrintEventHandler(_printer_BeginPrint);
+        }
+
+        private void _printer_BeginPrint(object sender, PrintEventArgs e)
+        {
+            _currentPageIndex = 1;
+            _lastPageRowIndex = 0;
+            _colWidthList.Clear();
+            _colWidthFinished = false;
         }
 
         private float DataGridViewPrinter_OnPrintHeader(PrintPageEventArgs e)
@@ -119,9 +128,10 @@ namespace GalnoRa
                         //Image cell
                         if (dgvCol is DataGridViewImageColumn)
                         {
-                            Image img = (Image)dgvRow.Cells[dgvCol.Index].Value;
-                            _tmpArr.Add(dgvCol.Index, img.Width);
-                            cellWidth += img.Width;
+                            Image img = dgvRow.Cells[dgvCol.Index].Value as Image;
+                            float imgWidth = img == null ? 0 : img.Width;
+                            _tmpArr.Add(dgvCol.Index, imgWidth);
+                            cellWidth += imgWidth;
                         }
                         else
                         {
@@ -158,6 +168,9 @@ namespace GalnoRa
                     }
                 }
 
+                _colCountPrint = 0;
+                foreach (DataGridViewColumn visCol in _gv.Columns)
+                    if (visCol.Visible) _colCountPrint++;
                 float _tmpTableWidth = 0;
                 foreach (var kv in _colWidthList)
                 {
@@ -166,6 +179,13 @@ namespace GalnoRa
 
                 float _emptySpace = e.MarginBounds.Width - _tmpTableWidth;
                 float _emptySapceColumn = _emptySpace / _colCountPrint;
+                float scale = 1f;
+                // When the measured widths exceed the page, they are scaled down to fit it instead.
+                if (_emptySpace < 0)
+                {
+                    scale = e.MarginBounds.Width / _tmpTableWidth;
+                    _emptySapceColumn = 0;
+                }
 
                 for (int i = 0; i < _gv.Columns.Count; i++)
                 {
@@ -174,7 +194,7 @@ namespace GalnoRa
 
                     if (_colWidthList.ContainsKey(i))
                     {
-                        float _tmpWidth = _colWidthList[i];
+                        float _tmpWidth = _colWidthList[i] * scale;
                         _tmpWidth += _emptySapceColumn;
 
                         _colWidthList[i] = _tmpWidth;
@@ -270,9 +290,12 @@ namespace GalnoRa
 
                     if (dgvCol is DataGridViewImageColumn)
                     {
-                        Image cellImage = (Image)dgvRow.Cells[dgvCol.Index].Value;
-                        e.Graphics.DrawImage(cellImage, _currentTextX, _currentTextY);
-                        _imgHeight = (cellImage.Height > _imgHeight) ? cellImage.Height : _imgHeight;
+                        Image cellImage = dgvRow.Cells[dgvCol.Index].Value as Image;
+                        if (cellImage != null)
+                        {
+                            e.Graphics.DrawImage(cellImage, _currentTextX, _currentTextY);
+                            _imgHeight = (cellImage.Height > _imgHeight) ? cellImage.Height : _imgHeight;
+                        }
                         _currentTextX += _colWidthList[dgvCol.Index];
                     }
                     else
@@ -295,10 +318,10 @@ namespace GalnoRa
                                 cellEntry = cellEntry + 1;
                                 string str = _printString.Substring(0, (maxCellEntry > _printString.Length) ? _printString.Length : maxCellEntry);
 
-                                if (_currentTextY + e.Graphics.MeasureString("止", _printFont).Height > e.MarginBounds.Height)
+                                if (_currentTextY + e.Graphics.MeasureString("止", _printFont).Height > e.MarginBounds.Bottom && (rIndex > _lastPageRowIndex || _currentPageIndex == 1))
                                 {
                                     // the row continues on the next page
-                                    e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
+                                    e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
                                     e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
 
                                     e.HasMorePages = true;
@@ -321,10 +344,10 @@ namespace GalnoRa
                         }
                         else
                         {
-                            if (_currentTextY + e.Graphics.MeasureString("止", _printFont).Height > e.MarginBounds.Height)
+                            if (_currentTextY + e.Graphics.MeasureString("止", _printFont).Height > e.MarginBounds.Bottom && (rIndex > _lastPageRowIndex || _currentPageIndex == 1))
                             {
                                 // the row continues on the next page
-                                e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Height - _printY);
+                                e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
                                 e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
 
                                 e.HasMorePages = true;
@@ -363,6 +386,11 @@ namespace GalnoRa
 
         public void Print()
         {
+            // The title and page numbers print where the caller attached no handlers of its own.
+            if (OnPrintHeader == null)
+                OnPrintHeader += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintHeader);
+            if (OnPrintFooter == null)
+                OnPrintFooter += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintFooter);
             dlgPrintPreview.Document = _printer;
             dlgPrintPreview.ShowDialog();
         }
