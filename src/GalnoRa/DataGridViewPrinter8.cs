@@ -115,6 +115,11 @@ namespace GalnoRa
 
         public void Print()
         {
+            // The title and page numbers print where the caller attached no handlers of its own.
+            if (OnPrintHeader == null)
+                OnPrintHeader += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintHeader);
+            if (OnPrintFooter == null)
+                OnPrintFooter += new PrintHeaderFooterEventHandler(DataGridViewPrinter_OnPrintFooter);
             _lastPageRowIndex = 0;
             _currentPageIndex = 1;
             _printer.Print();
@@ -224,6 +229,13 @@ namespace GalnoRa
                 }
                 float rest = e.MarginBounds.Width - widthTotal;
                 float addColW = rest / _colCountPrint;
+                float scale = 1f;
+                // When the measured widths exceed the page, they are scaled down to fit it instead.
+                if (rest < 0)
+                {
+                    scale = e.MarginBounds.Width / widthTotal;
+                    addColW = 0;
+                }
                 for (int i = 0; i < _gv.Columns.Count; ++i)
                 {
                     if (_gv.Columns[i].Visible == false)
@@ -232,7 +244,7 @@ namespace GalnoRa
                     }
                     if (_colWidthList.ContainsKey(i))
                     {
-                        float c = _colWidthList[i];
+                        float c = _colWidthList[i] * scale;
                         c += addColW;
                         _colWidthList[i] = c;
                     }
@@ -385,7 +397,7 @@ namespace GalnoRa
                             // If the next line passes the limit, the partly drawn row is painted
                             // white from _printY down and a line closes the table. The page then
                             // ends, and this row restarts on the next one.
-                            if (yPos + e.Graphics.MeasureString(TextCodec.Decode("止"), _printFont).Height > e.MarginBounds.Bottom)
+                            if (yPos + e.Graphics.MeasureString(TextCodec.Decode("止"), _printFont).Height > e.MarginBounds.Bottom && (i > _lastPageRowIndex || _currentPageIndex == 1))
                             {
 
                                 e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
@@ -412,7 +424,7 @@ namespace GalnoRa
                     }
                     else
                     {
-                        if (yPos + e.Graphics.MeasureString(TextCodec.Decode("止"), _printFont).Height > e.MarginBounds.Bottom)
+                        if (yPos + e.Graphics.MeasureString(TextCodec.Decode("止"), _printFont).Height > e.MarginBounds.Bottom && (i > _lastPageRowIndex || _currentPageIndex == 1))
                         {
                             e.Graphics.FillRectangle(Brushes.White, e.MarginBounds.Left, _printY, e.MarginBounds.Width, e.MarginBounds.Bottom - _printY);
                             e.Graphics.DrawLine(new Pen(Brushes.Black), e.MarginBounds.Left, _printY, e.MarginBounds.Right, _printY);
