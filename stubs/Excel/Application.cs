@@ -1,7 +1,6 @@
 // Stand-in for Excel's Application, ApplicationClass and Workbooks (Microsoft.Office.Interop.Excel).
 // Excel is a host program that this machine lacks: this application holds its workbooks in memory
 // and writes them as CSV where the caller saves them.
-using System;
 using System.Collections.Generic;
 
 namespace Microsoft.Office.Interop.Excel
@@ -17,8 +16,6 @@ namespace Microsoft.Office.Interop.Excel
     {
         bool Visible { get; set; }
         bool AlertBeforeOverwriting { get; set; }
-        void Save(string Filename);
-        void SaveWorkspace(string Filename);
         void Quit();
     }
 
@@ -42,18 +39,6 @@ namespace Microsoft.Office.Interop.Excel
             get { return workbooks; }
         }
 
-        /// <summary>Saves the active workbook to Filename, as CSV.</summary>
-        public void Save(string Filename)
-        {
-            workbooks.Active.WriteCsv(Filename);
-        }
-
-        /// <summary>The workspace here is the open workbook: the active one is written to Filename, as CSV.</summary>
-        public void SaveWorkspace(string Filename)
-        {
-            workbooks.Active.WriteCsv(Filename);
-        }
-
         /// <summary>Closes every workbook without saving.</summary>
         public void Quit()
         {
@@ -71,16 +56,7 @@ namespace Microsoft.Office.Interop.Excel
             this.application = application;
         }
 
-        internal WorkbookClass Active
-        {
-            get
-            {
-                if (list.Count == 0) throw new InvalidOperationException("No workbook is open.");
-                return list[list.Count - 1];
-            }
-        }
-
-        /// <summary>Opens a new workbook with the application's SheetsInNewWorkbook empty sheets; it becomes the active one.</summary>
+        /// <summary>Opens a new workbook with the application's SheetsInNewWorkbook empty sheets.</summary>
         public Workbook Add(object Template)
         {
             WorkbookClass book = new WorkbookClass(application.SheetsInNewWorkbook);

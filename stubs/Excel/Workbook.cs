@@ -19,7 +19,6 @@ namespace Microsoft.Office.Interop.Excel
     public interface Workbook : _Workbook
     {
         bool Saved { get; set; }
-        void Save();
         void SaveCopyAs(string Filename);
     }
 
@@ -43,15 +42,6 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         public bool Saved { get; set; }
-
-        /// <summary>
-        /// A new workbook has no file of its own yet, so there is nowhere to write it: it is only
-        /// marked saved. Application.Save and SaveCopyAs take a path.
-        /// </summary>
-        public void Save()
-        {
-            Saved = true;
-        }
 
         /// <summary>Writes the workbook to Filename as CSV; the workbook itself stays as it is.</summary>
         public void SaveCopyAs(string Filename)
