@@ -36,6 +36,7 @@ namespace dranoVia
                 && (target.Scheme == Uri.UriSchemeHttp || target.Scheme == Uri.UriSchemeHttps))
             {
                 System.Diagnostics.Process.Start(target.AbsoluteUri);
+                ceShiA.Cancel = true;
             }
         }
     }
