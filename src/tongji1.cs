@@ -88,6 +88,7 @@ namespace dranoVia
                 && (target.Scheme == Uri.UriSchemeHttp || target.Scheme == Uri.UriSchemeHttps))
             {
                 Process.Start(target.AbsoluteUri);
+                e2.Cancel = true;
             }
         }
     }
