@@ -92,6 +92,7 @@ namespace dranoVia
         {
             GalnoRa.WebBrowserExtendedNavigatingEventArgs ed = e as GalnoRa.WebBrowserExtendedNavigatingEventArgs;
             System.Diagnostics.Process.Start(ed.Url); 
+            ed.Cancel = true;
         }
 
     }
