@@ -102,6 +102,7 @@ namespace dranoVia
 			 && (target.Scheme == Uri.UriSchemeHttp || target.Scheme == Uri.UriSchemeHttps))
 		 {
 			 System.Diagnostics.Process.Start(target.AbsoluteUri);
+			 a.Cancel = true;
 		 }
 
 		}
