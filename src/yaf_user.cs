@@ -49,6 +49,7 @@ namespace dranoVia
 			if (Uri.TryCreate(target, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
 			{
 				Process.Start(target);
+				(e as WebBrowserExtendedNavigatingEventArgs).Cancel = true;
 			}
 		}
 
