@@ -551,6 +551,11 @@ namespace dranoVia
 
 		private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				MessageBoxEx.Show(e.Error.Message);
+				return;
+			}
 			this.datab();
 		}
 
