@@ -334,6 +334,11 @@ namespace dranoVia
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show(e.Error.Message);
+                return;
+            }
             datab();
         }
 
