@@ -474,6 +474,11 @@ namespace dranoVia
 		} 
 		private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				MessageBoxEx.Show(e.Error.Message);
+				return;
+			}
 			datab();
 		}
 
