@@ -1185,6 +1185,11 @@ namespace dranoVia
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+             if (e.Error != null)
+             {
+                 DevComponents.DotNetBar.MessageBoxEx.Show(e.Error.Message);
+                 return;
+             }
              datab();
         }
 
