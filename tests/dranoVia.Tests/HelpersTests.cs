@@ -128,5 +128,55 @@ namespace dranoVia.Tests
             Assert.False(more);
             Assert.InRange(pages, 2, 5);
         }
+
+        /// <summary>Draws the grid page by page, as the screens' PrintPage does; the pages it took, or 10 when it was still asking for more.</summary>
+        static int PrintedPages(DataGridView gv)
+        {
+            DataGridViewPrinter printer = new DataGridViewPrinter(gv);
+            int pages = 0;
+            using (Bitmap page = new Bitmap(850, 1100))
+            using (Graphics g = Graphics.FromImage(page))
+            {
+                while (pages < 10)
+                {
+                    pages++;
+                    if (!printer.DrawDataGridView(g)) break;
+                }
+            }
+            return pages;
+        }
+
+        [Fact]
+        public void GridWithAnEmptyImageCellIsPrinted()
+        {
+            DataGridView gv = new DataGridView { AllowUserToAddRows = false };
+            gv.Columns.Add("a", "名称");
+            gv.Columns.Add(new DataGridViewImageColumn { Name = "照片" });
+            gv.Rows.Add("项目", null);
+            Assert.Equal(1, PrintedPages(gv));
+        }
+
+        [Fact]
+        public void GridWhoseWidestCellsTogetherPassThePageIsPrinted()
+        {
+            DataGridView gv = new DataGridView { AllowUserToAddRows = false };
+            gv.Columns.Add("a", "名称");
+            gv.Columns.Add("b", "规格");
+            gv.Columns.Add("c", "单位");
+            gv.Rows.Add(new string('甲', 35), "乙", "个");
+            gv.Rows.Add("甲", new string('乙', 35), "个");
+            Assert.Equal(1, PrintedPages(gv));
+        }
+
+        [Fact]
+        public void GridWithARowTallerThanAPageEndsAfterIt()
+        {
+            DataGridView gv = new DataGridView { AllowUserToAddRows = false };
+            foreach (string c in new[] { "备注", "b", "c", "d", "e", "f", "g", "h" })
+                gv.Columns.Add(c, c);
+            gv.Rows.Add("x");
+            gv.Rows.Add(new string('备', 800));
+            Assert.Equal(2, PrintedPages(gv));
+        }
     }
 }
