@@ -59,6 +59,19 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void KeywordSearchHidesTheStageConfirmation()
+        {
+            ShowCail list = new ShowCail { Width = 1600 };
+            list.Show();
+            Wait(list);
+            Get<Control>(list, "textBoxX2").Text = "水泥";
+            Click(list, "buttonX1_Click_1");
+            Wait(list);
+            Assert.False(Get<ToolStripMenuItem>(list, "添加笔记ToolStripMenuItem").Available);
+            list.Close();
+        }
+
+        [Fact]
         public void CatalogueOffersTheClassesOfItsMaterials()
         {
             foreach (string[] m in new[] { new[] { "水泥", "辅材" }, new[] { "瓷砖", "主材" } })

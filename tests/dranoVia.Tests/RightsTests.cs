@@ -112,6 +112,14 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void BudgetItemWithZeroPricesOpensForEdit()
+        {
+            gsXM1 g = new gsXM1(false, "B-1", "墙面乳胶漆", "", "㎡", "0", "0", "0", "0", "0", "", "", "1", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
+            Assert.Equal("0", Get<Control>(g, "textBoxX1").Text);
+            g.Close();
+        }
+
+        [Fact]
         public void StaffScreensShowTheirItems()
         {
             Assert.True(Shown(Open("人事", "考勤管理"), "修改"));
