@@ -566,8 +566,7 @@ namespace dranoVia
             catch
             {
             }
-            bool flag = this.dProfit.Text == ba.mn("靝摲奖");
-            if (flag)
+            if (this.dProfit.Text == ba.mn("靝摲奖"))
             {
                 this.dProfit.Text = (string)null;
             }

@@ -228,23 +228,19 @@ namespace dranoVia
 
         private void ShowYxJj_Load(object sender, EventArgs e)
         {
-            bool flag = UserInfo.Level.IndexOf(ba.mn("糱枋")) == -1;
-            if (flag)
+            if (UserInfo.Level.IndexOf(ba.mn("糱枋")) == -1)
             {
                 this.添加ToolStripMenuItem.Visible = false;
             }
-            bool flag2 = UserInfo.Level.IndexOf(ba.mn("湇")) == -1;
-            if (flag2)
+            if (UserInfo.Level.IndexOf(ba.mn("湇")) == -1)
             {
                 this.查看ToolStripMenuItem.Visible = false;
             }
-            bool flag3 = UserInfo.Level.IndexOf(ba.mn("缔")) == -1;
-            if (flag3)
+            if (UserInfo.Level.IndexOf(ba.mn("缔")) == -1)
             {
                 this.编辑ToolStripMenuItem.Visible = false;
             }
-            bool flag4 = UserInfo.Level.IndexOf(ba.mn("删")) == -1;
-            if (flag4)
+            if (UserInfo.Level.IndexOf(ba.mn("删")) == -1)
             {
                 this.删除ToolStripMenuItem.Visible = false;
             }
@@ -283,12 +279,10 @@ namespace dranoVia
             try
             {
                 DialogResult dialogResult = MessageBoxEx.Show(ba.mn("硫媞倣镦倖"), ba.mn("刢靥"), MessageBoxButtons.YesNo);
-                bool flag = dialogResult == DialogResult.Yes;
-                if (flag)
+                if (dialogResult == DialogResult.Yes)
                 {
                     int num = smDb.ExecuteSql(ba.mn("DELETE mCompanyRq WHERE RecordId='") + ShowYxJj.SqlLiteral(this.dataGridViewX1.Rows[this.iRows].Cells[ba.mn("zūɥ")].Value.ToString().Trim()) + ba.mn("&"));
-                    bool flag2 = num <= 0;
-                    if (flag2)
+                    if (num <= 0)
                     {
                         MessageBoxEx.Show(ba.mn("判靧嬳踤"));
                     }

@@ -112,8 +112,7 @@ namespace dranoVia
                 array[7] = add;
                 array[8] = ba.mn("&");
                 int num = smDb.ExecuteSql(string.Concat(array));
-                bool flag = num > 0;
-                if (flag)
+                if (num > 0)
                 {
                     MessageBoxEx.Show(ba.mn("曰撳怒冞"));
                     base.Close();
@@ -133,8 +132,7 @@ namespace dranoVia
                     richTextBox1.Text.Replace("'", "''"),
                     ba.mn("%Ĩ")
                 }));
-                bool flag2 = num2 > 0;
-                if (flag2)
+                if (num2 > 0)
                 {
                     MessageBoxEx.Show(ba.mn("淿厣怒冞"));
                     base.Close();

@@ -1124,8 +1124,7 @@ namespace dranoVia
 		}
 		private void MyPrintDocument_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			bool flag = this.MyDataGridViewPrinter.DrawDataGridView(e.Graphics);
-			if (flag == true)
+			if (this.MyDataGridViewPrinter.DrawDataGridView(e.Graphics))
 			{
 				e.HasMorePages = true;
 			}

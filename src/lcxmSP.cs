@@ -340,8 +340,7 @@ namespace dranoVia
 
         private void buttonX10_Click(object sender, EventArgs e)
         {
-            bool flag = this.shenhe();
-            if (!flag)
+            if (!this.shenhe())
             {
                 MessageBoxEx.Show(ba.ي(0x687d39c530a1L));
             }
@@ -392,12 +391,10 @@ namespace dranoVia
                     {
                     }
                     GalnoRa.smDb.ExecuteSql(ba.ي(-212348059710967L) + this.add + ba.mn("$ĮȦ") + GalnoRa.UserInfo.UserName + ba.mn("$ĮȦ") + SqlText(this.richTextBox3.Text) + ba.mn("%Ĩ"));
-                    bool flag = string.IsNullOrEmpty(str2);
-                    if (!flag)
+                    if (!string.IsNullOrEmpty(str2))
                     {
                         GalnoRa.UserInfo.SendOneMsg(ba.mn("浇笎妥慺徣洹"), str2 + ba.mn("-"), this.lururen.Text + ba.mn("叙豰璂湄縏ԣٙܡ") + this.mingcheng.Text + ba.ي(0x687d3883047dL), ba.ي(-212348085408279L) + this.add);
-                        bool flag2 = this.shifou;
-                        if (flag2)
+                        if (this.shifou)
                         {
                             SendSms.sendms(this.lururen.Text + ba.mn("受豲璀̣љԡ") + this.mingcheng.Text + ba.ي(0x687d3883047dL), SendSms.mobile(str2), DateTime.Now.ToString());
                         }
