@@ -558,7 +558,7 @@ namespace dranoVia
 
         private void zchengben_ValueChanged(object sender, EventArgs e)
         {
-            double num = (Convert.ToDouble(this.dTotalMarket.Value) - Convert.ToDouble(this.dTotalCost.Value)) / Convert.ToDouble(this.dTotalMarket.Value) * 100.0;
+            double num = (this.dTotalMarket.Value - this.dTotalCost.Value) / this.dTotalMarket.Value * 100.0;
             try
             {
                 this.dProfit.Text = num.ToString(ba.mn("&ħȭ̡Т"));
@@ -568,7 +568,7 @@ namespace dranoVia
             }
             if (this.dProfit.Text == ba.mn("靝摲奖"))
             {
-                this.dProfit.Text = (string)null;
+                this.dProfit.Text = null;
             }
         }
 

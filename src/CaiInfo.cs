@@ -215,7 +215,7 @@ namespace dranoVia
 
         public String getcai()
         {
-            String h = this.Tag + "-" + integerInput1.Value +"-"+ Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(richTextBox1.Text.ToString())) + ":";
+            String h = this.Tag + "-" + integerInput1.Value +"-"+ Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(richTextBox1.Text)) + ":";
             String s = null,p = null;
             if (sy != null)
                 s = this.Tag + "-" + integerInput1.Value + "-" +  syex + "-"+ Convert.ToBase64String(sy) + ":";

@@ -120,7 +120,7 @@ namespace dranoVia
             this.dataGridViewX1.DataSource = smDb.Query(ba.mn("") + this.projid + ba.mn("") + this.projid + ba.mn("$Ģȡ")).Tables[0];
             this.dataGridViewX1.Columns.Clear();
             this.dataGridViewX1.Columns.AddRange(new DataGridViewColumn[] { column5, column, column2, column8, column3, column4, column7 });
-            this.label1.Text = ba.mn("彛半搸稿葐秸啗噰") + Convert.ToString((int) (this.dataGridViewX1.Rows.Count - 1)) + ba.mn("仼");
+            this.label1.Text = ba.mn("彛半搸稿葐秸啗噰") + Convert.ToString(this.dataGridViewX1.Rows.Count - 1) + ba.mn("仼");
         }
 
         private void datab2()
@@ -156,7 +156,7 @@ namespace dranoVia
             this.dataGridViewX2.DataSource = smDb.Query(ba.mn("÷ǦˮϤӣԋٞܔ࠘ॆਔଌఔഛ๚དྷ䑼髒ቕፑᐑᔜᙎᜏ᠅ᤊᨄᬁᰉᴈṊὅ‗№∏⍉␆┺☷✤⠳⤵⨽⭰ⱸⴶ⸥⽵〲ㄶ㈻㌨㐿㔡㘩㝡㠾㤢㨻㬠㱵㴩㸳㼩䀨䅯䈰䌤䐮䔂䙐䝈䡐䥗䨖䭊䱐䵒乘佝偑允剗卟名啁噛坁塀备婍孋屄嵟帛彋恑慏扎持搀敹晬杲桱椻橩歴汇浻湿潴灺煫牻猣琰甯癹睥硩祹穯笩籸絵繩罯聭腧舿茦") + this.projid + ba.mn("") + this.projid + ba.mn("$Ģȡ")).Tables[0];
             this.dataGridViewX2.Columns.Clear();
             this.dataGridViewX2.Columns.AddRange(new DataGridViewColumn[] { column5, column, column2, column8, column3, column4, column7 });
-            this.label2.Text = ba.mn("彛半搸稿葐秸啗噰") + Convert.ToString((int) (this.dataGridViewX2.Rows.Count - 1)) + ba.mn("仼");
+            this.label2.Text = ba.mn("彛半搸稿葐秸啗噰") + Convert.ToString(this.dataGridViewX2.Rows.Count - 1) + ba.mn("仼");
         }
 
         private void dataGridViewX1_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)

@@ -414,7 +414,7 @@ namespace dranoVia
             for ( int i=0;i<dataGridViewX1.Rows.Count;i++)
             {
                 if (i > 0)
-                    dataGridViewX1.Rows[i].Cells["单据号"].Value = Convert.ToInt32(i).ToString();
+                    dataGridViewX1.Rows[i].Cells["单据号"].Value = i.ToString();
                 if (i%2==0)
                 {
                     dataGridViewX1.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(233, 244, 251);

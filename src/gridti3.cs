@@ -185,7 +185,7 @@ namespace dranoVia
             }
             else
             {
-                object j = smDb.GetSingle(string.Concat((object)ba.mn(""), (object)UserInfo.CompanyId, (object)ba.mn("")));
+                object j = smDb.GetSingle(string.Concat(ba.mn(""), UserInfo.CompanyId, ba.mn("")));
                 if ((j == null) || (j.ToString().IndexOf(UserInfo.UserName) == -1))
                 {
                     buttonX8.Visible = false;
@@ -243,7 +243,7 @@ namespace dranoVia
             if (a)
             {
                 string a3 = ba.mn("");
-                object e1 = smDb.GetSingle(string.Concat((object)a3, (object)UserInfo.CompanyId, (object)ba.mn("")));
+                object e1 = smDb.GetSingle(string.Concat(a3, UserInfo.CompanyId, ba.mn("")));
                 if (e1 != null)
                 {
                     if (e1.ToString().IndexOf(UserInfo.UserName) != -1)

@@ -354,7 +354,7 @@ namespace dranoVia
 					catch
 					{
 					}
-					string str = dataTable.Rows[i]["g_name"].ToString().TrimEnd(new char[0]) + "（" + text4 + "）" + System.Convert.ToString(dateTime.ToString("yyyy-MM-dd").Replace(',', '.')) + " " + System.Convert.ToString(dateTime2.ToString("yyyy-MM-dd").Replace(',', '.')) + "持续" + System.Convert.ToString(timeSpan6.Days + 1) + "天";
+					string str = dataTable.Rows[i]["g_name"].ToString().TrimEnd(new char[0]) + "（" + text4 + "）" + dateTime.ToString("yyyy-MM-dd").Replace(',', '.') + " " + dateTime2.ToString("yyyy-MM-dd").Replace(',', '.') + "持续" + System.Convert.ToString(timeSpan6.Days + 1) + "天";
 					try
 					{
 						text = dataTable.Rows[i]["g_script"].ToString().TrimEnd(new char[0]);
@@ -395,9 +395,9 @@ namespace dranoVia
 					a2 = string.Concat(new string[]
 					{
 						a2,
-						System.Convert.ToString(dateTime.ToString("yyyy-MM-dd").Replace(',', '.')),
+						dateTime.ToString("yyyy-MM-dd").Replace(',', '.'),
 						"#cd#",
-						System.Convert.ToString(dateTime2.ToString("yyyy-MM-dd").Replace(',', '.')),
+						dateTime2.ToString("yyyy-MM-dd").Replace(',', '.'),
 						"#cd#",
 						dataTable.Rows[i]["g_name"].ToString().TrimEnd(new char[0]),
 						"（",
@@ -410,7 +410,7 @@ namespace dranoVia
 						System.Drawing.Color.FromArgb(System.Convert.ToInt32(dataTable.Rows[i]["gcolor"])).Name.Remove(0, 2),
 						"#cd#"
 					});
-					b = b + System.Convert.ToString(dateTime.ToString("yyyy-MM-dd").Replace(',', '.')) + "#cd#" + System.Convert.ToString(dateTime2.ToString("yyyy-MM-dd").Replace(',', '.')) + "#cd#" + dataTable.Rows[i]["g_name"].ToString().TrimEnd(new char[0]) + "（" + text4 + "），持续" + System.Convert.ToString(timeSpan6.Days + 1) + "天" + (object)timeSpan6.Days + "/天" + (object)"#cd#";
+					b = b + dateTime.ToString("yyyy-MM-dd").Replace(',', '.') + "#cd#" + dateTime2.ToString("yyyy-MM-dd").Replace(',', '.') + "#cd#" + dataTable.Rows[i]["g_name"].ToString().TrimEnd(new char[0]) + "（" + text4 + "），持续" + System.Convert.ToString(timeSpan6.Days + 1) + "天" + timeSpan6.Days + "/天" + "#cd#";
 				}
 
 				try

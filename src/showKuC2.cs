@@ -231,7 +231,7 @@ namespace dranoVia
                 }
                 if (i != 0)
                 {
-                    dataGridViewX1.Rows[i].Cells["物资编码"].Value = Convert.ToInt32(i);
+                    dataGridViewX1.Rows[i].Cells["物资编码"].Value = i;
                 }
 
                 dataGridViewX1.Rows[i].Cells["退库金额"].Style.BackColor = Color.FromArgb(255, 236, 150);

@@ -231,7 +231,7 @@ namespace dranoVia
                 this.dataGridViewX1.Rows[i].Cells[ba.mn("`ũɥ")].Style.BackColor = Color.FromArgb(255, 236, 150);
                 if (i != 0)
                 {
-                    this.dataGridViewX1.Rows[i].Cells[ba.mn("}űɫͣѮ")].Value = Convert.ToInt32(i);
+                    this.dataGridViewX1.Rows[i].Cells[ba.mn("}űɫͣѮ")].Value = i;
                 }
             }
             label2.Text = ba.mn("彔卋搻稾捓悛坰") + num.ToString() + ba.mn("丫");

@@ -120,7 +120,7 @@ namespace dranoVia
 
         private void smWeb1_BeforeNewWindow(object sender, EventArgs e)
         {
-            WebBrowserExtendedNavigatingEventArgs a = (object)e as WebBrowserExtendedNavigatingEventArgs;
+            WebBrowserExtendedNavigatingEventArgs a = e as WebBrowserExtendedNavigatingEventArgs;
             a.Cancel = true;
 
 
