@@ -1049,10 +1049,7 @@ namespace dranoVia
             // 删除ToolStripMenuItem
             // 
             this.删除ToolStripMenuItem.Name = "删除ToolStripMenuItem";
-            this.删除ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((((System.Windows.Forms.Keys.RButton | System.Windows.Forms.Keys.MButton) 
-            | System.Windows.Forms.Keys.Back) 
-            | System.Windows.Forms.Keys.Space) 
-            | System.Windows.Forms.Keys.Control)));
+            this.删除ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Delete)));
             this.删除ToolStripMenuItem.Size = new System.Drawing.Size(189, 22);
             this.删除ToolStripMenuItem.Text = "删除";
             // 
@@ -1136,10 +1133,7 @@ namespace dranoVia
             // toolStripMenuItem13
             // 
             this.toolStripMenuItem13.Name = "toolStripMenuItem13";
-            this.toolStripMenuItem13.ShortcutKeys = ((System.Windows.Forms.Keys)(((((System.Windows.Forms.Keys.RButton | System.Windows.Forms.Keys.MButton) 
-            | System.Windows.Forms.Keys.Back) 
-            | System.Windows.Forms.Keys.Space) 
-            | System.Windows.Forms.Keys.Control)));
+            this.toolStripMenuItem13.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Delete)));
             this.toolStripMenuItem13.Size = new System.Drawing.Size(177, 22);
             this.toolStripMenuItem13.Text = "删除";
             // 

@@ -847,7 +847,7 @@ namespace dranoVia
 
         private void textBoxX1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(32))
+            if (e.KeyChar == (char)Keys.Space)
             {
                 this.buttonX1_Click(sender, e);
             }

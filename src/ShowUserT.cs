@@ -660,7 +660,7 @@ namespace dranoVia
         private void textBoxX1_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
 
                 buttonX1_Click(sender, e);

@@ -403,7 +403,7 @@ namespace dranoVia
 
         private void pass2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 buttonX14_Click(sender, e);
             }

@@ -137,7 +137,7 @@ namespace dranoVia
 
         private void pass2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 this.buttonX14_Click(sender, e);
             }
