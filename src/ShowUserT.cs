@@ -916,7 +916,7 @@ namespace dranoVia
             if (dt.Rows.Count > 0)
             {
                     int sucess1 = 0;
-                    for (int num = 1; num <= dt.Rows.Count - 1; num++)
+                    for (int i = 1; i <= dt.Rows.Count - 1; i++)
                     {
                         string sql = "";
                         string str = "";
@@ -927,7 +927,7 @@ namespace dranoVia
                                 
                         try
                         {
-                            str = dt.Rows[num][0].ToString().TrimEnd().Replace("'", "''");     //姓名
+                            str = dt.Rows[i][0].ToString().TrimEnd().Replace("'", "''");     //姓名
                         }
                         catch
                         { }
@@ -935,7 +935,7 @@ namespace dranoVia
 
                         try
                         {
-                            str1 = dt.Rows[num][1].ToString().TrimEnd().Replace("'", "''");        //手机号码
+                            str1 = dt.Rows[i][1].ToString().TrimEnd().Replace("'", "''");        //手机号码
                         }
                         catch
                         { }
@@ -943,7 +943,7 @@ namespace dranoVia
                         
                         try
                         {
-                            str2 = dt.Rows[num][2].ToString().TrimEnd().Replace("'", "''");         //身份证
+                            str2 = dt.Rows[i][2].ToString().TrimEnd().Replace("'", "''");         //身份证
                         }
                         catch
                         { }
@@ -952,14 +952,14 @@ namespace dranoVia
                         try
                         {
                            
-                            str3= Convert.ToDateTime(dt.Rows[num][3].ToString().TrimEnd()).ToString("yyyy-MM-dd");         //入职时间
+                            str3= Convert.ToDateTime(dt.Rows[i][3].ToString().TrimEnd()).ToString("yyyy-MM-dd");         //入职时间
                         }
                         catch
                         { }
 
                         try
                         {
-                            str4 = Convert.ToDateTime(dt.Rows[num][4].ToString().TrimEnd()).ToString("yyyy-MM-dd");        //生日
+                            str4 = Convert.ToDateTime(dt.Rows[i][4].ToString().TrimEnd()).ToString("yyyy-MM-dd");        //生日
                         }
                         catch
                         { }

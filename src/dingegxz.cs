@@ -1367,13 +1367,13 @@ namespace dranoVia
                     DataRow[] array = table.Select("TypeRule|" + dbigsort.Text + " order by sortid asc");
                     List<string> list = new List<string>();
                     dsmallsort.Items.Clear();
-                    for (int num = 0; num < array.Length; num++)
+                    for (int i = 0; i < array.Length; i++)
                     {
-                        flag = list.Contains(array[num]["shortname"].ToString());
+                        flag = list.Contains(array[i]["shortname"].ToString());
                         if (!flag)
                         {
-                            list.Add(array[num]["shortname"].ToString());
-                            dsmallsort.Items.Add(array[num]["shortname"]);
+                            list.Add(array[i]["shortname"].ToString());
+                            dsmallsort.Items.Add(array[i]["shortname"]);
                         }
                     }
                     list.Clear();

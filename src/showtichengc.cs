@@ -257,31 +257,31 @@ namespace dranoVia
 
 		private void install()
 		{
-			for (int num2 = 0; num2 < this.dataGridViewX1.Rows.Count; num2++)
+			for (int i = 0; i < this.dataGridViewX1.Rows.Count; i++)
 			{
 				string text = ba.mn("");
 				try
 				{
-					text = this.dataGridViewX1.Rows[num2].Cells[ba.mn("qĳ")].Value.ToString();
+					text = this.dataGridViewX1.Rows[i].Cells[ba.mn("qĳ")].Value.ToString();
 				}
 				catch
 				{
 				}
-				if (num2 == 0)
+				if (i == 0)
 				{
-					this.dataGridViewX1.Rows[num2].DefaultCellStyle.BackColor = Color.Yellow;
+					this.dataGridViewX1.Rows[i].DefaultCellStyle.BackColor = Color.Yellow;
 				}
 				else if (text == ba.mn("1"))
 				{
-					this.dataGridViewX1.Rows[num2].DefaultCellStyle.BackColor = Color.SkyBlue;
+					this.dataGridViewX1.Rows[i].DefaultCellStyle.BackColor = Color.SkyBlue;
 				}
-				else if (num2 % 2 == 0)
+				else if (i % 2 == 0)
 				{
-					this.dataGridViewX1.Rows[num2].DefaultCellStyle.BackColor = Color.FromArgb(233, 244, 251);
+					this.dataGridViewX1.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(233, 244, 251);
 				}
 				else
 				{
-					this.dataGridViewX1.Rows[num2].DefaultCellStyle.BackColor = Color.White;
+					this.dataGridViewX1.Rows[i].DefaultCellStyle.BackColor = Color.White;
 				}
 			}
 		}
@@ -306,9 +306,9 @@ namespace dranoVia
 				if (dataTable.Rows.Count > 0)
 				{
 					this.comboBoxEx1.Items.Clear();
-					for (int num3 = 0; num3 < dataTable.Rows.Count; num3++)
+					for (int i = 0; i < dataTable.Rows.Count; i++)
 					{
-						this.comboBoxEx1.Items.Add(dataTable.Rows[num3][0].ToString().TrimEnd(new char[0]));
+						this.comboBoxEx1.Items.Add(dataTable.Rows[i][0].ToString().TrimEnd(new char[0]));
 					}
 				}
 			}

@@ -256,14 +256,14 @@ namespace dranoVia
                     this.data1.Rows[index].DefaultCellStyle.BackColor = Color.White;
                 }
             }
-            double num2 = 0.0;
+            double total = 0.0;
             string[] strArray = this.hs3.Split(new char[] { ',' });
-            for (int num3 = 0; num3 < (strArray.Length - 1); num3++)
+            for (int i = 0; i < (strArray.Length - 1); i++)
             {
                 string itemId = "";
                 try
                 {
-                    itemId = strArray[num3].Split(new char[] { '|' })[0];
+                    itemId = strArray[i].Split(new char[] { '|' })[0];
                 }
                 catch
                 {
@@ -271,36 +271,36 @@ namespace dranoVia
                 string amount = "";
                 try
                 {
-                    amount = strArray[num3].Split(new char[] { '|' })[1];
+                    amount = strArray[i].Split(new char[] { '|' })[1];
                 }
                 catch
                 {
                 }
                 try
                 {
-                    num2 += Convert.ToDouble(amount);
+                    total += Convert.ToDouble(amount);
                 }
                 catch
                 {
                 }
-                for (int num4 = 1; num4 < this.data1.Rows.Count; num4++)
+                for (int index = 1; index < this.data1.Rows.Count; index++)
                 {
                     string rowId = "";
                     try
                     {
-                        rowId = this.data1.Rows[num4].Cells["idr"].Value.ToString().TrimEnd(new char[0]);
+                        rowId = this.data1.Rows[index].Cells["idr"].Value.ToString().TrimEnd(new char[0]);
                     }
                     catch
                     {
                     }
                     if (rowId == itemId)
                     {
-                        this.data1.Rows[num4].Cells["dsd"].Value = amount;
+                        this.data1.Rows[index].Cells["dsd"].Value = amount;
                     }
                 }
             }
-            this.data1.Rows[0].Cells["dsd"].Value = num2.ToString();
-            this.textBoxX1.Text = num2.ToString();
+            this.data1.Rows[0].Cells["dsd"].Value = total.ToString();
+            this.textBoxX1.Text = total.ToString();
         }
 
         private void buttonX1_Click(object sender, EventArgs e)
@@ -317,7 +317,7 @@ namespace dranoVia
 
         private void data1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            double num = 0.0;
+            double total = 0.0;
             for (int index = 1; index < this.data1.Rows.Count; index++)
             {
                 string amount = "";
@@ -330,14 +330,14 @@ namespace dranoVia
                 }
                 try
                 {
-                    num += Convert.ToDouble(amount);
+                    total += Convert.ToDouble(amount);
                 }
                 catch
                 {
                 }
             }
-            this.data1.Rows[0].Cells["dsd"].Value = num;
-            this.textBoxX1.Text = num.ToString();
+            this.data1.Rows[0].Cells["dsd"].Value = total;
+            this.textBoxX1.Text = total.ToString();
         }
 
         private void data1_DataError(object sender, DataGridViewDataErrorEventArgs e)
