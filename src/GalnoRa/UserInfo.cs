@@ -144,8 +144,8 @@ namespace GalnoRa
         public static void User(int groupid)
         {
 
-            string aaa;
-            string bbb;
+            string deniedWrite;
+            string deniedRead;
             notr = new List<string>();
              notw = new List<string>();
             
@@ -197,8 +197,8 @@ namespace GalnoRa
                 string[] array = inotread.ToString().Split(',');
                 for (int i = 0; i < array.Length; i++)
                 {
-                    bbb = array[i];
-                    notr.Add(bbb.Trim());
+                    deniedRead = array[i];
+                    notr.Add(deniedRead.Trim());
                 }
             }
 
@@ -207,12 +207,12 @@ namespace GalnoRa
                 string[] array1 = inotwrite.ToString().Split(',');
                 for (int i = 0; i < array1.Length; i++)
                 {
-                    aaa = array1[i];
+                    deniedWrite = array1[i];
                     try
                     {
-                        if (!notr.Contains(aaa.Trim()))
+                        if (!notr.Contains(deniedWrite.Trim()))
                         {
-                            notw.Add(aaa.Trim());
+                            notw.Add(deniedWrite.Trim());
                         }
                     }
                     catch { }
