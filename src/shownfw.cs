@@ -315,9 +315,7 @@ namespace dranoVia
                 {
                     if (single.ToString() == "6İ")
                     {
-                        bool flag2 = false;
-                        int num2 = 0;
-                        Addgzhuang gzhuang2 = new Addgzhuang(flag2, num2, this.shouzhi2.Rows[this.iRows].Cells[("aūɥ")].Value.ToString(), ("兲俕妠愶"));
+                        Addgzhuang gzhuang2 = new Addgzhuang(false, 0, this.shouzhi2.Rows[this.iRows].Cells[("aūɥ")].Value.ToString(), ("兲俕妠愶"));
                         gzhuang2.ShowDialog();
                         return;
                     }
@@ -422,9 +420,7 @@ namespace dranoVia
                 {
                     if (single.ToString() == "6İ")
                     {
-                        bool flag2 = false;
-                        int num2 = 0;
-                        Addgzhuang gzhuang2 = new Addgzhuang(flag2, num2, this.shouzhi2.Rows[this.iRows].Cells[("aūɥ")].Value.ToString(), ("兲俕妠愶"));
+                        Addgzhuang gzhuang2 = new Addgzhuang(false, 0, this.shouzhi2.Rows[this.iRows].Cells[("aūɥ")].Value.ToString(), ("兲俕妠愶"));
                         gzhuang2.ShowDialog();
                         return;
                     }
