@@ -229,14 +229,14 @@ namespace dranoVia
             return (e.MarginBounds.Bottom - 50);
         }
 
-        private void dsfasdToolStripMenuItem_Click(object sender, EventArgs e)
+        private void addToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Jiandu2 f = new Jiandu2(sj, pid);
             f.ShowDialog();
             backgroundWorker1.RunWorkerAsync();
         }
 
-        private void sdafsdfToolStripMenuItem_Click(object sender, EventArgs e)
+        private void editToolStripMenuItem_Click(object sender, EventArgs e)
         {
             
             try
@@ -309,8 +309,8 @@ namespace dranoVia
             this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
             this.dataGridViewX1 = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.dsfasdToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sdafsdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.addToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.删除现出检查表ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewX1)).BeginInit();
@@ -378,21 +378,21 @@ namespace dranoVia
             this.dataGridViewX1.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridViewX1_CellMouseDown);
             this.dataGridViewX1.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridViewX1_DataError);
             this.contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.dsfasdToolStripMenuItem,
-            this.sdafsdfToolStripMenuItem,
+            this.addToolStripMenuItem,
+            this.editToolStripMenuItem,
             this.删除现出检查表ToolStripMenuItem});
             this.contextMenuStrip2.Name = "contextMenuStrip2";
             this.contextMenuStrip2.Size = new System.Drawing.Size(161, 70);
-            this.dsfasdToolStripMenuItem.Image = global::dranoVia.Properties.Resources.增加24;
-            this.dsfasdToolStripMenuItem.Name = "dsfasdToolStripMenuItem";
-            this.dsfasdToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
-            this.dsfasdToolStripMenuItem.Text = ba.mn("淼厦熵吾泃拧蹩");
-            this.dsfasdToolStripMenuItem.Click += new System.EventHandler(this.dsfasdToolStripMenuItem_Click);
-            this.sdafsdfToolStripMenuItem.Image = global::dranoVia.Properties.Resources.修改24;
-            this.sdafsdfToolStripMenuItem.Name = "sdafsdfToolStripMenuItem";
-            this.sdafsdfToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
-            this.sdafsdfToolStripMenuItem.Text = ba.mn("俩搿熵吾泃拧蹩");
-            this.sdafsdfToolStripMenuItem.Click += new System.EventHandler(this.sdafsdfToolStripMenuItem_Click);
+            this.addToolStripMenuItem.Image = global::dranoVia.Properties.Resources.增加24;
+            this.addToolStripMenuItem.Name = "addToolStripMenuItem";
+            this.addToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.addToolStripMenuItem.Text = ba.mn("淼厦熵吾泃拧蹩");
+            this.addToolStripMenuItem.Click += new System.EventHandler(this.addToolStripMenuItem_Click);
+            this.editToolStripMenuItem.Image = global::dranoVia.Properties.Resources.修改24;
+            this.editToolStripMenuItem.Name = "editToolStripMenuItem";
+            this.editToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.editToolStripMenuItem.Text = ba.mn("俩搿熵吾泃拧蹩");
+            this.editToolStripMenuItem.Click += new System.EventHandler(this.editToolStripMenuItem_Click);
             this.删除现出检查表ToolStripMenuItem.Image = global::dranoVia.Properties.Resources.删除24;
             this.删除现出检查表ToolStripMenuItem.Name = "删除现出检查表ToolStripMenuItem";
             this.删除现出检查表ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
@@ -423,8 +423,8 @@ namespace dranoVia
         private System.Windows.Forms.ToolStripMenuItem 修改评定项目ToolStripMenuItem;
         private DevComponents.DotNetBar.Controls.DataGridViewX dataGridViewX1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
-        private System.Windows.Forms.ToolStripMenuItem dsfasdToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem sdafsdfToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem addToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 删除现出检查表ToolStripMenuItem;
     }
 }
