@@ -336,11 +336,11 @@ namespace dranoVia
             jg3.Name = "Price2";
             jg3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             jg3.Width = 80;
-            DataGridViewTextBoxColumn sdfs = new DataGridViewTextBoxColumn();
-            sdfs.DataPropertyName="colType";
-            sdfs.HeaderText = "定额类型";
-            sdfs.Name = "colType";
-            sdfs.Width = dname2;
+            DataGridViewTextBoxColumn colType = new DataGridViewTextBoxColumn();
+            colType.DataPropertyName="colType";
+            colType.HeaderText = "定额类型";
+            colType.Name = "colType";
+            colType.Width = dname2;
 
             DataGridViewTextBoxColumn zdd = new DataGridViewTextBoxColumn();
             zdd.DataPropertyName = "";
@@ -371,11 +371,11 @@ namespace dranoVia
             hideCol3.DataPropertyName = "";
             hideCol3.Name = "";
             hideCol3.Visible = false;
-            DataGridViewCheckBoxColumn sddfg = new DataGridViewCheckBoxColumn();
-            sddfg.Name = "collateFlag";
-            sddfg.HeaderText = "选择";
-            sddfg.Width = 50;
-            sddfg.ReadOnly = false;
+            DataGridViewCheckBoxColumn collateFlag = new DataGridViewCheckBoxColumn();
+            collateFlag.Name = "collateFlag";
+            collateFlag.HeaderText = "选择";
+            collateFlag.Width = 50;
+            collateFlag.ReadOnly = false;
             #endregion
             #region 设置定额列表只读的项
 
@@ -387,7 +387,7 @@ namespace dranoVia
             jg.ReadOnly = true;
             jg3.ReadOnly = true;
             dname.ReadOnly = true;
-            sdfs.ReadOnly = true;
+            colType.ReadOnly = true;
             zdd.ReadOnly = true;
             hideCol1.ReadOnly = true;
             itemNum.ReadOnly = true;
@@ -403,7 +403,7 @@ namespace dranoVia
             }
             dataGridViewX1.Columns.Clear();
             dataGridViewX1.Columns.AddRange(new DataGridViewColumn[] {
-                sddfg,
+                collateFlag,
                 guiHao,
                 guiHao2,
                 BianMa,
@@ -412,7 +412,7 @@ namespace dranoVia
                 jg,
                 jg3,
                 dname,
-                sdfs,
+                colType,
                 zdd,
                 hideCol1,
                 itemNum,
