@@ -10,7 +10,7 @@ using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
-    /// <summary>Lists that show what their editors write (issue 17): gifts, deliveries, material classes, staff and stores.</summary>
+    /// <summary>Lists that show what their editors write: gifts, deliveries, material classes, staff and stores.</summary>
     public class ListsMeetTests : IClassFixture<FreshDatabase>
     {
         public ListsMeetTests()
