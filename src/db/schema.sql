@@ -1721,7 +1721,7 @@ CREATE TABLE [smsout] (
     [pic] TEXT
 );
 GO
--- lianxi: 联系单（addLianxi lei=1, addLianxi2 lei=2）；ShowLianxi/ShowLianxi2 按客户 projid 列出
+-- lianxi: 联系单（addLianxi lei=1, addLianxi2 lei=2）；ShowLianxiz 按客户 projid 打开它们新增、修改和查看
 CREATE TABLE [lianxi] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [CompanyId] TEXT,
