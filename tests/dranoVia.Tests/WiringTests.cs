@@ -11,7 +11,7 @@ using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
-    /// <summary>Handlers of the first commit that the written InitializeComponents now wire: each runs through its control.</summary>
+    /// <summary>Handlers of the first commit that the written InitializeComponents wire: each runs through its control.</summary>
     public class WiringTests : IClassFixture<FreshDatabase>
     {
         public WiringTests(FreshDatabase db)
