@@ -28,8 +28,7 @@ namespace SqlServerStandIn
             {
                 return null;
             }
-            int start = l.IndexOf(sig[2]);
-            int i = start;
+            int i = l.IndexOf(sig[2]);
             while (i + 2 < l.Count && l[i + 1].Kind == Kind.Sym && l[i + 1].Text == ".")
             {
                 i += 2;
