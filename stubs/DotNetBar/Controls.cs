@@ -161,7 +161,7 @@ namespace DevComponents.DotNetBar
     public class SuperTooltipInfo
     {
         public SuperTooltipInfo(string headerText, string footerText, string bodyText, Image bodyImage, Image footerImage,
-            eTooltipColor color, bool flag1, bool flag2, Size customSize)
+            eTooltipColor color, bool headerVisible, bool footerVisible, Size customSize)
         {
             HeaderText = headerText;
             FooterText = footerText;
