@@ -235,7 +235,7 @@ namespace DevComponents.DotNetBar
                     entries.Add(new KeyValuePair<BaseItem, Control>(item, null));
                     continue;
                 }
-                Control view = item is MetroTileItem ? new TileView((MetroTileItem)item) : (Control)new ItemButton(item, checkedInGroup);
+                Control view = item is MetroTileItem ? new TileView((MetroTileItem)item) : new ItemButton(item, checkedInGroup);
                 BaseItem clicked = item;
                 view.Click += (s, e) =>
                 {
