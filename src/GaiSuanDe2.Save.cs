@@ -403,15 +403,13 @@ namespace dranoVia
 						string text = StringSoftEncode.Decode("");
 						for (int j = 0; j < dataTable.Columns.Count; j++)
 						{
-							bool flag2 = j > 0;
-							if (flag2)
+							if (j > 0)
 							{
 								text += StringSoftEncode.Decode("\b");
 							}
 							try
 							{
-								bool flag3 = !string.IsNullOrEmpty(dataTable.Rows[i][j].ToString().TrimEnd(new char[0]));
-								if (flag3)
+								if (!string.IsNullOrEmpty(dataTable.Rows[i][j].ToString().TrimEnd(new char[0])))
 								{
 									text += dataTable.Rows[i][j].ToString().Trim();
 								}

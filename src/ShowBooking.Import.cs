@@ -11,14 +11,12 @@ namespace dranoVia
     {
         private void 导入客户ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            bool flag = this.getkehu() == ba.mn("巡视妠愶") || this.getkehu() == ba.mn("兲俕妠愶");
-            if (flag)
+            if (this.getkehu() == ba.mn("巡视妠愶") || this.getkehu() == ba.mn("兲俕妠愶"))
             {
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.Filter = ba.mn("");
                 openFileDialog.ShowDialog();
-                bool flag2 = string.IsNullOrEmpty(openFileDialog.FileName);
-                if (!flag2)
+                if (!string.IsNullOrEmpty(openFileDialog.FileName))
                 {
                     Random random = new Random();
                     string text = DateTime.Now.ToString(ba.mn(""));
@@ -160,74 +158,60 @@ namespace dranoVia
                             text21 = dataTable.Rows[i][18].ToString().TrimEnd(new char[0]).Replace("'", "''");
                         }
                         catch {}
-                        bool flag3 = string.IsNullOrEmpty(text4) && string.IsNullOrEmpty(text11) && string.IsNullOrEmpty(text10) && string.IsNullOrEmpty(text13) && string.IsNullOrEmpty(text14);
-                        if (!flag3)
+                        if (!(string.IsNullOrEmpty(text4) && string.IsNullOrEmpty(text11) && string.IsNullOrEmpty(text10) && string.IsNullOrEmpty(text13) && string.IsNullOrEmpty(text14)))
                         {
                             try
                             {
                                 bool flag4 = false;
-                                bool flag5 = !string.IsNullOrEmpty(text11);
-                                if (flag5)
+                                if (!string.IsNullOrEmpty(text11))
                                 {
                                     DataTable dataTable2 = smDb.Query(ba.mn("") + text11 + ba.mn("&")).Tables[0];
-                                    bool flag6 = dataTable2.Rows.Count > 0;
-                                    if (flag6)
+                                    if (dataTable2.Rows.Count > 0)
                                     {
                                         flag4 = true;
                                     }
                                 }
-                                bool flag7 = !string.IsNullOrEmpty(text10);
-                                if (flag7)
+                                if (!string.IsNullOrEmpty(text10))
                                 {
                                     DataTable dataTable3 = smDb.Query(ba.mn("") + text10 + ba.mn("&")).Tables[0];
-                                    bool flag8 = dataTable3.Rows.Count > 0;
-                                    if (flag8)
+                                    if (dataTable3.Rows.Count > 0)
                                     {
                                         flag4 = true;
                                     }
                                 }
-                                bool flag9 = !string.IsNullOrEmpty(text12);
-                                if (flag9)
+                                if (!string.IsNullOrEmpty(text12))
                                 {
                                     DataTable dataTable4 = smDb.Query(ba.mn("") + text12 + ba.mn("&")).Tables[0];
-                                    bool flag10 = dataTable4.Rows.Count > 0;
-                                    if (flag10)
+                                    if (dataTable4.Rows.Count > 0)
                                     {
                                         flag4 = true;
                                     }
                                 }
-                                bool flag11 = !string.IsNullOrEmpty(text13);
-                                if (flag11)
+                                if (!string.IsNullOrEmpty(text13))
                                 {
                                     DataTable dataTable5 = smDb.Query(ba.mn("") + text13 + ba.mn("&")).Tables[0];
-                                    bool flag12 = dataTable5.Rows.Count > 0;
-                                    if (flag12)
+                                    if (dataTable5.Rows.Count > 0)
                                     {
                                         flag4 = true;
                                     }
                                 }
-                                bool flag13 = !string.IsNullOrEmpty(text5);
-                                if (flag13)
+                                if (!string.IsNullOrEmpty(text5))
                                 {
                                     DataTable dataTable6 = smDb.Query(ba.mn("") + text5 + ba.mn("&")).Tables[0];
-                                    bool flag14 = dataTable6.Rows.Count > 0;
-                                    if (flag14)
+                                    if (dataTable6.Rows.Count > 0)
                                     {
                                         flag4 = true;
                                     }
                                 }
-                                bool flag15 = !string.IsNullOrEmpty(text6);
-                                if (flag15)
+                                if (!string.IsNullOrEmpty(text6))
                                 {
                                     DataTable dataTable7 = smDb.Query(ba.mn("") + text6 + ba.mn("&")).Tables[0];
-                                    bool flag16 = dataTable7.Rows.Count > 0;
-                                    if (flag16)
+                                    if (dataTable7.Rows.Count > 0)
                                     {
                                         flag4 = true;
                                     }
                                 }
-                                bool flag17 = flag4;
-                                if (flag17)
+                                if (flag4)
                                 {
                                     string duplicateSql = ba.mn("");
                                     object[] array = new object[46];
@@ -342,15 +326,13 @@ namespace dranoVia
                     }
                     MessageBoxEx.Show(ba.mn("戗厙姹剡御朵坰") + num.ToString() + ba.mn("丫"));
                     DataTable dataTable8 = smDb.Query(ba.mn("")).Tables[0];
-                    bool flag18 = dataTable8.Rows.Count <= 0;
-                    if (!flag18)
+                    if (dataTable8.Rows.Count > 0)
                     {
                         MessageBoxEx.Show(ba.mn("月") + dataTable8.Rows.Count.ToString() + ba.mn(""));
                         this.dataGridViewX4.DataSource = dataTable8;
                         SaveFileDialog saveFileDialog = new SaveFileDialog();
                         saveFileDialog.Filter = ba.mn("");
-                        bool flag19 = saveFileDialog.ShowDialog() == DialogResult.OK;
-                        if (flag19)
+                        if (saveFileDialog.ShowDialog() == DialogResult.OK)
                         {
                             ExcelExportProvider.ExportToExcel(this.dataGridViewX4, saveFileDialog.FileName);
                             System.Diagnostics.Process.Start(saveFileDialog.FileName);
@@ -367,8 +349,7 @@ namespace dranoVia
                 OpenFileDialog openFileDialog2 = new OpenFileDialog();
                 openFileDialog2.Filter = ba.mn("");
                 openFileDialog2.ShowDialog();
-                bool flag20 = string.IsNullOrEmpty(openFileDialog2.FileName);
-                if (!flag20)
+                if (!string.IsNullOrEmpty(openFileDialog2.FileName))
                 {
                     string text22 = null;
                     try
@@ -516,64 +497,52 @@ namespace dranoVia
                             text43 = dataTable9.Rows[j][19].ToString().TrimEnd(new char[0]).Replace("'", "''");
                         }
                         catch {}
-                        bool flag21 = string.IsNullOrEmpty(text25) && string.IsNullOrEmpty(text29) && string.IsNullOrEmpty(text28) && string.IsNullOrEmpty(text31) && string.IsNullOrEmpty(text32);
-                        if (!flag21)
+                        if (!(string.IsNullOrEmpty(text25) && string.IsNullOrEmpty(text29) && string.IsNullOrEmpty(text28) && string.IsNullOrEmpty(text31) && string.IsNullOrEmpty(text32)))
                         {
                             try
                             {
                                 bool flag22 = false;
-                                bool flag23 = !string.IsNullOrEmpty(text29);
-                                if (flag23)
+                                if (!string.IsNullOrEmpty(text29))
                                 {
                                     DataTable dataTable10 = smDb.Query(ba.mn("") + text29 + ba.mn("%ġ")).Tables[0];
-                                    bool flag24 = dataTable10.Rows.Count > 0;
-                                    if (flag24)
+                                    if (dataTable10.Rows.Count > 0)
                                     {
                                         flag22 = true;
                                     }
                                 }
-                                bool flag25 = !string.IsNullOrEmpty(text28);
-                                if (flag25)
+                                if (!string.IsNullOrEmpty(text28))
                                 {
                                     DataTable dataTable11 = smDb.Query(ba.mn("") + text28 + ba.mn("%ġ")).Tables[0];
-                                    bool flag26 = dataTable11.Rows.Count > 0;
-                                    if (flag26)
+                                    if (dataTable11.Rows.Count > 0)
                                     {
                                         flag22 = true;
                                     }
                                 }
-                                bool flag27 = !string.IsNullOrEmpty(text30);
-                                if (flag27)
+                                if (!string.IsNullOrEmpty(text30))
                                 {
                                     DataTable dataTable12 = smDb.Query(ba.mn("") + text30 + ba.mn("%ġ")).Tables[0];
-                                    bool flag28 = dataTable12.Rows.Count > 0;
-                                    if (flag28)
+                                    if (dataTable12.Rows.Count > 0)
                                     {
                                         flag22 = true;
                                     }
                                 }
-                                bool flag29 = !string.IsNullOrEmpty(text31);
-                                if (flag29)
+                                if (!string.IsNullOrEmpty(text31))
                                 {
                                     DataTable dataTable13 = smDb.Query(ba.mn("") + text31 + ba.mn("%ġ")).Tables[0];
-                                    bool flag30 = dataTable13.Rows.Count > 0;
-                                    if (flag30)
+                                    if (dataTable13.Rows.Count > 0)
                                     {
                                         flag22 = true;
                                     }
                                 }
-                                bool flag31 = !string.IsNullOrEmpty(text32);
-                                if (flag31)
+                                if (!string.IsNullOrEmpty(text32))
                                 {
                                     DataTable dataTable14 = smDb.Query(ba.mn("") + text32 + ba.mn("%ġ")).Tables[0];
-                                    bool flag32 = dataTable14.Rows.Count > 0;
-                                    if (flag32)
+                                    if (dataTable14.Rows.Count > 0)
                                     {
                                         flag22 = true;
                                     }
                                 }
-                                bool flag33 = flag22;
-                                if (flag33)
+                                if (flag22)
                                 {
                                     string duplicateSql2 = ba.mn("");
                                     object[] array = new object[48];
@@ -692,15 +661,13 @@ namespace dranoVia
                     }
                     MessageBoxEx.Show(ba.mn("戗厙姹剡御朵坰") + num3.ToString() + ba.mn("丫"));
                     DataTable dataTable15 = smDb.Query(ba.mn("")).Tables[0];
-                    bool flag34 = dataTable15.Rows.Count <= 0;
-                    if (!flag34)
+                    if (dataTable15.Rows.Count > 0)
                     {
                         MessageBoxEx.Show(ba.mn("月") + dataTable15.Rows.Count.ToString() + ba.mn(""));
                         this.dataGridViewX4.DataSource = dataTable15;
                         SaveFileDialog saveFileDialog2 = new SaveFileDialog();
                         saveFileDialog2.Filter = ba.mn("");
-                        bool flag35 = saveFileDialog2.ShowDialog() == DialogResult.OK;
-                        if (flag35)
+                        if (saveFileDialog2.ShowDialog() == DialogResult.OK)
                         {
                             ExcelExportProvider.ExportToExcel(this.dataGridViewX4, saveFileDialog2.FileName);
                             System.Diagnostics.Process.Start(saveFileDialog2.FileName);
