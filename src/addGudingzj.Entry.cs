@@ -241,7 +241,7 @@ namespace dranoVia
 
         private void jia_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Convert.ToChar(e.KeyChar) == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Enter)
                 buttonX1_Click_1(sender, e);
         }
 
@@ -320,7 +320,7 @@ namespace dranoVia
 
         private void pass2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Convert.ToChar(e.KeyChar) == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Enter)
                 buttonX14_Click(sender, e);
         }
 
