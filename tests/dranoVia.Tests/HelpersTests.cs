@@ -116,17 +116,8 @@ namespace dranoVia.Tests
             gv.Columns.Add("a", "名称");
             for (int i = 0; i < 120; i++)
                 gv.Rows.Add("项目" + i);
-            DataGridViewPrinter printer = new DataGridViewPrinter(gv);
-            int pages;
-            bool more = true;
-            using (Bitmap page = new Bitmap(850, 1100))
-            using (Graphics g = Graphics.FromImage(page))
-            {
-                for (pages = 0; more && pages < 10; pages++)
-                    more = printer.DrawDataGridView(g);
-            }
-            Assert.False(more);
-            Assert.InRange(pages, 2, 5);
+            // Fewer than 10 pages means the printer stopped asking for more.
+            Assert.InRange(PrintedPages(gv), 2, 5);
         }
 
         /// <summary>Draws the grid page by page, as the screens' PrintPage does; the pages it took, or 10 when it was still asking for more.</summary>
