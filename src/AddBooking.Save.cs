@@ -237,7 +237,7 @@ namespace dranoVia
 
                     if (string.IsNullOrEmpty(bloupan.Text) == false && string.IsNullOrEmpty(blzhuang.Text) == false && string.IsNullOrEmpty(blshi.Text) == false)
                     {
-                        DataTable dtbl = smDb.Query("select * from smbook where bloupan='" + bloupan.Text + "' and blzhuang='" + blzhuang.Text + "'  and blshi='" + blshi.Text + ba.mn("$Ģȡ")).Tables[0];
+                        DataTable dtbl = smDb.Query("select * from smbook where bloupan=@p0 and blzhuang=@p1  and blshi='" + blshi.Text.Replace("'", "''") + ba.mn("$Ģȡ"), bloupan.Text, blzhuang.Text).Tables[0];
                         if (dtbl.Rows.Count > 0)
                         {
                             dt = dtbl;
@@ -249,7 +249,7 @@ namespace dranoVia
 
                     if (string.IsNullOrEmpty(tbContact.Text) == false)
                     {
-                        DataTable dtCon = smDb.Query("select * from smbook where contact='" + tbContact.Text + ba.mn("%ġ")).Tables[0];
+                        DataTable dtCon = smDb.Query("select * from smbook where contact='" + tbContact.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                         if (dtCon.Rows.Count > 0)
                         {
 
@@ -260,7 +260,7 @@ namespace dranoVia
 
                     if (string.IsNullOrEmpty(mobile.Text) == false)
                     {
-                        DataTable dtmb = smDb.Query("select * from smbook where mobile='" + mobile.Text + ba.mn("%ġ")).Tables[0];
+                        DataTable dtmb = smDb.Query("select * from smbook where mobile='" + mobile.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                         if (dtmb.Rows.Count > 0)
                         {
                             dt = dtmb;
@@ -270,7 +270,7 @@ namespace dranoVia
 
                     if (string.IsNullOrEmpty(chuan.Text) == false)
                     {
-                        DataTable dtmb = smDb.Query("select * from smbook where chuan='" + chuan.Text + ba.mn("%ġ")).Tables[0];
+                        DataTable dtmb = smDb.Query("select * from smbook where chuan='" + chuan.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                         if (dtmb.Rows.Count > 0)
                         {
                             dt = dtmb;
@@ -279,7 +279,7 @@ namespace dranoVia
                     }
                     if (string.IsNullOrEmpty(qq.Text) == false)
                     {
-                        DataTable dtmb = smDb.Query("select * from smbook where qq='" + qq.Text + ba.mn("%ġ")).Tables[0];
+                        DataTable dtmb = smDb.Query("select * from smbook where qq='" + qq.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                         if (dtmb.Rows.Count > 0)
                         {
                             dt = dtmb;
@@ -288,7 +288,7 @@ namespace dranoVia
                     }
                     if (string.IsNullOrEmpty(email.Text) == false)
                     {
-                        DataTable dtmb = smDb.Query("select * from smbook where email='" + email.Text + ba.mn("%ġ")).Tables[0];
+                        DataTable dtmb = smDb.Query("select * from smbook where email='" + email.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                         if (dtmb.Rows.Count > 0)
                         {
                             dt = dtmb;
@@ -297,7 +297,7 @@ namespace dranoVia
                     }
                     if (string.IsNullOrEmpty(jssj.Text) == false)
                     {
-                        DataTable dtmb = smDb.Query("select * from smbook where jssj='" + jssj.Text + ba.mn("%ġ")).Tables[0];
+                        DataTable dtmb = smDb.Query("select * from smbook where jssj='" + jssj.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                         if (dtmb.Rows.Count > 0)
                         {
                             dt = dtmb;
@@ -329,7 +329,7 @@ namespace dranoVia
                         bool isit = false;
                         if (string.IsNullOrEmpty(bloupan.Text) == false && string.IsNullOrEmpty(blzhuang.Text) == false && string.IsNullOrEmpty(blshi.Text) == false)
                         {
-                            DataTable dtbl = smDb.Query("select * from smbook where bloupan='" + bloupan.Text + "' and blzhuang='" + blzhuang.Text + "'  and blshi='" + blshi.Text + ba.mn("$Ģȡ")).Tables[0];
+                            DataTable dtbl = smDb.Query("select * from smbook where bloupan=@p0 and blzhuang=@p1  and blshi='" + blshi.Text.Replace("'", "''") + ba.mn("$Ģȡ"), bloupan.Text, blzhuang.Text).Tables[0];
                             if (dtbl.Rows.Count > 0)
                             {
                                 dt = dtbl;
@@ -340,7 +340,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(tbContact.Text) == false)
                         {
-                            DataTable dtCon = smDb.Query("select * from smbook where contact='" + tbContact.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtCon = smDb.Query("select * from smbook where contact='" + tbContact.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtCon.Rows.Count > 0)
                             {
                                 dt = dtCon;
@@ -351,7 +351,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(mobile.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where mobile='" + mobile.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where mobile='" + mobile.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
@@ -361,7 +361,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(chuan.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where chuan='" + chuan.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where chuan='" + chuan.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
@@ -372,7 +372,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(qq.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where qq='" + qq.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where qq='" + qq.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
@@ -382,7 +382,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(email.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where email='" + email.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where email='" + email.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
@@ -392,7 +392,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(jssj.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where jssj='" + jssj.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where jssj='" + jssj.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
@@ -421,7 +421,7 @@ namespace dranoVia
                         bool isit = false;
                         if (string.IsNullOrEmpty(bloupan.Text) == false && string.IsNullOrEmpty(blzhuang.Text) == false && string.IsNullOrEmpty(blshi.Text) == false)
                         {
-                            DataTable dtbl = smDb.Query("select * from smbook where bloupan='" + bloupan.Text + "' and blzhuang='" + blzhuang.Text + "'  and blshi='" + blshi.Text + ba.mn("$Ģȡ")).Tables[0];
+                            DataTable dtbl = smDb.Query("select * from smbook where bloupan=@p0 and blzhuang=@p1  and blshi='" + blshi.Text.Replace("'", "''") + ba.mn("$Ģȡ"), bloupan.Text, blzhuang.Text).Tables[0];
                             if (dtbl.Rows.Count > 0)
                             {
                                 dt = dtbl;
@@ -432,7 +432,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(tbContact.Text) == false)
                         {
-                            DataTable dtCon = smDb.Query("select * from smbook where contact='" + tbContact.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtCon = smDb.Query("select * from smbook where contact='" + tbContact.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtCon.Rows.Count > 0)
                             {
                                 dt = dtCon;
@@ -443,7 +443,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(mobile.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where mobile='" + mobile.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where mobile='" + mobile.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
@@ -453,7 +453,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(chuan.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where chuan='" + chuan.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where chuan='" + chuan.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
@@ -463,7 +463,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(qq.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where qq='" + qq.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where qq='" + qq.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
@@ -473,7 +473,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(email.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where email='" + email.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where email='" + email.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
@@ -483,7 +483,7 @@ namespace dranoVia
 
                         if (string.IsNullOrEmpty(jssj.Text) == false)
                         {
-                            DataTable dtmb = smDb.Query("select * from smbook where jssj='" + jssj.Text + ba.mn("%ġ")).Tables[0];
+                            DataTable dtmb = smDb.Query("select * from smbook where jssj='" + jssj.Text.Replace("'", "''") + ba.mn("%ġ")).Tables[0];
                             if (dtmb.Rows.Count > 0)
                             {
                                 dt = dtmb;
