@@ -747,7 +747,7 @@ namespace dranoVia
 
             if (ping.Text != null && ping.Text.Length > 0 && oldping != ping.Text)
             {
-                int i = smDb.ExecuteSql("update smbook_send set msg ='" + ping.Text + ",--来自经理:" + pingr.Text + "',bid ='" + bid + "',gtime=getdate() where id = '" + dataGridViewX1.Rows[iRows].Cells[ba.mn("fōɷͬ")].Value.ToString() + ba.mn("&"));
+                int i = smDb.ExecuteSql("update smbook_send set msg =@p0,bid ='" + bid + "',gtime=getdate() where id = '" + dataGridViewX1.Rows[iRows].Cells[ba.mn("fōɷͬ")].Value.ToString() + ba.mn("&"), ping.Text + ",--来自经理:" + pingr.Text);
 
                 if (i > 0)
                 {
