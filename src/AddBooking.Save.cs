@@ -104,7 +104,7 @@ namespace dranoVia
             {
                 if (dateTimeInput1.Value >= DateTime.Now.AddYears(-30))
                 {
-                    smDb.ExecuteSql("update smbook set  mag='" + comboBoxEx3.Text.ToString() + "',mtime=getdate()  where bid='" + bid + ba.mn("&"));
+                    smDb.ExecuteSql("update smbook set  mag=@p0,mtime=getdate()  where bid='" + bid + ba.mn("&"), comboBoxEx3.Text.ToString());
                     if (dateTimeInput1.Value <= Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd 21:59:59")))
                     {
                         object o = smDb.GetSingle("select hour from smbook where bid='" + dateTimeInput1.Value.ToString("yyyy-MM-dd") + "" + bid + ba.mn("&"));
@@ -508,7 +508,7 @@ namespace dranoVia
 
                 if ( smDb.ExecuteSql(str) > 0)
                 {
-                    smDb.ExecuteSql("update smbook set  mag='" + comboBoxEx3.Text.ToString() + "',mtime=getdate()  where bid='" + bid + ba.mn("&"));
+                    smDb.ExecuteSql("update smbook set  mag=@p0,mtime=getdate()  where bid='" + bid + ba.mn("&"), comboBoxEx3.Text.ToString());
 
                     setbu(ba.mn("&") + UserInfo.UserName + ba.mn("&"));
 
@@ -587,7 +587,7 @@ namespace dranoVia
 
                 sqlList.Add("" + cid + ba.mn("$ĮȦ") + comboBoxEx1.SelectedValue + ba.mn("$ĮȦ") + bfangshi.Text + ba.mn("!ĩȣ̤ЮԦ") + tbBaseInfo.Text + ba.mn("$ĮȦ") + UserInfo.UserName.Trim() + ba.mn("$ĮȦ") + bSellUser.Text + ba.mn("$ĮȦ") + bShejishi.Text + ba.mn("&"));
 
-                smDb.ExecuteSql("update smbook set  mag='" + comboBoxEx3.Text.ToString() + "',mtime=getdate()  where bid='" + bid + ba.mn("&"));
+                smDb.ExecuteSql("update smbook set  mag=@p0,mtime=getdate()  where bid='" + bid + ba.mn("&"), comboBoxEx3.Text.ToString());
 
                 if (smDb.ExecuteSqlTran(sqlList) > 0)
                 {
@@ -615,7 +615,7 @@ namespace dranoVia
             }
             else if (modi == 1 && !genjin)
             {
-                smDb.ExecuteSql("update smbook set  mag='" + comboBoxEx3.Text.ToString() + "',mtime=getdate()  where bid='" + bid + ba.mn("&"));
+                smDb.ExecuteSql("update smbook set  mag=@p0,mtime=getdate()  where bid='" + bid + ba.mn("&"), comboBoxEx3.Text.ToString());
 
                 string sql = "" + jsxm.Text + "" + jssj.Text + "" + gettime() + ba.mn(")Šɻ̿Ц") + Convert.ToInt32(checkBox1.Checked) + ba.mn("!ĩɣͯпԦ") + Convert.ToInt32(radioButton2.Checked) + "" + jianlidanwei.Text + "" + jianligongchengshi.Text + "" + aleixing.Text + "" + ayaoqiu.Text + "" + aguanzhu.Text + "" + abeijing.Text + "" + ceng.Text + "" + dianti.Text + "" + chuan.Text + "" + email.Text + "" + ysy.Text + "" + beizhu.Text + "" + qq.Text + "" + ming.Text + "" + zhangy.Text + "" + zhangm.Text + "" + tbRePhone.Text + "" + tbName.Text + "" + tbCall.Text + "" + infoSource.Text + "" + bloupan.Text + "" + blqi.Text + "" + blzhuang.Text + "" + bldanyuan.Text + "" + blshi.Text + "" + blArea.Value + "" + mobile.Text + "" + tbContact.Text + "" + bhuxing.Text + "" + tbBaseInfo.Text + "" + bfangshi.Text + "" + comboBoxEx1.SelectedValue + "" + bShejishi.Text + "" + bSellUser.Text + "" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss") + "" + Phone + "" + cid + ba.mn("&");
 
