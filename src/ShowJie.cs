@@ -279,7 +279,7 @@ namespace dranoVia
                 try
                 {
                     dt2.Clear();
-                    dt2 = GalnoRa.smDb.Query("select * from view_showjie where money2='0' and time>='" + starttime.Value + "' and time<='" + endtime.Value + "'").Tables[0];
+                    dt2 = GalnoRa.smDb.Query("select * from view_showjie where money2='0' and time>='" + starttime.Value + "' and time<='" + endtime.Value + "' and comPId=@p0", GalnoRa.UserInfo.CompanyId).Tables[0];
                     datab();
                 }catch{}
             }
@@ -288,7 +288,7 @@ namespace dranoVia
                 try
                 {
                     dt2.Clear();
-                    dt2 = GalnoRa.smDb.Query("select * from view_showjie where money2='1' and time>='" + starttime.Value + "' and time<='" + endtime.Value + "'").Tables[0];
+                    dt2 = GalnoRa.smDb.Query("select * from view_showjie where money2='1' and time>='" + starttime.Value + "' and time<='" + endtime.Value + "' and comPId=@p0", GalnoRa.UserInfo.CompanyId).Tables[0];
                     datab();
                 }catch{}
             }
@@ -297,7 +297,7 @@ namespace dranoVia
                 try
                 {
                     dt2.Clear();
-                    dt2 = GalnoRa.smDb.Query("select * from view_showjie where shoufu like '%" + leibie.Text.Replace("'", "''") + "%'").Tables[0];
+                    dt2 = GalnoRa.smDb.Query("select * from view_showjie where shoufu like '%" + leibie.Text.Replace("'", "''") + "%' and comPId=@p0", GalnoRa.UserInfo.CompanyId).Tables[0];
                     datab();
                 }catch{}
             }

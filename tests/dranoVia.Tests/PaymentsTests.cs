@@ -44,6 +44,26 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void ShowJiesDateAndTypeSearchesListOnlyTheOwnCompanysEntries()
+        {
+            string money = "insert into money(tick,shoufu,jieshi,shouru,time,money2,comPId) values(@p0,'支票',@p0,100,'2020-03-10',0,@p1)";
+            smDb.ExecuteSql(money, "本公司", UserInfo.CompanyId);
+            smDb.ExecuteSql(money, "别的公司", UserInfo.CompanyId + 1);
+            ShowJie f = new ShowJie();
+            Reload(f);
+            Get<RadioButton>(f, "radioButton4").Checked = true;
+            Get<DateTimePicker>(f, "starttime").Value = new DateTime(2020, 3, 1);
+            Get<DateTimePicker>(f, "endtime").Value = new DateTime(2020, 3, 31);
+            Click(f, "buttonX14_Click");
+            Assert.Equal(new[] { "本公司" }, Column(f, "dataGridViewX1", "jieshi"));
+
+            Get<RadioButton>(f, "radioButton2").Checked = true;
+            Get<ComboBoxEx>(f, "leibie").Text = "支票";
+            Click(f, "buttonX14_Click");
+            Assert.Equal(new[] { "本公司" }, Column(f, "dataGridViewX1", "jieshi"));
+        }
+
+        [Fact]
         public void RecordOfAddWLYGIsListedByShowWlYGWithItsUnitPrice()
         {
             smDb.ExecuteSql("insert into WLDM(WLNO,Mc,DWLmc) values('W1','水泥','吨')");
