@@ -216,7 +216,7 @@ namespace dranoVia
                 catch { }
                 string tick = dataGridViewX1.Rows[iRows].Cells["id"].Value.ToString().Replace("'", "''");
                 object b = GalnoRa.smDb.GetSingle("select count(shijian) from moneyRe where tick='" + tick + "'");
-                if (jine == 0 || b == null)
+                if (jine == 0 || Convert.ToInt32(b) == 0)
                 {
                     DialogResult a = MessageBoxEx.Show("确认删除该记录？", "信息窗口", MessageBoxButtons.YesNo);
                     if (a == DialogResult.Yes)

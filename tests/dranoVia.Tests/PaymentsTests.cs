@@ -64,6 +64,17 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void ShowJieDeletesAnIncomeNotYetReviewed()
+        {
+            smDb.ExecuteSql("insert into money(tick,jieshi,shouru,time,money2,comPId) values('J-DEL','未审核收入',300,'2020-04-01',0,@p0)", UserInfo.CompanyId);
+            ShowJie f = new ShowJie();
+            Reload(f);
+            Set(f, "iRows", Array.IndexOf(Column(f, "dataGridViewX1", "jieshi"), "未审核收入"));
+            ClickAnswered(f, "删除ToolStripMenuItem_Click", m => { m.DialogResult = DialogResult.Yes; m.Close(); });
+            Assert.Null(smDb.GetSingle("select tick from money where tick='J-DEL'"));
+        }
+
+        [Fact]
         public void RecordOfAddWLYGIsListedByShowWlYGWithItsUnitPrice()
         {
             smDb.ExecuteSql("insert into WLDM(WLNO,Mc,DWLmc) values('W1','水泥','吨')");
