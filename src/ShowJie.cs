@@ -317,7 +317,7 @@ namespace dranoVia
                 }
                 else
                 {
-                    a = "hj1 like '%" + textBoxX1.Text.Replace("'", "''") + "%'" + " or hj2 like '%" + textBoxX1.Text.Replace("'", "''") + "%'";
+                    a = "Convert(hj1, 'System.String') like '%" + textBoxX1.Text.Replace("'", "''") + "%'" + " or hj2 like '%" + textBoxX1.Text.Replace("'", "''") + "%'";
                 }
                 DataRow[] rows = dt.Select(a, "time");
                 dt2.Clear();

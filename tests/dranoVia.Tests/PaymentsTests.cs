@@ -75,6 +75,18 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void ShowJiesAmountSearchFindsEntriesByText()
+        {
+            smDb.ExecuteSql("insert into money(tick,jieshi,zhichu,time,money2,comPId) values('J-TXT','买办公用品',80,'2020-05-01',0,@p0)", UserInfo.CompanyId);
+            ShowJie f = new ShowJie();
+            Reload(f);
+            Get<RadioButton>(f, "radioButton3").Checked = true;
+            Get<TextBoxX>(f, "textBoxX1").Text = "办公";
+            Click(f, "buttonX14_Click");
+            Assert.Equal(new[] { "买办公用品" }, Column(f, "dataGridViewX1", "jieshi"));
+        }
+
+        [Fact]
         public void RecordOfAddWLYGIsListedByShowWlYGWithItsUnitPrice()
         {
             smDb.ExecuteSql("insert into WLDM(WLNO,Mc,DWLmc) values('W1','水泥','吨')");
