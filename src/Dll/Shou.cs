@@ -231,7 +231,7 @@ namespace dranoVia.Dll{
                 catch { }
                 try
                 {
-                    zengjiankuan.Value = Convert.ToDouble(dt.Rows[0]["jine12"]);
+                    zengjiankuan.Value = Convert.ToDouble(dt.Rows[0]["zcjine"]);
                 }
                 catch { }
 

@@ -211,6 +211,22 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void ExtraPaymentIsShownAgainWhenTheContractIsReopened()
+        {
+            smDb.ExecuteSql("insert into hetong(id,projid,jine3) values(@p0,'P8',1000)", UserInfo.CompanyId.ToString());
+            Dll.Shou s = new Dll.Shou("P8");
+            Get<DoubleInput>(s, "zengjianjine").Value = 200;
+            Get<TextBoxX>(s, "textBoxX1").Text = "加做吊顶";
+            Click(s, "buttonX7_Click");
+            Assert.Equal(200, Get<DoubleInput>(s, "zengjiankuan").Value);
+
+            s = new Dll.Shou("P8");
+            Assert.Equal(200, Get<DoubleInput>(s, "zengjiankuan").Value);
+            Click(s, "buttonX4_Click");
+            Assert.Equal(1200, Get<DoubleInput>(s, "doubleInput1").Value);
+        }
+
+        [Fact]
         public void ProjectSummaryTotalsFollowItsAmounts()
         {
             UserInfo.projid = "P7";
