@@ -678,7 +678,7 @@ namespace dranoVia
             int yrens = 0;
             try
             {
-                yrens = Convert.ToString(yshejibu.Text + ygongchengbu.Text + yyingxiaobu.Text + ypeihe.Text).Split(new char[1] { ',' }).Length;
+                yrens = Convert.ToString(yshejibu.Text + ygongchengbu.Text + yyingxiaobu.Text + ypeihe.Text).Split(new char[1] { '-' }).Length;
 
             }
             catch

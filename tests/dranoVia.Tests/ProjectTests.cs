@@ -185,5 +185,15 @@ namespace dranoVia.Tests
             Assert.Single(dt.Rows);
             Assert.Equal("报销", dt.Rows[0]["PublicName"]);
         }
+
+        [Fact]
+        public void ProjectHeadcountCountsTheNamesPickedForEachDepartment()
+        {
+            // MulterUser hands the picked names back as "name-name-"
+            addYx f = new addYx();
+            Get<Control>(f, "yshejibu").Text = "张三-李四-";
+            Get<Control>(f, "ygongchengbu").Text = "王五-";
+            Assert.Equal(3, Get<DevComponents.Editors.IntegerInput>(f, "yrenshu").Value);
+        }
     }
 }
