@@ -91,8 +91,13 @@ namespace dranoVia
         private void smWeb1_BeforeNewWindow(object sender, EventArgs e)
         {
             GalnoRa.WebBrowserExtendedNavigatingEventArgs ed = e as GalnoRa.WebBrowserExtendedNavigatingEventArgs;
-            System.Diagnostics.Process.Start(ed.Url); 
-            ed.Cancel = true;
+            Uri target;
+            if (Uri.TryCreate(ed.Url, UriKind.Absolute, out target)
+                && (target.Scheme == Uri.UriSchemeHttp || target.Scheme == Uri.UriSchemeHttps))
+            {
+                System.Diagnostics.Process.Start(ed.Url); 
+                ed.Cancel = true;
+            }
         }
 
     }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using GalnoRa;
@@ -7,7 +8,7 @@ using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
-    /// <summary>Callers joined to the first-commit class of their name's job: the region dialog gsMu2, the contact sheets ShowLianxiz, the picture library tuku.</summary>
+    /// <summary>Callers joined to the first-commit class of their name's job: the region dialog gsMu2, the contact sheets ShowLianxiz, the picture library tuku; and the new-window links of topicyy's browser.</summary>
     public class NearNamesTests : IClassFixture<FreshDatabase>
     {
         public NearNamesTests(FreshDatabase db)
@@ -58,6 +59,26 @@ namespace dranoVia.Tests
             Assert.IsType<imgBrowser>(shown);
             Assert.Equal(url, shown.Text);
             Assert.True(e.Cancel);
+        }
+
+        /// <summary>Runs the screen's new-window handler for the link; a modal window that comes up is answered No. How many came up.</summary>
+        static int NewWindow(Form f, WebBrowserExtendedNavigatingEventArgs e)
+        {
+            int asked = 0;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate { foreach (Form m in Application.OpenForms) if (m.Modal) { asked++; m.DialogResult = DialogResult.No; break; } };
+            t.Start();
+            try { Call(f, "smWeb1_BeforeNewWindow", null, e); }
+            finally { t.Dispose(); }
+            return asked;
+        }
+
+        [Fact]
+        public void TopicyyHandsOnlyWebLinksToTheSystemBrowser()
+        {
+            WebBrowserExtendedNavigatingEventArgs e = new WebBrowserExtendedNavigatingEventArgs(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".exe"));
+            Assert.Equal(0, NewWindow((Form)Activator.CreateInstance(typeof(tuku).Assembly.GetType("dranoVia.topicyy")), e));
+            Assert.False(e.Cancel);
         }
     }
 }
