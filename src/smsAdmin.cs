@@ -61,7 +61,10 @@ namespace dranoVia
                 return;
             }
 
-            Uri uripic = new Uri(ex.Url);
+            Uri uripic;
+            if (!Uri.TryCreate(ex.Url, UriKind.Absolute, out uripic) || (uripic.Scheme != Uri.UriSchemeHttp && uripic.Scheme != Uri.UriSchemeHttps)
+                || DevComponents.DotNetBar.MessageBoxEx.Show("是否下载并打开此文件？\n" + ex.Url, "提示", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
 
 
             WebClient wb = new WebClient();
@@ -73,9 +76,7 @@ namespace dranoVia
 
         public string getExName(string path)
         {
-            int findExLoc;
-            findExLoc = path.LastIndexOf(@"/");
-            return path.Substring(findExLoc + 1);
+            return System.IO.Path.GetFileName(new Uri(path).AbsolutePath);
 
 
         }

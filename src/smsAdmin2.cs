@@ -131,7 +131,10 @@ namespace dranoVia
                 fmb.ShowDialog();
                 return;
             }
-            Uri u = new Uri(a.Url);
+            Uri u;
+            if (!Uri.TryCreate(a.Url, UriKind.Absolute, out u) || (u.Scheme != Uri.UriSchemeHttp && u.Scheme != Uri.UriSchemeHttps)
+                || MessageBoxEx.Show("是否下载并打开此文件？\n" + a.Url, "提示", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
             string s = a.Url;
             
             WebClient wc = new WebClient();
@@ -141,8 +144,7 @@ namespace dranoVia
 
         public string getExName(string path)
         {
-            int a=path.LastIndexOf("/");
-            return path.Substring(a+1);
+            return System.IO.Path.GetFileName(new Uri(path).AbsolutePath);
         }
 
         void wc_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)

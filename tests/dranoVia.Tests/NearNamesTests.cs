@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using GalnoRa;
 using Xunit;
@@ -8,7 +9,7 @@ using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
-    /// <summary>Callers joined to the first-commit class of their name's job: the region dialog gsMu2, the contact sheets ShowLianxiz, the picture library tuku; and the new-window links of topicyy's browser.</summary>
+    /// <summary>Callers joined to the first-commit class of their name's job: the region dialog gsMu2, the contact sheets ShowLianxiz, the picture library tuku; and the new-window links of the browsers of topicyy, smsAdmin and smsAdmin2.</summary>
     public class NearNamesTests : IClassFixture<FreshDatabase>
     {
         public NearNamesTests(FreshDatabase db)
@@ -79,6 +80,24 @@ namespace dranoVia.Tests
             WebBrowserExtendedNavigatingEventArgs e = new WebBrowserExtendedNavigatingEventArgs(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".exe"));
             Assert.Equal(0, NewWindow((Form)Activator.CreateInstance(typeof(tuku).Assembly.GetType("dranoVia.topicyy")), e));
             Assert.False(e.Cancel);
+        }
+
+        [Fact]
+        public void SmsAdminDownloadsOnlyWebLinksAndOnlyWithTheUsersConsent()
+        {
+            smsAdmin f = new smsAdmin();
+            Assert.Equal(0, NewWindow(f, new WebBrowserExtendedNavigatingEventArgs(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt"))));
+            Assert.Equal(1, NewWindow(f, new WebBrowserExtendedNavigatingEventArgs("http://localhost:1/files/note.txt")));
+        }
+
+        [Fact]
+        public void SmsAdmin2DownloadsOnlyWebLinksAndOnlyWithTheUsersConsent()
+        {
+            // its designer stops on the browser's empty address, so the handler runs on the screen unbuilt
+            Form f = (Form)FormatterServices.GetUninitializedObject(typeof(smsAdmin2));
+            GC.SuppressFinalize(f);
+            Assert.Equal(0, NewWindow(f, new WebBrowserExtendedNavigatingEventArgs(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt"))));
+            Assert.Equal(1, NewWindow(f, new WebBrowserExtendedNavigatingEventArgs("http://localhost:1/files/note.txt")));
         }
     }
 }
