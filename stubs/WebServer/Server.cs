@@ -28,6 +28,7 @@ namespace WebServerStandIn
 
         public readonly Store Store;
         readonly HttpListener listener = new HttpListener();
+        Thread accepting;
 
         public Server(string prefix, string folder)
         {
@@ -47,7 +48,7 @@ namespace WebServerStandIn
         public void Start()
         {
             listener.Start();
-            new Thread(() =>
+            accepting = new Thread(() =>
             {
                 while (listener.IsListening)
                 {
@@ -58,12 +59,16 @@ namespace WebServerStandIn
                     }
                     catch (Exception) { }
                 }
-            }) { IsBackground = true }.Start();
+            }) { IsBackground = true };
+            accepting.Start();
         }
 
+        /// <summary>Stops the listener (so that IsListening turns false), closes it and ends the accepting thread (aborted where it still waits on the closed listener).</summary>
         public void Stop()
         {
+            listener.Stop();
             listener.Close();
+            if (!accepting.Join(5000)) accepting.Abort();
         }
 
         void Handle(HttpListenerContext c)
