@@ -75,6 +75,12 @@ namespace dranoVia.Tests
         /// <summary>Runs a handler that opens a modal window, and lets answer do the work in it (again for each modal window still up).</summary>
         public static void ClickAnswered(object o, string handler, Action<Form> answer)
         {
+            Answered(() => Click(o, handler), answer);
+        }
+
+        /// <summary>Runs an action that opens modal windows, and lets answer do the work in each modal window that comes up.</summary>
+        public static void Answered(Action run, Action<Form> answer)
+        {
             Timer t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
@@ -82,7 +88,7 @@ namespace dranoVia.Tests
                     if (f.Modal) { answer(f); break; }
             };
             t.Start();
-            try { Click(o, handler); }
+            try { run(); }
             finally { t.Dispose(); }
         }
 

@@ -66,11 +66,7 @@ namespace dranoVia.Tests
         static int NewWindow(Form f, WebBrowserExtendedNavigatingEventArgs e)
         {
             int asked = 0;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += delegate { foreach (Form m in Application.OpenForms) if (m.Modal) { asked++; m.DialogResult = DialogResult.No; break; } };
-            t.Start();
-            try { Call(f, "smWeb1_BeforeNewWindow", null, e); }
-            finally { t.Dispose(); }
+            Answered(() => Call(f, "smWeb1_BeforeNewWindow", null, e), m => { asked++; m.DialogResult = DialogResult.No; });
             return asked;
         }
 
