@@ -104,7 +104,7 @@ namespace dranoVia
                         sql2 += ba.mn("$ĮȦ");
                         sql2 += UserInfo.UserName.TrimEnd();
                         sql2 += ba.mn("");
-                        sql2 += gid.Text;
+                        sql2 += gid.Text.Replace("'", "''");
                         sql2 += ba.mn("%Ĩ");
                         string mi2 = smMd5.EnText(sql2, ba.mn(""));
                         string sql3;
