@@ -139,9 +139,9 @@ namespace dranoVia
 				smDb.ExecuteSql("к"+SqlStr(comboBoxEx4.Text)+"к۸"+SqlStr(cailiao)+"к"+SqlStr(dengji)+"кλ"+SqlStr(danwei)+"к"+SqlStr(danjia)+"к"+SqlStr(beizhu)+"к"+bid+"к"+SqlStr(deid)+"к");
 				}catch{}
 				}
-				if (!add)
-				smDb.ExecuteSqlTran(DelManPower);
 			}
+			if (!add)
+			smDb.ExecuteSqlTran(DelManPower);
 			return;
 			}
 			
