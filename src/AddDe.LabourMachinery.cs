@@ -367,8 +367,8 @@ namespace dranoVia
             }
             machCenter mach = new machCenter(bid);
 
-            mach.ShowDialog();
             mach.upMach.TextChanged += new System.EventHandler(upMach_TextChanged);
+            mach.ShowDialog();
         }
 
         private void upMach_TextChanged(object sender, EventArgs e)

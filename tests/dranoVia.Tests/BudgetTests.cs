@@ -90,6 +90,24 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void MachineAddedInAddDesMachineDialogShowsInItsMachineGrid()
+        {
+            AddMach am = new AddMach();
+            am.Show();
+            Get<Control>(am, "mName").Text = "JS500 搅拌机";
+            ClickAnswered(am, "buttonX1_Click");
+            AddDe de = new AddDe(31);
+            ClickAnswered(de, "添加ToolStripMenuItem_Click", f =>
+            {
+                if (!(f is machCenter) || !f.Visible) return;
+                Set(f, "iRows", Get<DataGridView>(f, "dataGridViewX1").Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MachName"].Value) == "JS500 搅拌机").Index);
+                Click(f, "加入定额ToolStripMenuItem_Click");
+                f.Close();
+            });
+            Assert.Contains(Get<DataGridView>(de, "mach").Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == "JS500 搅拌机"));
+        }
+
+        [Fact]
         public void QuoteTemplateIsSavedOfferedByTypeAndItsCheckedRowsGoIntoTheBudget()
         {
             AddMoban mb = new AddMoban("P1001-报价", 2);
