@@ -392,7 +392,6 @@ Name,subSort,confirmAmount1,cCmt,iId});
             try
             {
                 dh = GalnoRa.smDb.GetSingle("select case when right(max(cBiaoduan),3)='' then 10 when right(max(cBiaoduan),3)<10 then '10' else right(max(cBiaoduan),3) end from ChengBen_Artifitial where cBiaoduan like '" + SqlText(se_region) + "%' group by (cBiaoduan)").ToString();
-                dh = dh.Remove(0, 3);
                 int m = (Convert.ToInt32(dh) + 1);
                 dh = m.ToString();
             }
