@@ -51,7 +51,7 @@ namespace dranoVia
             catch { }
             try
             {
-                MH_daijia = ManPower.Rows[e.RowIndex].Cells["MH_deng"].Value.ToString();
+                MH_daijia = ManPower.Rows[e.RowIndex].Cells["MH_daijia"].Value.ToString();
             }
             catch { }
             try
@@ -129,7 +129,7 @@ namespace dranoVia
                 try
                 {
                     //判定税费率
-                    ManPower.Rows[e.RowIndex].Cells["MH_chuipai"].Value = ((Convert.ToDouble(MH_daijia) - Convert.ToDouble(M_qcbz) * (1 + Convert.ToDouble(MH_shuifei) / 100)) / Convert.ToDouble(MH_daijia) * 100).ToString();
+                    ManPower.Rows[e.RowIndex].Cells["MH_chuipai"].Value = ((Convert.ToDouble(MH_daijia) - Convert.ToDouble(ManPower.Rows[e.RowIndex].Cells["daijia"].Value) * (1 + Convert.ToDouble(MH_shuifei) / 100)) / Convert.ToDouble(MH_daijia) * 100).ToString();
                 }
                 catch { }
             }
