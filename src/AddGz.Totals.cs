@@ -184,7 +184,7 @@ namespace dranoVia
       {
         try
         {
-          this.doubleInput3.Value = Convert.ToDouble(GalnoRa.smDb.GetSingle("select 系数 from 工资编码 where 年份=" + Convert.ToInt32(this.zhangy.Text) + "月份=" + Convert.ToInt32(this.zhangm.Text) + " and 公司名="));
+          this.doubleInput3.Value = Convert.ToDouble(GalnoRa.smDb.GetSingle("select 系数 from 工资编码 where 年份=" + Convert.ToInt32(this.zhangy.Text) + " and 月份=" + Convert.ToInt32(this.zhangm.Text) + " and 公司名="));
         }
         catch
         {
