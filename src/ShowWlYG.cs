@@ -378,7 +378,7 @@ namespace dranoVia
                 try
                 {
                     dt2.Clear();
-                    dt2 = GalnoRa.smDb.Query("select d.*,w.Mc,w.DWLmc from YsWlyg as d left join WLDM as w on w.WLNO=d.BWLmc where d.SDate>='" + this.starttime.Value + "' and d.SDate<'" + endtime.Value + "' and (d.zhuangtai2 is null or d.zhuangtai2=0 ) order by d.danhao  ,d.zhuangtai1 desc").Tables[0];
+                    dt2 = GalnoRa.smDb.Query("select d.*,w.Mc,w.DWLmc from YsWlyg as d left join WLDM as w on w.WLNO=d.BWLmc where d.SDate>='" + this.starttime.Value + "' and d.SDate<'" + endtime.Value + "' and (d.zhuangtai2 is null or d.zhuangtai2=0 ) and d.CompanyId=@p0 order by d.danhao  ,d.zhuangtai1 desc", GalnoRa.UserInfo.CompanyId).Tables[0];
                     datab();
                 }
                 catch
@@ -390,7 +390,7 @@ namespace dranoVia
                 try
                 {
                     dt2.Clear();
-                    dt2 = GalnoRa.smDb.Query("select d.*,w.Mc,w.DWLmc from YsWlyg as d left join WLDM as w on w.WLNO=d.BWLmc where d.daoqi>='" + this.starttime.Value + "' and d.daoqi<'" + endtime.Value + "' and  (d.zhuangtai2 is null or d.zhuangtai2=0 ) order by zhuangtai1 desc, d.shenhe asc").Tables[0];
+                    dt2 = GalnoRa.smDb.Query("select d.*,w.Mc,w.DWLmc from YsWlyg as d left join WLDM as w on w.WLNO=d.BWLmc where d.daoqi>='" + this.starttime.Value + "' and d.daoqi<'" + endtime.Value + "' and  (d.zhuangtai2 is null or d.zhuangtai2=0 ) and d.CompanyId=@p0 order by zhuangtai1 desc, d.shenhe asc", GalnoRa.UserInfo.CompanyId).Tables[0];
                     datab();
                     datab();
                 }

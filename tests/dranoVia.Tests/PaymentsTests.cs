@@ -115,6 +115,25 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void ShowWlYGsDateAndDueDateSearchesListOnlyTheOwnCompanysRecords()
+        {
+            string yswlyg = "insert into YsWlyg(danhao,BWLmc,SDate,daoqi,CompanyId,jine,hesuan) values(@p0,'W2','2019-02-10','2019-02-12',@p1,100,4)";
+            smDb.ExecuteSql(yswlyg, "本公司", UserInfo.CompanyId);
+            smDb.ExecuteSql(yswlyg, "别的公司", UserInfo.CompanyId + 1);
+            ShowWlYG f = new ShowWlYG();
+            Reload(f);
+            Get<DateTimePicker>(f, "starttime").Value = new DateTime(2019, 2, 1);
+            Get<DateTimePicker>(f, "endtime").Value = new DateTime(2019, 2, 28);
+            Get<RadioButton>(f, "radioButton4").Checked = true;
+            Click(f, "buttonX14_Click");
+            Assert.Equal(new[] { "本公司" }, Column(f, "dataGridViewX1", "danhao"));
+
+            Get<RadioButton>(f, "radioButton5").Checked = true;
+            Click(f, "buttonX14_Click");
+            Assert.Equal(new[] { "本公司" }, Column(f, "dataGridViewX1", "danhao"));
+        }
+
+        [Fact]
         public void TypesAddedInTheTypeListsFeedTheListScreensFilters()
         {
             Showkhlxlx kh = new Showkhlxlx();
