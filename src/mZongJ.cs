@@ -382,13 +382,13 @@ namespace dranoVia
 						{
 						    script,
 						    ",\"Desc\":\"",
-						    str,
+						    System.Web.HttpUtility.JavaScriptStringEncode(str),
 						    "\",\"script\":\"",
-						    text,
+						    System.Web.HttpUtility.JavaScriptStringEncode(text),
 						    "\",\"ps\":\"",
-						    text2,
+						    System.Web.HttpUtility.JavaScriptStringEncode(text2),
 						    "\",\"type\":\"",
-						    text3,
+						    System.Web.HttpUtility.JavaScriptStringEncode(text3),
 						    "\""
 						});
 					}
@@ -399,9 +399,9 @@ namespace dranoVia
 						"#cd#",
 						dateTime2.ToString("yyyy-MM-dd").Replace(',', '.'),
 						"#cd#",
-						dataTable.Rows[i]["g_name"].ToString().TrimEnd(new char[0]),
+						System.Web.HttpUtility.HtmlEncode(dataTable.Rows[i]["g_name"].ToString().TrimEnd(new char[0])),
 						"（",
-						text4,
+						System.Web.HttpUtility.HtmlEncode(text4),
 						"），持续",
 						System.Convert.ToString(timeSpan6.Days + 1),
 						"天",
@@ -410,7 +410,7 @@ namespace dranoVia
 						System.Drawing.Color.FromArgb(System.Convert.ToInt32(dataTable.Rows[i]["gcolor"])).Name.Remove(0, 2),
 						"#cd#"
 					});
-					b = b + dateTime.ToString("yyyy-MM-dd").Replace(',', '.') + "#cd#" + dateTime2.ToString("yyyy-MM-dd").Replace(',', '.') + "#cd#" + dataTable.Rows[i]["g_name"].ToString().TrimEnd(new char[0]) + "（" + text4 + "），持续" + System.Convert.ToString(timeSpan6.Days + 1) + "天" + timeSpan6.Days + "/天" + "#cd#";
+					b = b + dateTime.ToString("yyyy-MM-dd").Replace(',', '.') + "#cd#" + dateTime2.ToString("yyyy-MM-dd").Replace(',', '.') + "#cd#" + System.Web.HttpUtility.HtmlEncode(dataTable.Rows[i]["g_name"].ToString().TrimEnd(new char[0])) + "（" + System.Web.HttpUtility.HtmlEncode(text4) + "），持续" + System.Convert.ToString(timeSpan6.Days + 1) + "天" + timeSpan6.Days + "/天" + "#cd#";
 				}
 
 				try

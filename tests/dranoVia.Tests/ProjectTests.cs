@@ -80,6 +80,26 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void GanttPageKeepsTaskTextWithQuotesMarkupAndLineBreaksAsTyped()
+        {
+            AddJinDu2 add = new AddJinDu2("79");
+            Get<Control>(add, "mingcheng").Text = "安装\"断桥\"<b>铝窗</b>";
+            Get<Control>(add, "shuoming").Text = "先做闭水试验\n再贴砖";
+            Get<Control>(add, "leixing").Text = "门窗";
+            Click(add, "buttonX1_Click");
+            Click(new mZongJ("79", true), "AddBu_Load");
+
+            string page = System.IO.File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "gt.html", System.Text.Encoding.GetEncoding("gb2312"));
+            string data = page.Split(new[] { "<script type=\"text/javascript\">", "</script>" }, StringSplitOptions.None)[1].Trim();
+            var item = new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<System.Collections.Generic.Dictionary<string, string>>("{" + data.Substring(1) + "}");
+            Assert.StartsWith("安装\"断桥\"<b>铝窗</b>（）", item["Desc"]);
+            Assert.Equal("先做闭水试验\n再贴砖", item["script"]);
+            string div = page.Split(new[] { "<div id=\"data\">", "</div>" }, StringSplitOptions.None)[1];
+            Assert.DoesNotContain("<", div);
+            Assert.Contains("#cd#安装\"断桥\"<b>铝窗</b>（）", System.Net.WebUtility.HtmlDecode(div));
+        }
+
+        [Fact]
         public void DailyQuantityOfTheSameDayIsEditedNotAddedTwice()
         {
             Jiandu2 first = new Jiandu2(new DateTime(2026, 4, 1, 9, 0, 0).ToString(), "P-sg");
