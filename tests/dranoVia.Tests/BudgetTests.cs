@@ -100,7 +100,7 @@ namespace dranoVia.Tests
             ClickAnswered(de, "添加ToolStripMenuItem_Click", f =>
             {
                 if (!(f is machCenter) || !f.Visible) return;
-                Set(f, "iRows", Get<DataGridView>(f, "dataGridViewX1").Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MachName"].Value) == "JS500 搅拌机").Index);
+                Set(f, "iRows", Array.IndexOf(Column(f, "dataGridViewX1", "MachName"), "JS500 搅拌机"));
                 Click(f, "加入定额ToolStripMenuItem_Click");
                 f.Close();
             });
