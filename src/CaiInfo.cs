@@ -236,7 +236,7 @@ namespace dranoVia
             FileInfo f = new FileInfo(io);
             if (!f.Exists)
                 return b;
-            using (FileStream fs =new FileStream(f.FullName, FileMode.Open))
+            using (FileStream fs =new FileStream(f.FullName, FileMode.Open, FileAccess.Read))
             {
                 using (BinaryReader br=new BinaryReader(fs))
                 {

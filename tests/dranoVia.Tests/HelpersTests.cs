@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using _CUSTOM_CONTROLS._ChatListBox;
@@ -168,6 +169,16 @@ namespace dranoVia.Tests
             gv.Rows.Add("x");
             gv.Rows.Add(new string('备', 800));
             Assert.Equal(2, PrintedPages(gv));
+        }
+
+        [Fact]
+        public void DishBoxReadsAFileThatAnotherReaderHoldsOpen()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "dish-" + Guid.NewGuid().ToString("N") + ".mp3");
+            File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
+            using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+                Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])FormDriver.Call(new CaiInfo(), "readfile", file));
+            File.Delete(file);
         }
     }
 }
