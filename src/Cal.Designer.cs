@@ -140,7 +140,7 @@ namespace dranoVia
             this.smWeb1.ScriptErrorsSuppressed = true;
             this.smWeb1.Size = new System.Drawing.Size(426, 523);
             this.smWeb1.TabIndex = 1;
-            this.smWeb1.Url = new Uri("", UriKind.Absolute);
+            this.smWeb1.Url = new Uri("about:blank", UriKind.Absolute);
             this.smWeb1.BeforeNewWindow += new EventHandler(smWeb1_BeforeNewWindow);
             this.smWeb1.FileDownload += new System.EventHandler(this.smWeb1_FileDownload);
 

@@ -180,5 +180,15 @@ namespace dranoVia.Tests
                 Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])FormDriver.Call(new CaiInfo(), "readfile", file));
             File.Delete(file);
         }
+
+        [Fact]
+        public void CalculatorWindowOpensOnItsPage()
+        {
+            using (Cal f = new Cal("Cal.htm"))
+            {
+                f.Show();
+                Assert.Equal("计算器", f.Text);
+            }
+        }
     }
 }
