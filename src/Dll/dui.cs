@@ -154,10 +154,11 @@ namespace dranoVia.Dll
                 leixing.Text = type;
             }
             catch { }
-            if (type.Length == 0)
+            if (string.IsNullOrEmpty(type))
             {
                 System.Windows.Forms.MessageBox.Show("劳务内容为空。");
                 this.Dispose();
+                return;
             }
 
             table = smDb.Query("select *from cankaoshujubiao  where projid=" + projid + " and meiginingchengid=" + leixing.Text + " ").Tables[0];
@@ -316,10 +317,11 @@ namespace dranoVia.Dll
                 leixing.Text = type;
             }
             catch { }
-            if (type.Length == 0)
+            if (string.IsNullOrEmpty(type))
             {
                 System.Windows.Forms.MessageBox.Show("劳务内容为空。");
                 this.Dispose();
+                return;
             }
 
             table = smDb.Query("select *from cankaoshujubiao  where projid=" + projid + " and meiginingchengid=" + leixing.Text + " ").Tables[0];

@@ -215,5 +215,14 @@ namespace dranoVia.Tests
             Get<Control>(f, "ygongchengbu").Text = "王五-";
             Assert.Equal(3, Get<DevComponents.Editors.IntegerInput>(f, "yrenshu").Value);
         }
+
+        [Fact]
+        public void TeamStatementOfATeamWithoutItsRowSaysSoAndCloses()
+        {
+            Assert.Null(Login.Check("admin", "admin"));
+            ShowDui f = new ShowDui("1", "999");
+            Answered(() => Click(f, "ShowDui_Load"), m => m.Close());
+            Assert.True(Get<Control>(f, "dui1").IsDisposed);
+        }
     }
 }
