@@ -124,7 +124,7 @@ namespace dranoVia
             {
                 try
                 {
-                    m = GalnoRa.smDb.GetSingle("select Id from a40_ysbzb where coid='" + GalnoRa.UserInfo.CompanyId + "' order by id desc ");
+                    m = Convert.ToInt32(GalnoRa.smDb.GetSingle("select Id from a40_ysbzb where coid='" + GalnoRa.UserInfo.CompanyId + "' order by id desc ")) + 1;
                 }
                 catch { }
 

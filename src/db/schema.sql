@@ -972,7 +972,7 @@ CREATE TABLE [ZWLevelSet] (
 );
 GO
 CREATE TABLE [a40_ysbzb] (
-    [id] TEXT,
+    [id] INTEGER,
     [beizhu] TEXT,
     [coid] TEXT,
     [gongsijiage] TEXT,

@@ -196,5 +196,18 @@ namespace dranoVia.Tests
             Click(right, "buttonX1_Click");
             Assert.True(right.isadd);
         }
+
+        [Fact]
+        public void PriceLevelsSavedOneAfterAnotherEachGetANewId()
+        {
+            foreach (string name in new[] { "一级", "二级" })
+            {
+                addysjb add = new addysjb();
+                Get<Control>(add, "bname").Text = name;
+                Click(add, "buttonX1_Click");
+            }
+            int first = Convert.ToInt32(smDb.GetSingle("select id from a40_ysbzb where yuanshuliaozhong=@p0", "一级"));
+            Assert.Equal(first + 1, Convert.ToInt32(smDb.GetSingle("select id from a40_ysbzb where yuanshuliaozhong=@p0", "二级")));
+        }
     }
 }
