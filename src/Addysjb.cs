@@ -77,7 +77,7 @@ namespace dranoVia
             {
                 DataTable t = GalnoRa.smDb.Query("select * from a40_ysbzb where id='" + bid.Replace("'", "''") + "'").Tables[0];
 
-                try { bname.Text = t.Rows[0]["bname"].ToString(); }
+                try { bname.Text = t.Rows[0]["yuanshuliaozhong"].ToString(); }
                 catch { };
                 try { bgcost.Value = Convert.ToDouble(t.Rows[0]["gongsijiage"]); }
                 catch { };

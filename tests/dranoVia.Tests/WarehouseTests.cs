@@ -209,5 +209,16 @@ namespace dranoVia.Tests
             int first = Convert.ToInt32(smDb.GetSingle("select id from a40_ysbzb where yuanshuliaozhong=@p0", "一级"));
             Assert.Equal(first + 1, Convert.ToInt32(smDb.GetSingle("select id from a40_ysbzb where yuanshuliaozhong=@p0", "二级")));
         }
+
+        [Fact]
+        public void PriceLevelOpenedToEditShowsItsName()
+        {
+            addysjb add = new addysjb();
+            Get<Control>(add, "bname").Text = "特级";
+            Click(add, "buttonX1_Click");
+            addysjb edit = new addysjb(smDb.GetSingle("select id from a40_ysbzb where yuanshuliaozhong=@p0", "特级").ToString(), true);
+            Click(edit, "addysjb_Load");
+            Assert.Equal("特级", Get<Control>(edit, "bname").Text);
+        }
     }
 }
