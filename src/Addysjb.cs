@@ -75,7 +75,7 @@ namespace dranoVia
         {
             if (bid != null)
             {
-                DataTable t = GalnoRa.smDb.Query("select * from a40_ysbzb where id='" + bid.Replace("'", "''") + "'").Tables[0];
+                DataTable t = GalnoRa.smDb.Query("select * from a40_ysbzb where id='" + bid.Replace("'", "''") + "' and coid=@p0", GalnoRa.UserInfo.CompanyId).Tables[0];
 
                 try { bname.Text = t.Rows[0]["yuanshuliaozhong"].ToString(); }
                 catch { };

@@ -213,10 +213,13 @@ namespace dranoVia.Tests
         [Fact]
         public void PriceLevelOpenedToEditShowsItsName()
         {
+            // another company holds a level under the id that this company's next level gets
+            int next = Convert.ToInt32(smDb.GetSingle("select max(id) from a40_ysbzb where coid=@p0", UserInfo.CompanyId)) + 1;
+            smDb.ExecuteSql("insert into a40_ysbzb (id,coid,yuanshuliaozhong) values(@p0,'10001','乙公司级别')", next);
             addysjb add = new addysjb();
             Get<Control>(add, "bname").Text = "特级";
             Click(add, "buttonX1_Click");
-            addysjb edit = new addysjb(smDb.GetSingle("select id from a40_ysbzb where yuanshuliaozhong=@p0", "特级").ToString(), true);
+            addysjb edit = new addysjb(next.ToString(), true);
             Click(edit, "addysjb_Load");
             Assert.Equal("特级", Get<Control>(edit, "bname").Text);
         }
