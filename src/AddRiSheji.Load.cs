@@ -41,9 +41,7 @@ namespace dranoVia
 					try
 					{
 						fstart.Value = Convert.ToDateTime(Convert.ToDateTime(dataTable.Rows[i][ba.mn("賩")]).ToString(ba.mn("質賧質実魮賬賭賮")));
-						fstart.Value = DateTime.Now;
 						fstartd.Value = Convert.ToInt32(Convert.ToDateTime(dataTable.Rows[i][ba.mn("賩")]).ToString(ba.mn("Jŉ")));
-						fstartd.Value = DateTime.Now.Hour;
 						fstartf.Value = Convert.ToInt32(Convert.ToDateTime(dataTable.Rows[i][ba.mn("賩")]).ToString(ba.mn("oŬ")));
 						fend.Value = Convert.ToDateTime(Convert.ToDateTime(dataTable.Rows[i][ba.mn("aŭɦ͵")]).ToString(ba.mn("質賧質実魮賬賭賮")));
 						fendd.Value = Convert.ToInt32(Convert.ToDateTime(dataTable.Rows[i][ba.mn("aŭɦ͵")]).ToString(ba.mn("Jŉ")));
