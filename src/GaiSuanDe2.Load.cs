@@ -266,7 +266,7 @@ namespace dranoVia
                 DataRow dr = dt.NewRow();
                 for (int k = 0; k < dgv.Columns.Count; k++)
                 {
-                    dr[k] = dgv.Rows[j].Cells[k].Value.ToString();
+                    dr[k] = Convert.ToString(dgv.Rows[j].Cells[k].Value);
                 }
                 dt.Rows.Add(dr);
             }
