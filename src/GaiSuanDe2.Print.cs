@@ -299,7 +299,7 @@ namespace dranoVia
                     if (s.IndexOf(c2.Name) != -1)
                     {
                         c2.Checked = true;
-                        PrintDataGrid.PrintDGVnew.l.Add(c.Name);
+                        if (!PrintDataGrid.PrintDGVnew.l.Contains(c.Name)) { PrintDataGrid.PrintDGVnew.l.Add(c.Name); }
                     }
 
                     c2.CheckedChanged += new EventHandler(c2_CheckedChanged);
@@ -317,7 +317,7 @@ namespace dranoVia
                 if (s.IndexOf("灰") != -1)
                 {
                     c2.Checked = true;
-                    PrintDataGrid.PrintDGVnew.l.Add("灰");
+                    if (!PrintDataGrid.PrintDGVnew.l.Contains("灰")) { PrintDataGrid.PrintDGVnew.l.Add("灰"); }
                 }
 
                 c2.CheckedChanged += new EventHandler(c2_CheckedChanged);
