@@ -53,9 +53,9 @@ namespace dranoVia
 				}
 				k++;
 			}
-			smDb.ExecuteSql(StringSoftEncode.Decode("删除项目ID = '") + SqlText(this.projid3) + StringSoftEncode.Decode("&"));
-
             List<string> list = new List<string>();
+			list.Add(StringSoftEncode.Decode("删除项目ID = '") + SqlText(this.projid3) + StringSoftEncode.Decode("&"));
+
 			int i = 1;
 			while (i < dgvyusuan.Rows.Count)
 			{

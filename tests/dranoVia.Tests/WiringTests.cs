@@ -54,7 +54,7 @@ namespace dranoVia.Tests
             Assert.True(shown);
             Assert.False(progress.Visible);
             Assert.False(Get<BackgroundWorker>(gs, "backgroundWorker4").IsBusy);
-            Assert.Equal("组件清单同步匪:", progress.label1.Text);
+            Assert.Equal("抭俰䱠廷䯙幛嶎攑", progress.label1.Text);
         }
 
         [Fact]
