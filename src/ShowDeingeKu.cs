@@ -646,7 +646,7 @@ namespace dranoVia
                                     str15 = strArray2[35];
                                     if ((((!string.IsNullOrEmpty(str9) && !string.IsNullOrEmpty(str3)) && (!string.IsNullOrEmpty(str4)) && ((str9 != "1") && (str3 != "1")) && ((str4 != "1") && (str11 != "对应子项"))) && ((str11 != "匹配子项"))) && (str11 != "父节点"))
                                     {
-                                        list.Add("insert into tb_gs(id,gid,gpid,code,name,unit,ysum,labprice,maprice,mechprice,mainprice,ad,comtype,sec,ressum,r1,sumprice,qdvol,fsum,fnum,vol,fg,pg) values('" + SqlEscape(str5) + "','" + SqlEscape(str3) + "','" + SqlEscape(str4) + "','" + SqlEscape(str8) + "','" + SqlEscape(str9) + "','" + SqlEscape(str10) + "','" + SqlEscape(str11) + "','" + num + "','" + num2 + "','" + num3 + "','" + num4 + "','" + num5 + "','" + SqlEscape(str12) + "','" + SqlEscape(str13) + "','" + SqlEscape(str14) + "','" + num6 + "','" + num7 + "','" + num8 + "','" + num9 + "','" + num10 + "','" + SqlEscape(str15) + "');");
+                                        list.Add("insert into tb_gs(id,gid,gpid,code,name,unit,ysum,labprice,maprice,mechprice,mainprice,ad,comtype,sec,ressum,r1,sumprice,qdvol,fsum,fnum,vol) values('" + SqlEscape(str5) + "','" + SqlEscape(str3) + "','" + SqlEscape(str4) + "','" + SqlEscape(str8) + "','" + SqlEscape(str9) + "','" + SqlEscape(str10) + "','" + SqlEscape(str11) + "','" + num + "','" + num2 + "','" + num3 + "','" + num4 + "','" + num5 + "','" + SqlEscape(str12) + "','" + SqlEscape(str13) + "','" + SqlEscape(str14) + "','" + num6 + "','" + num7 + "','" + num8 + "','" + num9 + "','" + num10 + "','" + SqlEscape(str15) + "');");
                                     }
                                 }
                             }
@@ -657,7 +657,7 @@ namespace dranoVia
                 else
                 {
                     string text = reader.ReadToEnd();
-                    text = str + "\v" + text;
+                    text = str + "\n" + text;
                     string[] strArray3 = text.Split(new char[] { '\n' });
                     string str16 = "";
                     string str17 = "";
@@ -811,7 +811,7 @@ namespace dranoVia
                                     str30 = strArray4[0x23];
                                     if ((((!string.IsNullOrEmpty(str24) && !string.IsNullOrEmpty(str16)) && !string.IsNullOrEmpty(str17)) && ((str24 != "1") && (str16 != "1")) && ((str17 != "1") && (str26 != "对应子项"))) && (((str26 != "匹配子项") && (str26 != "匹配子项")) && (str26 != "父节点")))
                                     {
-                                        list.Add("insert into tb_gs(id,gid,gpid,code,name,unit,ysum,labprice,maprice,mechprice,mainprice,ad,comtype,sec,ressum,r1,sumprice,qdvol,fsum,fnum,vol,fg,pg) values('" + SqlEscape(str20) + "','" + SqlEscape(str16) + "','" + SqlEscape(str17) + "','" + SqlEscape(str23) + "','" + SqlEscape(str24) + "','" + SqlEscape(str25) + "','" + SqlEscape(str26) + "','" + num12 + "','" + num13 + "','" + num14 + "','" + num15 + "','" + num16 + "','" + SqlEscape(str27) + "','" + SqlEscape(str29) + "','" + SqlEscape(str28) + "','" + num17 + "','" + num18 + "','" + num19 + "','" + num20 + "','" + num21 + "','" + SqlEscape(str30) + "'); ");
+                                        list.Add("insert into tb_gs(id,gid,gpid,code,name,unit,ysum,labprice,maprice,mechprice,mainprice,ad,comtype,sec,ressum,r1,sumprice,qdvol,fsum,fnum,vol) values('" + SqlEscape(str20) + "','" + SqlEscape(str16) + "','" + SqlEscape(str17) + "','" + SqlEscape(str23) + "','" + SqlEscape(str24) + "','" + SqlEscape(str25) + "','" + SqlEscape(str26) + "','" + num12 + "','" + num13 + "','" + num14 + "','" + num15 + "','" + num16 + "','" + SqlEscape(str27) + "','" + SqlEscape(str29) + "','" + SqlEscape(str28) + "','" + num17 + "','" + num18 + "','" + num19 + "','" + num20 + "','" + num21 + "','" + SqlEscape(str30) + "'); ");
                                     }
                                 }
                             }
@@ -952,7 +952,7 @@ namespace dranoVia
                 StreamReader reader = new StreamReader(stream, Encoding.GetEncoding(0));
                 string firstLine = reader.ReadLine();
                 string text = reader.ReadToEnd();
-                text = firstLine + "\v" + text;
+                text = firstLine + "\n" + text;
                 string[] lines = text.Split(new char[] { '\n' });
                 for (int i = 0; i < lines.Length; i++)
                 {
