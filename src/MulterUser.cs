@@ -310,13 +310,13 @@ private void dataGridViewX1_CellMouseUp(object sender, DataGridViewCellMouseEven
 		this.dataGridViewX1.FirstDisplayedScrollingRowIndex = scol + 1; 
 	}catch{}
 		try{
-	this.dataGridViewX1.CurrentCell = this.dataGridViewX1[e.RowIndex+1, dataGridViewX1.Columns.Count - 2];
+	this.dataGridViewX1.CurrentCell = this.dataGridViewX1[dataGridViewX1.Columns.Count - 2, e.RowIndex+1];
 	}catch{}
 		try{
 	this.dataGridViewX1.FirstDisplayedScrollingRowIndex = scol; 
 	}catch{}
 		try{
-	this.dataGridViewX1.CurrentCell = this.dataGridViewX1[e.RowIndex, dataGridViewX1.Columns.Count - 2];
+	this.dataGridViewX1.CurrentCell = this.dataGridViewX1[dataGridViewX1.Columns.Count - 2, e.RowIndex];
 	}catch{}
 		
 }

@@ -224,5 +224,22 @@ namespace dranoVia.Tests
             Answered(() => Click(f, "ShowDui_Load"), m => m.Close());
             Assert.True(Get<Control>(f, "dui1").IsDisposed);
         }
+
+        [Fact]
+        public void TickClickedOnAGroupRowOfTheUserPickerIsKeptAndTicksTheGroup()
+        {
+            foreach (string lib in new[] { "0", "11", "12" })
+                smDb.ExecuteSql("insert into SEC_GREENWAY(V_LIB,L_LIB) values(@p0,10)", lib);
+            MulterUser pick = new MulterUser();
+            pick.Show();
+            Wait(pick);
+            DataGridView grid = Get<DataGridView>(pick, "dataGridViewX1");
+            Rectangle box = grid.GetCellDisplayRectangle(grid.Columns["V_CHK_SEND"].Index, 0, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0);
+            foreach (string step in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+                Call(grid, step, click);
+            Assert.Equal(new[] { "True", "True", "True" }, Column(pick, "dataGridViewX1", "V_CHK_SEND"));
+            pick.Close();
+        }
     }
 }
