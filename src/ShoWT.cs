@@ -213,6 +213,7 @@ namespace dranoVia
         {
           
 
+            if (iRows < 0) return;
             string sd=dataGridViewX1.Rows[iRows].Cells["职位"].Value.ToString();
 
             liaotianw liao = new liaotianw(sd.Replace("-", ""));

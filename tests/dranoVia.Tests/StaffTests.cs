@@ -196,5 +196,16 @@ namespace dranoVia.Tests
             Click(g, "buttonX1_Click");
             Assert.True(g.isq);
         }
+
+        [Fact]
+        public void NoticeChosenInTheDirectoryWithNoContactPickedOpensNoChat()
+        {
+            ShoWT list = new ShoWT();
+            int chats = UserInfo.liaotian.Count;
+            Click(list, "发送通知ToolStripMenuItem_Click");
+            Call(list, "dataGridViewX1_CellMouseClick", null, new DataGridViewCellMouseEventArgs(1, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            Click(list, "发送通知ToolStripMenuItem_Click");
+            Assert.Equal(chats, UserInfo.liaotian.Count);
+        }
     }
 }
