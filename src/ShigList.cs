@@ -33,6 +33,7 @@ namespace dranoVia
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             datab();
+            iRows = -1;
             contextMenuStrip1.Visible = true;
         }
         string sj;
