@@ -1117,7 +1117,7 @@ namespace dranoVia
                 catch
                 {
                 }
-                if (emp.Length > 0)
+                if (emp.Length == 0)
                 {
                     MessageBoxEx.Show("该记录为空，暂无此记录");
                 }

@@ -223,5 +223,25 @@ namespace dranoVia.Tests
             Click(edit, "addysjb_Load");
             Assert.Equal("特级", Get<Control>(edit, "bname").Text);
         }
+
+        [Fact]
+        public void OutboundListDeletesThePickedBill()
+        {
+            smDb.ExecuteSql("insert into kucun(companyid,ngenjin,danhao,xingming) values(@p0,@p1,'CK-1','水泥')", UserInfo.CompanyId.ToString(), DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd"));
+            smDb.ExecuteSql("insert into xiaoshoudan(danhao) values('CK-1')");
+            ShowChuku list = new ShowChuku { Width = 1500 };   // its list sizes a column from the window's width
+            list.Show();
+            try
+            {
+                Wait(list);
+                Set(list, "iRows", Array.IndexOf(Column(list, "dataGridViewX1", "danhao"), "CK-1"));
+                ClickAnswered(list, "删除ToolStripMenuItem_Click", m => { m.DialogResult = DialogResult.Yes; m.Close(); });
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.Null(smDb.GetSingle("select danhao from xiaoshoudan where danhao='CK-1'"));
+        }
     }
 }
