@@ -99,7 +99,7 @@ namespace dranoVia
                     }
                     if(conIds!=null) conIds = conIds.Remove(conIds.Length - 1);
                 }
-                if (smDb.ExecuteSql("insert AppTask set uid='" + SqlQuote(userId) + "',Cid='" + conIds + "',datetime=getdate()") > 0)
+                if (smDb.ExecuteSql("insert into AppTask (uid,Cid,datetime) values ('" + SqlQuote(userId) + "','" + conIds + "',getdate())") > 0)
                 {
                     setbu(userId, conIds);
                     UserInfo.SendOneMsg("派工通知", userId, UserInfo.UserName.Trim() + "给您派工了：" + ustring.ToString() + "请查看", null);
@@ -195,7 +195,7 @@ namespace dranoVia
                   }
                   if (conIds != null) conIds = conIds.Remove(conIds.Length - 1);
               }
-              if (smDb.ExecuteSql("insert AppTask set uid='" + SqlQuote(userId) + "',Cid='" + conIds + "',datetime=getdate()") > 0)
+              if (smDb.ExecuteSql("insert into AppTask (uid,Cid,datetime) values ('" + SqlQuote(userId) + "','" + conIds + "',getdate())") > 0)
               {
                   setbu(userId, conIds);
                   UserInfo.SendOneMsg("派工通知", userId, UserInfo.UserName.Trim() + "给您派工了：" + ustring.ToString() + "」媹怭疝䨣扇襹运厢啖渿驜刘\uF203倂栖彬䫲尰䉥䟰䜜蘦燱䄣籋泈\uE400", null);
@@ -326,7 +326,7 @@ namespace dranoVia
                     }
                     if (conIds != null) conIds = conIds.Remove(conIds.Length - 1);
                 }
-                if (smDb.ExecuteSql("insert AppTask set uid='" + SqlQuote(userId) + "',Cid='" + conIds + "',datetime=getdate()") > 0)
+                if (smDb.ExecuteSql("insert into AppTask (uid,Cid,datetime) values ('" + SqlQuote(userId) + "','" + conIds + "',getdate())") > 0)
                 {
                     setbu(userId, conIds);
                     UserInfo.SendOneMsg("派工通知", userId, UserInfo.UserName.Trim() + "给您派工了：" + ustring.ToString() + "「瞘妹搗儷儖亂多漎䙴膷簍脎耳碋彔䥰䪮瀼盯䨱毼璣䎊䴫䴊紎䦣\uE300", null);

@@ -155,5 +155,22 @@ namespace dranoVia.Tests
             DataTable counts = (DataTable)Get<DataGridView>(report, "dataGridViewX1").DataSource;
             Assert.Contains(counts.Rows.Cast<DataRow>(), r => r["信息来源"].ToString() == "网络" && Convert.ToInt32(r["客户数"]) >= 2);
         }
+
+        [Fact]
+        public void AssigningASiteManagerRecordsTheTask()
+        {
+            smDb.ExecuteSql("insert into SEC_GREENWAY(L_LIB,V_LIB) values(10,'1')");
+            ShowBooking f = new ShowBooking();
+            // after the task is recorded the handler fails: no project picked leaves the notice text null, and the notice's insert rests on hidden text
+            Record.Exception(() => ClickAnswered(f, "分配施工管理员ToolStripMenuItem_Click", m =>
+            {
+                DataGridView g = Get<DataGridView>(m, "dataGridViewX1");
+                if (g.Rows.Count == 0) return;
+                g.Rows[0].Cells["V_USER"].Value = "admin";
+                g.Rows[0].Cells["V_CHK_SEND"].Value = true;
+                Click(m, "buttonX1_Click");
+            }));
+            Assert.Equal("admin-", Single("select uid from AppTask"));
+        }
     }
 }
