@@ -544,7 +544,7 @@ namespace dranoVia
                         //修改子项构成
                         if (e.ColumnIndex == 2)
                         {
-                            int i = GalnoRa.smDb.ExecuteSql("update  订单构成_辅料明细 set 物料代码='' where mId='" + Esc(mId) + "'");
+                            int i = GalnoRa.smDb.ExecuteSql("update  订单构成_辅料明细 set 物料代码='' where mId='" + Esc(fId) + "'");
                             if (i <= 0)
                             {
                                 MessageBoxEx.Show("保存时出现错误");
@@ -573,7 +573,7 @@ namespace dranoVia
                                 return;
                             }
                             jy = Convert.ToDateTime(cg + "," + ys_at7c + "," + at7c);
-                            int i = GalnoRa.smDb.ExecuteSql("update 订单构成_辅料明细 set jlqx_布='" + jy + "' where mId='" + Esc(mId) + "'");
+                            int i = GalnoRa.smDb.ExecuteSql("update 订单构成_辅料明细 set jlqx_布='" + jy + "' where mId='" + Esc(fId) + "'");
                             if (i <= 0)
                             {
                                 MessageBoxEx.Show("保存时出现错误");
@@ -586,7 +586,7 @@ namespace dranoVia
                                 jlqx_at7c = rowMergeView2.Rows[e.RowIndex].Cells["jlqx_工"].Value.ToString();
                             }
                             catch { }
-                            int i = GalnoRa.smDb.ExecuteSql("update 订单构成_辅料明细 set jlqx_工='" + Esc(jlqx_at7c) + "' where mId='" + Esc(mId) + "'");
+                            int i = GalnoRa.smDb.ExecuteSql("update 订单构成_辅料明细 set jlqx_工='" + Esc(jlqx_at7c) + "' where mId='" + Esc(fId) + "'");
                             if (i <= 0)
                             {
                                 MessageBoxEx.Show("保存时出现错误");
@@ -599,7 +599,7 @@ namespace dranoVia
                                 t7c = rowMergeView2.Rows[e.RowIndex].Cells["t7c"].Value.ToString();
                             }
                             catch { }
-                            int i = GalnoRa.smDb.ExecuteSql("update 订单构成_辅料明细 set t7c='" + Esc(t7c) + "' where mId='" + Esc(mId) + "'");
+                            int i = GalnoRa.smDb.ExecuteSql("update 订单构成_辅料明细 set t7c='" + Esc(t7c) + "' where mId='" + Esc(fId) + "'");
                             if (i <= 0)
                             {
                                 MessageBoxEx.Show("保存时出现错误");
