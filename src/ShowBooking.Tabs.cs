@@ -39,6 +39,7 @@ namespace dranoVia
 					if (i == num2)
 					{
 						dataGridViewX1.Rows.RemoveAt(num2);
+						break;
 					}
 				}
 				else if (s == "0")
