@@ -33,7 +33,7 @@ namespace GalnoRa
                     if (dgvAgeWeekSex.Columns[i].Visible == false) continue;
                     if (i > 0)
                     {
-                        title += "\t";   //写入列分隔符   
+                        title += ",";   //写入列分隔符   
                     }
                     title += dgvAgeWeekSex.Columns[i].HeaderText;
                 }
@@ -48,7 +48,7 @@ namespace GalnoRa
                       
                         if (k > 0)
                         {
-                            line += "\t";   //写入列分隔符   
+                            line += ",";   //写入列分隔符   
                         }
                         try
                         {

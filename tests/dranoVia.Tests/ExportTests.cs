@@ -1,13 +1,15 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
+using dranoVia.Dll;
 using GalnoRa;
 using Xunit;
 using static dranoVia.Tests.FormDriver;
 
 namespace dranoVia.Tests
 {
-    /// <summary>Export of a screen's grid through Excel: the file saved holds the rows the screen lists.</summary>
+    /// <summary>Export of a screen's grid through Excel or as a .csv file: the file saved holds the rows the screen lists.</summary>
     public class ExportTests : IClassFixture<FreshDatabase>
     {
         [Fact]
@@ -32,6 +34,34 @@ namespace dranoVia.Tests
             Assert.Equal(3, lines.Length);
             Assert.Contains("铺地砖", lines[1]);
             Assert.Contains("刷乳胶漆", lines[2]);
+        }
+
+        [Fact]
+        public void ProjectSheetIsSavedAsCommaSeparatedColumns()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "project-export-" + System.Guid.NewGuid().ToString("N") + ".csv");
+            using (frmProject f = new frmProject())
+            {
+                ProjEdit edit = Get<ProjEdit>(f, "projEdit1");
+                edit.ProjEdit2.SelectedTab = edit.ProjYszb;
+                edit.yszongbiao.Columns.Add("xm", "项目");
+                edit.yszongbiao.Columns.Add("je", "金额");
+                edit.yszongbiao.Rows.Add("水电", "1200");
+                // the save dialog: save in the personal folder (one that exists) under the file's full name, and let it be created
+                Answered(f.ExportXLS, d =>
+                {
+                    Form ask = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Modal && o != d);
+                    if (ask != null) { ask.DialogResult = DialogResult.Yes; ask.Close(); return; }
+                    ComboBox name = d.Controls.OfType<ComboBox>().FirstOrDefault(c => c.Text == "");
+                    if (name == null) return;
+                    Call(d.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).First(b => b.Text == "Personal"), "OnClick", System.EventArgs.Empty);
+                    name.Text = file;
+                    d.BeginInvoke((System.Action)d.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick);
+                });
+            }
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.Equal(new[] { "项目,金额", "水电,1200" }, lines);
         }
     }
 }
