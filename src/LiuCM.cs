@@ -1289,8 +1289,8 @@ namespace dranoVia
             try
             {
                 string Defaultcmd = z.Text.Split(',')[0];
-                cmd.Add("update TableColAndWF_PublicSet set DefaultLayout='" + SqlText(Defaultcmd) + "' where DefaultLayout=1");
-                cmd.Add("update TableColAndWF_PublicSet set DefaultLayout=1 where LayoutName='" + SqlText(Defaultcmd) + "'");
+                cmd.Add("update TableColAndWF_PublicSet set DefaultLayout=0 where DefaultLayout=1 and Company='" + GalnoRa.UserInfo.CompanyId + "'");
+                cmd.Add("update TableColAndWF_PublicSet set DefaultLayout=1 where LayoutName='" + SqlText(Defaultcmd) + "' and Company='" + GalnoRa.UserInfo.CompanyId + "'");
             }
             catch { }
 

@@ -82,5 +82,17 @@ namespace dranoVia.Tests
             Assert.Equal("正常", Get<DataGridViewX>(f, "dataGridViewX1").Rows[0].Cells["状态"].Value);
             f.Close();
         }
+
+        [Fact]
+        public void FlowDefaultsSaveClearsTheDefaultLayoutOfTheOwnCompanyOnly()
+        {
+            smDb.ExecuteSql("insert into TableColAndWF_PublicSet(Company,PublicName,LayoutName,DefaultLayout) values('10001','Layout','他司布局',1),('10000','Layout','本司布局',1)");
+            LiuCM f = new LiuCM();
+            f.Show();
+            Get<Control>(f, "z").Text = "生产王";
+            ClickAnswered(f, "buttonX1_Click");
+            Assert.Equal("1", Convert.ToString(smDb.GetSingle("select DefaultLayout from TableColAndWF_PublicSet where PublicName='Layout' and Company='10001'")));
+            Assert.Equal("0", Convert.ToString(smDb.GetSingle("select DefaultLayout from TableColAndWF_PublicSet where PublicName='Layout' and Company='10000'")));
+        }
     }
 }
