@@ -595,6 +595,7 @@ namespace GalnoRa
 
             public void Insert(int p_Index, ProjectViewBox.ProjectNode p_NodeList)
             {
+                p_NodeList.ProjectSelect = this;
                 m_Nodes.Insert(p_Index, p_NodeList);
                 Refresh();
             }
