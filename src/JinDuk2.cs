@@ -359,7 +359,7 @@ namespace dranoVia
             {
                 if (DevComponents.DotNetBar.MessageBoxEx.Show("硥媐倩镬迢諝墣氺莢嬐帖", "硬媛", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    if (GalnoRa.smDb.ExecuteSql("delete " + QuoteName(dataGridViewX1.Rows[iRows].Cells["zhi"].Value.ToString().Trim()) + " from " + url + " ") > 0)
+                    if (GalnoRa.smDb.ExecuteSql("delete from " + url + " where Id=@p0", dataGridViewX1.Rows[iRows].Cells["Id"].Value) > 0)
                     {
                         DevComponents.DotNetBar.MessageBoxEx.Show("判靧怒冞");
                         backgroundWorker1.RunWorkerAsync();
