@@ -314,7 +314,7 @@ namespace dranoVia
 			smWeb1.ScriptErrorsSuppressed = true;
 			smWeb1.Size = new System.Drawing.Size(797, 546);
 			smWeb1.TabIndex = 0;
-			smWeb1.Url = new System.Uri("", System.UriKind.Absolute);
+			smWeb1.Url = new System.Uri("about:blank", System.UriKind.Absolute);
 			base.ClientSize = new System.Drawing.Size(796, 575);
 			base.Controls.Add(buttonX3);
 			base.Controls.Add(buttonX1);

@@ -75,7 +75,7 @@ namespace dranoVia
             this.smWeb1.ScriptErrorsSuppressed = true;
             this.smWeb1.Size = new System.Drawing.Size(829, 525);
             this.smWeb1.TabIndex = 1;
-            this.smWeb1.Url = new System.Uri("", System.UriKind.Absolute);
+            this.smWeb1.Url = new System.Uri("about:blank", System.UriKind.Absolute);
             this.smWeb1.BeforeNewWindow += new System.EventHandler(this.smWeb1_BeforeNewWindow);
             this.smWeb1.FileDownload += new System.EventHandler(this.smWeb1_FileDownload);
             // 

@@ -75,6 +75,16 @@ namespace dranoVia.Tests
         }
 
         [Fact]
+        public void ShowJiesReceiptPrintOpensThePrintWindow()
+        {
+            ShowJie f = new ShowJie();
+            Reload(f);
+            Form shown = null;
+            ClickAnswered(f, "收款凭证ToolStripMenuItem_Click", m => { shown = m; m.Close(); });
+            Assert.IsType<smPrint>(shown);
+        }
+
+        [Fact]
         public void ShowJiesAmountSearchFindsEntriesByText()
         {
             smDb.ExecuteSql("insert into money(tick,jieshi,zhichu,time,money2,comPId) values('J-TXT','买办公用品',80,'2020-05-01',0,@p0)", UserInfo.CompanyId);
