@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using GalnoRa;
 using Xunit;
@@ -89,9 +88,7 @@ namespace dranoVia.Tests
         [Fact]
         public void SmsAdmin2DownloadsOnlyWebLinksAndOnlyWithTheUsersConsent()
         {
-            // its designer stops on the browser's empty address, so the handler runs on the screen unbuilt
-            Form f = (Form)FormatterServices.GetUninitializedObject(typeof(smsAdmin2));
-            GC.SuppressFinalize(f);
+            smsAdmin2 f = new smsAdmin2();
             Assert.Equal(0, NewWindow(f, new WebBrowserExtendedNavigatingEventArgs(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt"))));
             Assert.Equal(1, NewWindow(f, new WebBrowserExtendedNavigatingEventArgs("http://localhost:1/files/note.txt")));
         }
