@@ -40,11 +40,13 @@ namespace dranoVia
         private Timer timer1;
         private string projid;
         private int iRows;
+        private int iRows2;
 
         public ShowLianxiz()
         {
             this.projid = ba.mn("");
             this.iRows = -1;
+            this.iRows2 = -1;
             this.InitializeComponent();
         }
 
@@ -52,6 +54,7 @@ namespace dranoVia
         {
             this.projid = ba.mn("");
             this.iRows = -1;
+            this.iRows2 = -1;
             this.projid = projid2;
             this.InitializeComponent();
             this.datab();
@@ -270,7 +273,7 @@ namespace dranoVia
         {
             try
             {
-                new addLianxi2(this.dataGridViewX2.Rows[this.iRows].Cells[ba.mn("kť")].Value.ToString(), false, this.projid).ShowDialog();
+                new addLianxi2(this.dataGridViewX2.Rows[this.iRows2].Cells[ba.mn("kť")].Value.ToString(), false, this.projid).ShowDialog();
                 this.datab2();
             }
             catch
@@ -283,7 +286,7 @@ namespace dranoVia
             string str = ba.mn("");
             try
             {
-                str = this.dataGridViewX2.Rows[this.iRows].Cells[ba.mn("")].Value.ToString().TrimEnd(new char[0]);
+                str = this.dataGridViewX2.Rows[this.iRows2].Cells[ba.mn("")].Value.ToString().TrimEnd(new char[0]);
             }
             catch
             {
@@ -296,7 +299,7 @@ namespace dranoVia
             {
                 try
                 {
-                    if (smDb.ExecuteSql(ba.mn("") + this.dataGridViewX2.Rows[this.iRows].Cells[ba.mn("kť")].Value.ToString().Trim() + ba.mn("&")) > 0)
+                    if (smDb.ExecuteSql(ba.mn("") + this.dataGridViewX2.Rows[this.iRows2].Cells[ba.mn("kť")].Value.ToString().Trim() + ba.mn("&")) > 0)
                     {
                         MessageBoxEx.Show(ba.mn("判靧怒冞"));
                         this.datab2();
@@ -314,7 +317,7 @@ namespace dranoVia
 
         private void dataGridViewX2_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            this.iRows = e.RowIndex;
+            this.iRows2 = e.RowIndex;
         }
 
         private void dataGridViewX2_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -331,7 +334,7 @@ namespace dranoVia
             string str = ba.mn("");
             try
             {
-                str = this.dataGridViewX2.Rows[this.iRows].Cells[ba.mn("")].Value.ToString().TrimEnd(new char[0]);
+                str = this.dataGridViewX2.Rows[this.iRows2].Cells[ba.mn("")].Value.ToString().TrimEnd(new char[0]);
             }
             catch
             {
@@ -344,7 +347,7 @@ namespace dranoVia
             {
                 try
                 {
-                    if (smDb.ExecuteSql(ba.mn("") + this.dataGridViewX2.Rows[this.iRows].Cells[ba.mn("kť")].Value.ToString().Trim() + ba.mn("&")) > 0)
+                    if (smDb.ExecuteSql(ba.mn("") + this.dataGridViewX2.Rows[this.iRows2].Cells[ba.mn("kť")].Value.ToString().Trim() + ba.mn("&")) > 0)
                     {
                         MessageBoxEx.Show(ba.mn("判靧怒冞"));
                         this.datab2();
@@ -364,7 +367,7 @@ namespace dranoVia
         {
             try
             {
-                new addLianxi2(this.dataGridViewX2.Rows[this.iRows].Cells[ba.mn("kť")].Value.ToString(), true, this.projid).ShowDialog();
+                new addLianxi2(this.dataGridViewX2.Rows[this.iRows2].Cells[ba.mn("kť")].Value.ToString(), true, this.projid).ShowDialog();
             }
             catch
             {
@@ -375,7 +378,7 @@ namespace dranoVia
         {
             try
             {
-                new addLianxi2(this.dataGridViewX2.Rows[this.iRows].Cells[ba.mn("kť")].Value.ToString(), false, this.projid).ShowDialog();
+                new addLianxi2(this.dataGridViewX2.Rows[this.iRows2].Cells[ba.mn("kť")].Value.ToString(), false, this.projid).ShowDialog();
                 this.datab2();
             }
             catch
