@@ -855,7 +855,7 @@ namespace dranoVia {
                 catch { }
                 string key = this.textBoxX1.Text.Replace("'", "''");
                 string str = null;
-                    if (isInt == true)
+                    if (isInt == false)
                     {
                         str = "Name like '%" + key + "%'";
                     }

@@ -856,7 +856,8 @@ CREATE TABLE [Vendor] (
     [UpdateDateTime] DATETIME,
     [ZipCode] TEXT,
     [name] TEXT,
-    [other] TEXT
+    [other] TEXT,
+    [wlType] TEXT -- 往来类型: ShowWlKH's type filter and the order of its search
 );
 GO
 CREATE TABLE [dranoViaGangWei] (

@@ -272,5 +272,23 @@ namespace dranoVia.Tests
             Assert.Equal(7000, Get<DoubleInput>(h, "yishouheji").Value);
             Assert.Equal(4500, Get<DoubleInput>(h, "dangqianjieyu").Value);
         }
+
+        [Fact]
+        public void ShowWlKHsNameAndContactSearchFindsACompanyByNameAndByPhone()
+        {
+            string vendor = "insert into Vendor(Pid,name,Adress,Tell,UserId) values(@p0,@p1,@p2,@p3,@p4)";
+            smDb.ExecuteSql(vendor, 801, "华美装饰", "长江路8号", "13800001111", UserInfo.CompanyId);
+            smDb.ExecuteSql(vendor, 802, "东方建材", "黄河路9号", "13900002222", UserInfo.CompanyId);
+            ShowWlKH f = new ShowWlKH();
+            Reload(f);
+            Get<RadioButton>(f, "radioButton3").Checked = true;
+            Get<TextBoxX>(f, "textBoxX1").Text = "华美";
+            Click(f, "buttonX14_Click");
+            Assert.Equal(new[] { "华美装饰" }, Column(f, "dataGridViewX1", "Name"));
+
+            Get<TextBoxX>(f, "textBoxX1").Text = "13900002222";
+            Click(f, "buttonX14_Click");
+            Assert.Equal(new[] { "东方建材" }, Column(f, "dataGridViewX1", "Name"));
+        }
     }
 }
