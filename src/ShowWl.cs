@@ -104,6 +104,7 @@ namespace dranoVia
             End_money.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             Begin_money.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.dataGridViewX1.DataSource = dt2;
+            iRows = -1;
             this.dataGridViewX1.Columns.Clear();
             this.dataGridViewX1.Columns.AddRange(new System.Windows.Forms.DataGridViewTextBoxColumn[] {
             uid,
