@@ -564,6 +564,7 @@ namespace dranoVia {
 
             //添加表格源
             this.dataGridViewX1.DataSource = this.dt2;
+            iRows = -1;
             this.dataGridViewX1.Columns.Clear();
             this.dataGridViewX1.Columns.AddRange(new System.Windows.Forms.DataGridViewTextBoxColumn[] {
           dt1,dt9,dt2,dt3,dt4,dt5,dt6,dt7,dt10,dt11,dt8,dt12,dt13});

@@ -290,5 +290,28 @@ namespace dranoVia.Tests
             Click(f, "buttonX14_Click");
             Assert.Equal(new[] { "东方建材" }, Column(f, "dataGridViewX1", "Name"));
         }
+
+        [Fact]
+        public void ShowWlKHsDeleteAfterAFilterTakesNoRowThatWasNotClicked()
+        {
+            string vendor = "insert into Vendor(Pid,name,Adress,Tell,UserId,wlType) values(@p0,@p1,'','',@p2,@p3)";
+            smDb.ExecuteSql(vendor, 811, "甲商行", UserInfo.CompanyId, "客户");
+            smDb.ExecuteSql(vendor, 812, "乙商行", UserInfo.CompanyId, "供应商");
+            smDb.ExecuteSql(vendor, 813, "丙商行", UserInfo.CompanyId, "客户");
+            smDb.ExecuteSql(vendor, 814, "丁商行", UserInfo.CompanyId, "客户");
+            smDb.ExecuteSql(vendor, 815, "戊商行", UserInfo.CompanyId, "客户");
+            ShowWlKH f = new ShowWlKH();
+            Reload(f);
+            DataGridView g = Get<DataGridView>(f, "dataGridViewX1");
+            int row = Array.IndexOf(Column(f, "dataGridViewX1", "Name"), "乙商行");
+            Call(f, "dataGridViewX1_CellMouseClick", g, new DataGridViewCellMouseEventArgs(0, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            Get<RadioButton>(f, "radioButton2").Checked = true;
+            Get<ComboBoxEx>(f, "leibie").Text = "客户";
+            Click(f, "buttonX14_Click");
+            Assert.DoesNotContain("乙商行", Column(f, "dataGridViewX1", "Name"));
+
+            ClickAnswered(f, "删除ToolStripMenuItem_Click", m => { m.DialogResult = DialogResult.Yes; m.Close(); });
+            Assert.Equal(0, Convert.ToInt32(smDb.GetSingle("select count(*) from Vendor where Pid between 811 and 815 and name='已被删除'")));
+        }
     }
 }
