@@ -555,9 +555,9 @@ namespace dranoVia
                         if (GalnoRa.UserInfo.zhiwu == ba.mn("f"))
                         {
                             dt = GalnoRa.smDb.Query(ba.mn("Ќ=Ё") + GalnoRa.UserInfo.CompanyId
-                                + ba.mn("БЀɱͣΏѮЗ\'Ё") + GalnoRa.UserInfo.ProjName
+                                + ba.mn("БЀɱͣΏѮЗ\'Ё") + sqlSafe(textBoxX1.Text)
                                 + ba.mn("БăбЀɱͣΏѮЗ\'Ё") + GalnoRa.UserInfo.CompanyId
-                                + ba.mn("БЀɱͣΏѮЗ\'Ё") + GalnoRa.UserInfo.ProjName
+                                + ba.mn("БЀɱͣΏѮЗ\'Ё") + sqlSafe(textBoxX1.Text)
                                 + ba.mn("\'Ё")).Tables[0];
                         }
                         else
