@@ -330,7 +330,7 @@ namespace dranoVia
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            dt = GalnoRa.smDb.Query("SELECT  TOP (200) YsWlyg.Danhao, YsWlyg.BWLmc, YsWlyg.jine, YsWlyg.hesuan, YsWlyg.SDate, YsWlyg.kehu, YsWlyg.memo, YsWlyg.chuangjian, YsWlyg.shenhe, YsWlyg.zhuangtai1, YsWlyg.zhuangtai, YsWlyg.hsnum, (CAST(YsWlyg.jine AS float)/CAST(YsWlyg.hesuan AS float)) AS danjia, YsWlyg.DWLmc,YsWlyg.zhuangtai2 FROM             YsWlyg WHERE         (zhuangtai2 is null or zhuangtai2=0 ) and CompanyId = " + GalnoRa.UserInfo.CompanyId + " order by SDate  DESC").Tables[0];
+            dt = GalnoRa.smDb.Query("SELECT  TOP (200) YsWlyg.Danhao, YsWlyg.BWLmc, YsWlyg.jine, YsWlyg.hesuan, YsWlyg.SDate, YsWlyg.kehu, YsWlyg.memo, YsWlyg.chuangjian, YsWlyg.shenhe, YsWlyg.zhuangtai1, YsWlyg.zhuangtai, YsWlyg.hsnum, (CAST(YsWlyg.jine AS float)/CAST(YsWlyg.hesuan AS float)) AS danjia, YsWlyg.DWLmc,YsWlyg.zhuangtai2, w.Mc FROM             YsWlyg left join WLDM as w on w.WLNO=YsWlyg.BWLmc WHERE         (zhuangtai2 is null or zhuangtai2=0 ) and CompanyId = " + GalnoRa.UserInfo.CompanyId + " order by SDate  DESC").Tables[0];
             dt3 = GalnoRa.smDb.Query("SELECT  TOP (200) YsWlyg.Danhao, YsWlyg.BWLmc, YsWlyg.jine, YsWlyg.hesuan, YsWlyg.SDate, YsWlyg.kehu, YsWlyg.memo, YsWlyg.chuangjian, YsWlyg.shenhe, YsWlyg.zhuangtai1, YsWlyg.zhuangtai, YsWlyg.hsnum, (CAST(YsWlyg.jine AS float)/CAST(YsWlyg.hesuan AS float)) AS danjia, YsWlyg.DWLmc,YsWlyg.zhuangtai2 FROM             YsWlyg WHERE        ( zhuangtai2 is null or zhuangtai2=0 ) and CompanyId = " + GalnoRa.UserInfo.CompanyId + " order by SDate  DESC").Tables[0];
         }
 

@@ -313,5 +313,18 @@ namespace dranoVia.Tests
             ClickAnswered(f, "删除ToolStripMenuItem_Click", m => { m.DialogResult = DialogResult.Yes; m.Close(); });
             Assert.Equal(0, Convert.ToInt32(smDb.GetSingle("select count(*) from Vendor where Pid between 811 and 815 and name='已被删除'")));
         }
+
+        [Fact]
+        public void ShowWlYGsTextSearchFindsARecordByItsMaterialsName()
+        {
+            smDb.ExecuteSql("insert into WLDM(WLNO,Mc,DWLmc) values('W3','钢筋','吨')");
+            smDb.ExecuteSql("insert into YsWlyg(danhao,BWLmc,SDate,CompanyId,jine,hesuan) values('按名称','W3','2019-03-10',@p0,60,3)", UserInfo.CompanyId);
+            ShowWlYG f = new ShowWlYG();
+            Reload(f);
+            Get<RadioButton>(f, "radioButton3").Checked = true;
+            Get<TextBoxX>(f, "textBoxX1").Text = "钢筋";
+            Click(f, "buttonX14_Click");
+            Assert.Equal(new[] { "按名称" }, Column(f, "dataGridViewX1", "danhao"));
+        }
     }
 }
