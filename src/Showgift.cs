@@ -402,9 +402,9 @@ namespace dranoVia
                             del = del.Remove(0, 1);
                         }
                         catch { }
-                        string del2 = "delete from [v_gift] where id in (" + del + "(";
-                        string del3 = "update [v_gift] set del=0 where id in (" + del + "(";
-                        string str = "delete from [v_gift] where id in (" + uproduct + "(";
+                        string del2 = "delete from [v_gift] where id in (" + (del ?? "").Replace("-", ",") + ")";
+                        string del3 = "update [v_gift] set del=0 where id in (" + (del ?? "").Replace("-", ",") + ")";
+                        string str = "delete from [v_gift] where id in (" + (uproduct ?? "").Replace("-", ",") + ")";
                         List<string> strsql = new List<string>();
                         if (del != null)
                         {
