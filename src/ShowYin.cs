@@ -84,7 +84,7 @@ namespace dranoVia
             DataGridViewTextBoxColumn strName2 = new DataGridViewTextBoxColumn();
 
             strName2.Name = "编号";
-            strName2.DataPropertyName = "编号";
+            strName2.DataPropertyName = "供应商编号";
             strName2.Visible = false;
 
             stdtxet.Name = "供应商编号";
