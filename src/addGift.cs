@@ -212,7 +212,7 @@ namespace dranoVia
                 if (checkBox1.Checked)
                 {
                    
-                    mid = smDb.GetSingle("select top 1 ID from cpMallProducts where qnType=" + GalnoRa.UserInfo.UserId +
+                    mid = smDb.GetSingle("select top 1 ID from cpMallProducts where qnType=" + GalnoRa.UserInfo.CompanyId +
                                          "&").ToString();
                     return;
                 }
@@ -344,7 +344,7 @@ namespace dranoVia
             loadmSupplier();
             if (mid == null)
             {
-                mid = smDb.GetSingle("select max(ID) tt from cpMallProducts where qnType=" + UserInfo.UserId + "&").ToString();
+                mid = smDb.GetSingle("select max(ID) tt from cpMallProducts where qnType=" + UserInfo.CompanyId + "&").ToString();
                 buttonX4.Visible = false;
             }
             else
@@ -374,7 +374,7 @@ namespace dranoVia
 
         private void buttonX4_Click(object sender, EventArgs e)
         {
-            mid = smDb.GetSingle("select max(ID) tt from cpMallProducts where qnType=" + UserInfo.UserId + "&").ToString();
+            mid = smDb.GetSingle("select max(ID) tt from cpMallProducts where qnType=" + UserInfo.CompanyId + "&").ToString();
             update();
         }
 
