@@ -139,7 +139,7 @@ namespace dranoVia
 
 
             this.dataGridViewX2.DataSource = dt;
-            oClmn1.Width = this.Width - 690;
+            oClmn1.Width = Math.Max(this.Width - 690, oClmn1.MinimumWidth);
             oClmn4.Width = 60;
             oClmn2.Width = 80;
             oClmn3.Width = 80;
