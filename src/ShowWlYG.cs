@@ -86,7 +86,7 @@ namespace dranoVia
             shenhe.DataPropertyName = "shenhe";
             shenhe.Name = "shenhe";
             shenhe.HeaderText = "审阅信息";
-            shenhe.Width = 170 + dataGridViewX1.Width - 1024;
+            shenhe.Width = Math.Max(170 + dataGridViewX1.Width - 1024, shenhe.MinimumWidth);
 
             kehu.DataPropertyName = "kehu";
             kehu.Name = "kehu";

@@ -222,8 +222,8 @@ namespace dranoVia
 			{
                 d16.Visible = false;
 			}
-			e.Width += System.Convert.ToInt16((eWidth12 + eWidth2) * (k - 1));
-            d2.Width += System.Convert.ToInt16((eWidth7 + eWidth8) * (k - 1));
+			e.Width = Math.Max(e.Width + System.Convert.ToInt16((eWidth12 + eWidth2) * (k - 1)), e.MinimumWidth);
+            d2.Width = Math.Max(d2.Width + System.Convert.ToInt16((eWidth7 + eWidth8) * (k - 1)), d2.MinimumWidth);
 
 			this.dataGridViewX1.DataSource = dt2;
             this.dataGridViewX1.Columns.Clear();

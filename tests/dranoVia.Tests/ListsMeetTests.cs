@@ -109,5 +109,16 @@ namespace dranoVia.Tests
             Assert.Equal("王小明", shown);
             list.Close();
         }
+
+        [Fact]
+        public void GiftListIsBuiltInANarrowWindow()
+        {
+            Showgift list = new Showgift { Width = 400 };
+            list.Show();
+            Reload(list);
+            System.Data.DataTable table = Get<System.Data.DataTable>(list, "table");
+            Assert.Equal(table.Rows.Cast<System.Data.DataRow>().Select(r => r["material_name"].ToString()), Column(list, "dataGridViewX1", "material_name"));
+            list.Close();
+        }
     }
 }
