@@ -119,6 +119,7 @@ namespace dranoVia
             kelong.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
             dataGridViewX1.DataSource = dt2;
+            iRows = -1;
             dataGridViewX1.Columns.Clear();
             dataGridViewX1.Columns.AddRange(new DataGridViewTextBoxColumn[] { danhao, mc, hesuan, jine, kelong, memo, chuangjian, zhuangtai1, kehu, leixing, shenhe, DWLmc, zhuangtai2 });
             install();

@@ -326,5 +326,20 @@ namespace dranoVia.Tests
             Click(f, "buttonX14_Click");
             Assert.Equal(new[] { "按名称" }, Column(f, "dataGridViewX1", "danhao"));
         }
+
+        [Fact]
+        public void ShowWlYGsDeleteAfterItsListReloadsTakesNoRecordUnpressed()
+        {
+            smDb.ExecuteSql("insert into YsWlyg(danhao,BWLmc,SDate,CompanyId,jine,hesuan) values('R1','W9','2030-01-02',@p0,10,1)", UserInfo.CompanyId);
+            smDb.ExecuteSql("insert into YsWlyg(danhao,BWLmc,SDate,CompanyId,jine,hesuan) values('R2','W9','2030-01-01',@p0,10,1)", UserInfo.CompanyId);
+            ShowWlYG f = new ShowWlYG();
+            Reload(f);
+            Set(f, "iRows", Array.IndexOf(Column(f, "dataGridViewX1", "danhao"), "R1"));   // R1 pressed
+            Action<Form> yes = w => { w.DialogResult = DialogResult.Yes; w.Close(); };
+            ClickAnswered(f, "删除ToolStripMenuItem_Click", yes);
+            Reload(f);
+            ClickAnswered(f, "删除ToolStripMenuItem_Click", yes);   // no row pressed since the reload
+            Assert.Equal(new object[] { 0L, 1L }, new[] { smDb.GetSingle("select count(*) from YsWlyg where danhao='R1'"), smDb.GetSingle("select count(*) from YsWlyg where danhao='R2'") });
+        }
     }
 }
