@@ -350,6 +350,8 @@ namespace dranoVia
 
         private void dataGridViewX1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             addWLYG add = new addWLYG(dataGridViewX1.Rows[e.RowIndex].Cells["danhao"].Value.ToString(), true);
             add.ShowDialog();
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -340,6 +341,15 @@ namespace dranoVia.Tests
             Reload(f);
             ClickAnswered(f, "删除ToolStripMenuItem_Click", yes);   // no row pressed since the reload
             Assert.Equal(new object[] { 0L, 1L }, new[] { smDb.GetSingle("select count(*) from YsWlyg where danhao='R1'"), smDb.GetSingle("select count(*) from YsWlyg where danhao='R2'") });
+        }
+
+        [Fact]
+        public void ShowWlYGsHeaderDoubleClickOpensNoRecord()
+        {
+            ShowWlYG f = new ShowWlYG();
+            Reload(f);
+            Call(f, "dataGridViewX1_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), w => w is addWLYG);
         }
     }
 }
