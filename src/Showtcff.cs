@@ -167,7 +167,7 @@ namespace dranoVia
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             
-                dt = smDb.Query(@"Select id,uid,ctm,cpmc,xm,num,djh,ctmmo,(num*djh) czr From selviTia_gzlxba where  Convert(char(10),addtime,120) between '" + uname.Replace("'", "''") + "' and '" + uname.Replace("'", "''") + "' order by id desc").Tables[0];
+                dt = smDb.Query(@"Select id,uid,ctm,cpmc,xm,num,djh,ctmmo,(num*djh) czr From selviTia_gzlxba where xm=@p0 order by id desc", uname).Tables[0];
             
 
         }

@@ -207,5 +207,25 @@ namespace dranoVia.Tests
             Click(list, "发送通知ToolStripMenuItem_Click");
             Assert.Equal(chats, UserInfo.liaotian.Count);
         }
+
+        [Fact]
+        public void StaffDetailsListTheWorkersOwnPiecework()
+        {
+            // the seeded staff member 管理员 (卡号 1) and another worker; the rows go again, as the other cases read the whole table
+            smDb.ExecuteSql("insert into selviTia_gzlxba(id,uid,xm,ctmmo,num,djh,addtime) values(901,'1','管理员','书柜',2,30,@p0)", DateTime.Now.AddDays(-2));
+            smDb.ExecuteSql("insert into selviTia_gzlxba(id,uid,xm,ctmmo,num,djh,addtime) values(902,'0','赵漆工','鞋柜',1,10,@p0)", DateTime.Now);
+            Showtcff f = new Showtcff("1");
+            f.Show();
+            try
+            {
+                Wait(f);
+                Assert.Equal(new[] { "书柜" }, Column(f, "dataGridViewX1", "ctmmo"));
+            }
+            finally
+            {
+                f.Close();
+                smDb.ExecuteSql("delete from selviTia_gzlxba where id in (901,902)");
+            }
+        }
     }
 }
