@@ -12,6 +12,7 @@ namespace dranoVia
     public partial class Showx2y : WinForm
     {
         private int iRows = -1;
+        private int iRows2 = -1;
         DataTable dt1;
         DataTable dt2;
         public Showx2y()
@@ -250,7 +251,7 @@ namespace dranoVia
         {
             try
             {
-                Add22 add22 = new Add22(dataGridViewX5.Rows[iRows].Cells["kh"].Value.ToString(), false);
+                Add22 add22 = new Add22(dataGridViewX5.Rows[iRows2].Cells["kh"].Value.ToString(), false);
                 add22.ShowDialog();
                 backgroundWorker1.RunWorkerAsync();
             }
@@ -275,7 +276,7 @@ namespace dranoVia
         {
             try
             {
-                Add22 add22 = new Add22(dataGridViewX5.Rows[iRows].Cells["kh"].Value.ToString(), false);
+                Add22 add22 = new Add22(dataGridViewX5.Rows[iRows2].Cells["kh"].Value.ToString(), false);
                 add22.ShowDialog();
 
                 backgroundWorker1.RunWorkerAsync();
@@ -299,7 +300,7 @@ namespace dranoVia
         {
             try
             {
-                Add22 add22 = new Add22(dataGridViewX5.Rows[iRows].Cells["kh"].Value.ToString(), true);
+                Add22 add22 = new Add22(dataGridViewX5.Rows[iRows2].Cells["kh"].Value.ToString(), true);
                 add22.ShowDialog();
                 backgroundWorker1.RunWorkerAsync();
             }
@@ -334,13 +335,13 @@ namespace dranoVia
             try
             {
                 string kh = "";
-                try { kh = dataGridViewX5.Rows[iRows].Cells["djno"].Value.ToString().Trim(); }catch { }
+                try { kh = dataGridViewX5.Rows[iRows2].Cells["djno"].Value.ToString().Trim(); }catch { }
                 if (kh.Length == 0) { MessageBoxEx.Show("请选择一条记录"); return; }
 
                 DialogResult result = MessageBoxEx.Show("是否删除此条信息?", "提示", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
                 {
-                    if (smDb.ExecuteSql("delete from " + UserInfo.CompanyId + "#sjs where kh=" + long.Parse(dataGridViewX5.Rows[iRows].Cells["kh"].Value.ToString().Trim()) + " ") > 0)
+                    if (smDb.ExecuteSql("delete from " + UserInfo.CompanyId + "#sjs where kh=" + long.Parse(dataGridViewX5.Rows[iRows2].Cells["kh"].Value.ToString().Trim()) + " ") > 0)
                     {
                         this.datati();
                         backgroundWorker1.RunWorkerAsync();
@@ -360,7 +361,7 @@ namespace dranoVia
 
         private void dataGridViewX5_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            iRows = e.RowIndex;
+            iRows2 = e.RowIndex;
         }
         #endregion
 
@@ -398,7 +399,7 @@ namespace dranoVia
             string kh = "";
             try
             {
-                kh = dataGridViewX5.Rows[iRows].Cells["kh"].Value.ToString().TrimEnd();
+                kh = dataGridViewX5.Rows[iRows2].Cells["kh"].Value.ToString().TrimEnd();
             }
             catch { }
             smPrint cs = new smPrint("资金凭证", kh);

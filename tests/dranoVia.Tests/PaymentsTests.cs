@@ -351,5 +351,25 @@ namespace dranoVia.Tests
             Call(f, "dataGridViewX1_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), w => w is addWLYG);
         }
+
+        [Fact]
+        public void TransferGridsEditTakesNoRowPressedInThePaymentGrid()
+        {
+            Showx2y f = new Showx2y { Width = 1400 };
+            DataTable pay = new DataTable();
+            pay.Columns.Add("kh"); pay.Columns.Add("djno");
+            pay.Rows.Add("11", "FK-1"); pay.Rows.Add("12", "FK-2");
+            DataTable transfer = pay.Clone();
+            transfer.Rows.Add("21", "ZZ-1"); transfer.Rows.Add("22", "ZZ-2");
+            Set(f, "dt2", pay);
+            Set(f, "dt1", transfer);
+            Click(f, "backgroundWorker1_RunWorkerCompleted");
+            Call(f, "dataGridViewX4_CellMouseDown", null, new DataGridViewCellMouseEventArgs(1, 1, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+            string opened = null;
+            ClickAnswered(f, "toolStripMenuItem4_Click", m => { opened = m.GetType().Name; m.Close(); });
+            Wait(f);
+            f.Dispose();
+            Assert.Null(opened);
+        }
     }
 }
