@@ -154,7 +154,7 @@ namespace dranoVia
 			dataGridViewTextBoxColumn7.Width = 110;
 			dataGridViewTextBoxColumn8.Width = 100;
 			dataGridViewTextBoxColumn3.Width = 150;
-			dataGridViewTextBoxColumn9.Width = base.Width - 730;
+			dataGridViewTextBoxColumn9.Width = Math.Max(base.Width - 730, dataGridViewTextBoxColumn9.MinimumWidth);
 			this.dataGridViewX1.Columns.AddRange(new DataGridViewColumn[]
 			{
 				dataGridViewTextBoxColumn,

@@ -172,5 +172,22 @@ namespace dranoVia.Tests
             }));
             Assert.Equal("admin-", Single("select uid from AppTask"));
         }
+
+        [Fact]
+        public void PromotionListKeepsItsColumnsWhenNarrowed()
+        {
+            Showyxtg list = new Showyxtg();
+            list.Show();
+            try
+            {
+                Wait(list);
+                list.Width = 700;
+                Assert.NotEmpty(Get<DataGridView>(list, "dataGridViewX1").Columns);
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
     }
 }
