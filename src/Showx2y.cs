@@ -91,7 +91,7 @@ namespace dranoVia
             #region 
             a3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             #endregion
-            a9.Width = 260 + this.dataGridViewX4.Width - 1012;
+            a9.Width = Math.Max(260 + this.dataGridViewX4.Width - 1012, a9.MinimumWidth);
 
             this.dataGridViewX4.DataSource = dt2;
             this.dataGridViewX4.Columns.Clear();
@@ -157,7 +157,7 @@ namespace dranoVia
             #region 
             a3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             #endregion
-            a9.Width = 260 + this.dataGridViewX5.Width - 1012;
+            a9.Width = Math.Max(260 + this.dataGridViewX5.Width - 1012, a9.MinimumWidth);
 
             this.dataGridViewX5.DataSource = dt1;
             this.dataGridViewX5.Columns.Clear();

@@ -371,5 +371,15 @@ namespace dranoVia.Tests
             f.Dispose();
             Assert.Null(opened);
         }
+
+        [Fact]
+        public void PaymentAndTransferListsGetTheirColumnsInANarrowWindow()
+        {
+            Showx2y f = new Showx2y();
+            Click(f, "backgroundWorker1_RunWorkerCompleted");
+            Assert.NotEmpty(Get<DataGridView>(f, "dataGridViewX4").Columns);
+            Assert.NotEmpty(Get<DataGridView>(f, "dataGridViewX5").Columns);
+            f.Dispose();
+        }
     }
 }
