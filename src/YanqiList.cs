@@ -35,7 +35,7 @@ namespace dranoVia
         private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             dt = GalnoRa.smDb.Query(@"SELECT projInfo.*,findinfo.memo AS fmemo,findinfo.shixiao AS fshixiao, InfoOne.memo ,InfoOne.shixiao,InfoOne.putian AS icount FROM projInfo LEFT JOIN findinfo ON projInfo.pid = findinfo.pid INNER JOIN
-          (SELECT * FROM func  where projInfo.Kid=" + SqlValue(pid) + "  ) AS InfoOne ON projInfo.pid = InfoOne.pid").Tables[0];
+          (SELECT * FROM func) AS InfoOne ON projInfo.pid = InfoOne.pid where projInfo.Kid=@p0", pid).Tables[0];
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)

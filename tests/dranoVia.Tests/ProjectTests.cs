@@ -241,5 +241,18 @@ namespace dranoVia.Tests
             Assert.Equal(new[] { "True", "True", "True" }, Column(pick, "dataGridViewX1", "V_CHK_SEND"));
             pick.Close();
         }
+
+        [Fact]
+        public void DelayListShowsTheFunctionPointsOfItsProject()
+        {
+            smDb.ExecuteSql("insert into projInfo(Kid,pid) values(5,'P5'),(6,'P6')");
+            smDb.ExecuteSql("insert into func(Id,pid,memo) values(1,'P5','延期一'),(2,'P6','别的项目')");
+            YanqiList f = new YanqiList("5");
+            Reload(f);
+            DataTable dt = Get<DataTable>(f, "dt");
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal("延期一", dt.Rows[0]["memo"]);
+            f.Dispose();
+        }
     }
 }
