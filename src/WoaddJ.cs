@@ -93,7 +93,7 @@ void datab(){
             this.monthCalendar1.Header.YearSelectors = true;
             this.monthCalendar1.ImageList = null;
             this.monthCalendar1.Location = new Point(0, -1);
-            this.monthCalendar1.MaxDate = new DateTime(0x7e4, 10, 15, 15, 0x18, 0x2e, 906);
+            this.monthCalendar1.MaxDate = DateTime.Now.AddYears(10);
             this.monthCalendar1.MinDate = new DateTime(0x7d0, 10, 15, 15, 0x18, 0x2e, 906);
             this.monthCalendar1.Month.BackgroundImage = null;
             this.monthCalendar1.Month.Colors.Focus.BackColor = Color.FromArgb(0xd3, 0xd5, 0xe0);

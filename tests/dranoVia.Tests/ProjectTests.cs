@@ -254,5 +254,15 @@ namespace dranoVia.Tests
             Assert.Equal("延期一", dt.Rows[0]["memo"]);
             f.Dispose();
         }
+
+        [Fact]
+        public void PlanCalendarOpensOnTheCurrentMonth()
+        {
+            Assert.Null(Login.Check("admin", "admin"));
+            WoaddJ f = new WoaddJ();
+            f.Show();
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM"), Get<Pabo.Calendar.MonthCalendar>(f, "monthCalendar1").SelectionStart.ToString("yyyy-MM"));
+            f.Close();
+        }
     }
 }
