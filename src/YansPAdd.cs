@@ -41,7 +41,7 @@ namespace dranoVia
                 int num = 0;
                 try
                 {
-                    num = Convert.ToInt32(smDb.GetSingle("SELECT COUNT(g_id) FROM smgg WHERE sm_id='" + GalnoRa.UserInfo.CompanyId + "';"));
+                    num = Convert.ToInt32(smDb.GetSingle("SELECT MAX(CAST(g_id AS int)) FROM smgg WHERE sm_id='" + GalnoRa.UserInfo.CompanyId + "';"));
                 }
                 catch
                 {

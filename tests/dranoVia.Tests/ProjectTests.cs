@@ -264,5 +264,20 @@ namespace dranoVia.Tests
             Assert.Equal(DateTime.Today.ToString("yyyy-MM"), Get<Pabo.Calendar.MonthCalendar>(f, "monthCalendar1").SelectionStart.ToString("yyyy-MM"));
             f.Close();
         }
+
+        [Fact]
+        public void SpecAddedAfterADeletedOneGetsAnIdOfItsOwn()
+        {
+            Assert.Null(Login.Check("admin", "admin"));
+            foreach (string spec in new[] { "600x600", "800x800", "300x600" })
+            {
+                if (spec == "300x600") smDb.ExecuteSql("delete from smgg where g_gg=@p0", "600x600");
+                YansPAdd add = new YansPAdd();
+                add.Show();
+                Get<Control>(add, "daima").Text = spec;
+                Click(add, "buttonX1_Click");
+            }
+            Assert.Equal("1", smDb.GetSingle("select count(*) from smgg where g_id=(select g_id from smgg where g_gg=@p0)", "300x600").ToString());
+        }
     }
 }
