@@ -77,9 +77,9 @@ namespace dranoVia
                     this.doubleInput1.Value,
                     "' WHERE g_id ='",
                     this.id.Replace("'", "''"),
-                    "';"
+                    "' AND sm_id=@p0;"
                 });
-            if (smDb.ExecuteSql(smSql2) > 0)
+            if (smDb.ExecuteSql(smSql2, GalnoRa.UserInfo.CompanyId) > 0)
             {
                 base.Close();
                 return;
@@ -93,7 +93,7 @@ namespace dranoVia
             {
                 return;
             }
-            DataTable dataTable = smDb.Query("SELECT * FROM smgg WHERE g_id='" + this.id.Replace("'", "''") + "';").Tables[0];
+            DataTable dataTable = smDb.Query("SELECT * FROM smgg WHERE g_id='" + this.id.Replace("'", "''") + "' AND sm_id=@p0;", GalnoRa.UserInfo.CompanyId).Tables[0];
             if (dataTable.Rows.Count <= 0)
             {
                 return;

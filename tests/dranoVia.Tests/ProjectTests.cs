@@ -279,5 +279,23 @@ namespace dranoVia.Tests
             }
             Assert.Equal("1", smDb.GetSingle("select count(*) from smgg where g_id=(select g_id from smgg where g_gg=@p0)", "300x600").ToString());
         }
+
+        [Fact]
+        public void SpecEditedIsTheCompanysOwnAndAnotherCompanysSpecOfTheSameIdStays()
+        {
+            Assert.Null(Login.Check("admin", "admin"));
+            YansPAdd add = new YansPAdd();
+            add.Show();
+            Get<Control>(add, "daima").Text = "甲公司规格";
+            Click(add, "buttonX1_Click");
+            string id = smDb.GetSingle("select g_id from smgg where g_gg=@p0", "甲公司规格").ToString();
+            smDb.ExecuteSql("insert into smgg(g_id,g_gg,g_jg,sm_id) values(@p0,'乙公司规格',99,'10001')", id);
+            YansPAdd edit = new YansPAdd(id);
+            edit.Show();
+            Assert.Equal("甲公司规格", Get<Control>(edit, "daima").Text);
+            Get<Control>(edit, "daima").Text = "甲公司规格B";
+            Click(edit, "buttonX1_Click");
+            Assert.Equal("乙公司规格", smDb.GetSingle("select g_gg from smgg where sm_id='10001'"));
+        }
     }
 }
