@@ -332,11 +332,11 @@ namespace dranoVia
 
         private void data(string id)//显示内容
         {
-           kid = id;  
             DataTable dt;
             dt = GalnoRa.smDb.Query("select * from sm_plan where gsid=" + GalnoRa.UserInfo.UserId + " and getCompanyId=" + GalnoRa.UserInfo.CompanyId + " and id ='"+id.Replace("'", "''")+"' &").Tables[0];//判断选择是否有日志
             if (dt.Rows.Count > 0)
             {
+                kid = dt.Rows[0]["kid"].ToString().Trim();//kid重新赋值
                 //显示信息
                 try
                 {
