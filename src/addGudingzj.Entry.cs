@@ -140,7 +140,7 @@ namespace dranoVia
         private double zonghe()
         {
             double z = 0;
-            for (int ik = 1; ik < this.dataGridViewX1.Rows.Count-1 ; ik++)
+            for (int ik = 0; ik < this.dataGridViewX1.Rows.Count-1 ; ik++)
             {
                 string ss = ba.mn("");
                 try

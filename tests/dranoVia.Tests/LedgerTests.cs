@@ -147,5 +147,16 @@ namespace dranoVia.Tests
             Assert.Single(((DataTable)grid.DataSource).Rows);
             Assert.Equal(1000.0, Convert.ToDouble(grid.Rows[0].Cells[ba.mn("nŪɬͤ")].Value));
         }
+
+        [Fact]
+        public void PaidAmountOfAnAssetSumsAllItsPayments()
+        {
+            smDb.ExecuteSql("insert into gudingzj(id, 编码, guDingId, 名称, 企业id) values(7001, 7001, 'G7001', '叉车', 10000)");
+            smDb.ExecuteSql("insert into gudingfk(id, gid, xuhao, riqi, jine) values(7001, '7001', '0', '2026-01-05', 100)");
+            smDb.ExecuteSql("insert into gudingfk(id, gid, xuhao, riqi, jine) values(7002, '7001', '1', '2026-02-05', 50)");
+            addGudingzj a = new addGudingzj("7001", true);
+            Click(a, "addGuding_Load");
+            Assert.Equal(150.0, Get<DoubleInput>(a, "yuanzhi").Value);
+        }
     }
 }
