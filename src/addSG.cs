@@ -251,7 +251,7 @@ namespace dranoVia
         private void ins()
         {
             this.backgroundWorker1.RunWorkerAsync();
-            DataTable dtc = GalnoRa.smDb.Query("select * from dinggou  WHERE id=" + id + " &").Tables[0];
+            DataTable dtc = GalnoRa.smDb.Query("select * from dinggou  WHERE id=" + id).Tables[0];
             if (dtc.Rows.Count <= 0)
                 return;
 

@@ -297,5 +297,16 @@ namespace dranoVia.Tests
             Click(edit, "buttonX1_Click");
             Assert.Equal("乙公司规格", smDb.GetSingle("select g_gg from smgg where sm_id='10001'"));
         }
+
+        [Fact]
+        public void MaterialPlanOpensWithItsMakerAndSigner()
+        {
+            smDb.ExecuteSql("insert into dinggou(id, userid, sender, name, y1t, userWZ) values(5002, '1', '制表甲', '材料员乙', '2026-03-02 10:00:00', 1)");
+            addSG plan = new addSG("1", "5002");
+            Click(plan, "showKuC_Load");
+            Wait(plan);
+            Assert.Equal("制表甲", Get<Control>(plan, "ZhiBiaoRen").Text);
+            Assert.Equal("材料员乙", plan.CaiLiaoYuan.Text);
+        }
     }
 }
