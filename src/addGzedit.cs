@@ -203,7 +203,7 @@ namespace dranoVia
 
         private void buttonX11_Click(object sender, EventArgs e)
         {
-            for (int i = 3; i < this.dataGridView1.Columns.Count; i++)
+            for (int i = 3; dataGridView1.Rows.Count > 1 && i < this.dataGridView1.Columns.Count; i++)
             {
                 dataGridView1.Rows[1].Cells[i].Value = 0;
             }
@@ -222,7 +222,7 @@ namespace dranoVia
 
         private void buttonX10_Click(object sender, EventArgs e)
         {
-            for (int i = 3; i < this.dataGridView1.Columns.Count; i++)
+            for (int i = 3; dataGridView1.Rows.Count > 1 && i < this.dataGridView1.Columns.Count; i++)
             {
                 dataGridView1.Rows[1].Cells[i].Value = dataGridView1.Rows[0].Cells[i].Value;
             }
@@ -1056,7 +1056,7 @@ namespace dranoVia
         }
         private void ins()
         {
-            if (dataGridView1.Rows.Count >= 1)
+            if (dataGridView1.Rows.Count > 1)
             {
                 DateTime zhishu = Convert.ToDateTime(zhangy3 + "," + zhangm3 + "," + "1");
                 dataGridView1.Rows[0].Cells["DepSort"].Value = zhishu.AddMonths(-1).ToString("yyyy年MM月");

@@ -227,5 +227,17 @@ namespace dranoVia.Tests
                 smDb.ExecuteSql("delete from selviTia_gzlxba where id in (901,902)");
             }
         }
+
+        [Fact]
+        public void WageAdjustmentOfAPersonWithOneMonthOnFileOpensAndItsButtonsHold()
+        {
+            smDb.ExecuteSql("insert into companyinfo(userid, gdym, gym, gdrl, gdrtype) values('10000', '2026', '4', '1', '1')");
+            smDb.ExecuteSql("insert into atdgz(gdym, gym, userid, ID, c1) values('2026', 4, '张三', 1, 3000)");
+            addGzedit f = new addGzedit("张三", "2026", "5");
+            Answered(() => Click(f, "addGzedit_Load"), m => { Set(m, "b", true); m.Close(); });
+            Assert.Single(Get<DataGridView>(f, "dataGridView1").Rows);
+            Click(f, "buttonX10_Click");
+            Click(f, "buttonX11_Click");
+        }
     }
 }
